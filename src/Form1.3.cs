@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
 
 namespace TuneCP9010_IND
 {

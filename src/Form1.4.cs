@@ -851,8 +851,6 @@ namespace TuneCP9010_IND
         ////// set 101 to CP9010
         private void Set101()
         {
-            progressBar5.Value = cnt_101;
-
             // This is how many 0x0300-range registers are written. Example: 0x88 = 136 normally,
             // 0x9A = 154 with relay channels, and 157 when offsetAddr is set.
             int constPar = 0x88;//64+8 = 136
@@ -861,6 +859,7 @@ namespace TuneCP9010_IND
             if (offsetAddr) { constPar = 157; }
             if (cnt_101 < constPar)
             {
+                progressBar5.Value = cnt_101;
                  Port1.Send((byte)numericUpDownDevNum.Value,
                             (byte)0x06,
                                 myfunc.ToInt16(0x0300 + cnt_101),

@@ -7,14 +7,10 @@ using System.Drawing;
 using Microsoft.Win32;
 using System.Runtime.Serialization.Json;
 using System.Management;
-using Conv103;
 using System.Windows;
-using Windows.Devices.Geolocation;
-using Windows.Storage;
 using Point = System.Drawing.Point;
 
 using System.Drawing.Imaging;
-using TuneCP9010.Properties;
 
 
 namespace TuneCP9010_IND
@@ -335,9 +331,9 @@ namespace TuneCP9010_IND
             Mask[2] = (short)t;
             checkBox_EnChangeMask.Checked = false;
             button21.Enabled = false;
-            // The counter restarts from 0 and setMask raises the request, so the mask is written
-            // again from the first word.
-            cnt_Mask = 0;
+            // The counter restarts from 1 (SetMask counts from 1) and setMask raises the request, so
+            // the mask is written again from the first word.
+            cnt_Mask = 1;
             setMask = true;
         }
         #endregion
@@ -741,18 +737,18 @@ namespace TuneCP9010_IND
             // data.
             Prepare101();
             progressBar5.Value = 0;
-            // The bar maximum is the number of write steps: 135 for the base block, plus 18 for
-            // relays (153), plus 3 for offsets (156).
-            progressBar5.Maximum = 30 * 4 + 15;
+            // The bar maximum is the number of write steps: 136 for the base block, plus 18 for
+            // relays (154), plus 3 for offsets (157).
+            progressBar5.Maximum = 30 * 4 + 16;
             if (relay101)
             {
-                progressBar5.Maximum = 30 * 4 + 15 + 18;
+                progressBar5.Maximum = 30 * 4 + 16 + 18;
             }
             // offsetAddr is only set by StartGet101, so a Get must come before a Put; this maximum
             // already includes the 18 relay steps even when relay101 is false.
             if (offsetAddr)
             {
-                progressBar5.Maximum = 30 * 4 + 15 + 18 + 3;
+                progressBar5.Maximum = 30 * 4 + 16 + 18 + 3;
             }
             progressBar5.Visible = true;
             cnt_101 = 0;

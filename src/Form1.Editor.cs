@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using TuneCP9010_IND.Сonstants;
 
 namespace TuneCP9010_IND
 {

@@ -701,7 +701,7 @@ namespace TuneCP9010_IND
 		{
 			// Defaults are set before parsing, so attributes that are missing or out of range
 			// leave these values in place.
-			this.comboBoxBaudRate.SelectedItem = 3;
+			this.comboBoxBaudRate.SelectedIndex = 3;
 			this.DevNumUpDown1.Value = 253;
 			this.numericUpDownDevNum.Value = 1;
 			this.radioButtonAutoFreq.Checked = true;
@@ -730,10 +730,9 @@ namespace TuneCP9010_IND
 
 			// Скорость связи
 			tmp = Convert.ToInt32 (xmlIn.GetAttribute ("BaudRate"));
-			// SelectedItem is set to a boxed int, so the combo box must hold int items for this to
-			// select anything.
+			// The speed is kept as an index, in the index space of baud1ComboBox.
 			if (tmp >= 0 && tmp < 9)
-				this.comboBoxBaudRate.SelectedItem = tmp;
+				this.comboBoxBaudRate.SelectedIndex = tmp;
 		}
 		#endregion
 
@@ -770,9 +769,7 @@ namespace TuneCP9010_IND
 			// Скорость связи
 			try
 			{
-				// The cast throws when nothing is selected or the item is not an int, and 3 is
-				// saved as the fallback.
-				tmp = (int)this.comboBoxBaudRate.SelectedItem;
+				tmp = this.comboBoxBaudRate.SelectedIndex;
 			}
 			catch
 			{
@@ -897,10 +894,17 @@ namespace TuneCP9010_IND
 								if (XmlIn.NodeType == XmlNodeType.EndElement && XmlIn.Name == "tuneЦП9010")
 									break;
 
-								// Only the SETTING element is read back here; the other sections
-								// of the file are passed over.
+								// Each section of the file is handed to its loader.
 								if (XmlIn.Name == "SETTING")
 									this.LoadCurrentSetting (XmlIn);
+								else if (XmlIn.Name == "PARAM_DEVICE")
+									this.LoadParamDevice (XmlIn);
+								else if (XmlIn.Name.StartsWith ("BLOCK"))
+									this.LoadBlock (XmlIn.Name[5] - '0', XmlIn);
+								else if (XmlIn.Name == "NOMINAL")
+									this.LoadNominal (XmlIn);
+								else if (XmlIn.Name == "LIST4" || XmlIn.Name == "LIST3")
+									this.LoadIndicator (XmlIn.Name[4] - '0', XmlIn);
 							}
 						} while (!(XmlIn.EOF));
 					}
