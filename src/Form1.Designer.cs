@@ -1467,7 +1467,7 @@ namespace TuneCP9010_IND
 			// 
 			// I10_rB
 			// 
-			this.I10_rB.Location = new Point(72, 20);
+			this.I10_rB.Location = new Point(76, 20);
 			this.I10_rB.Name = "I10_rB";
 			this.I10_rB.Size = new Size(50, 17);
 			this.I10_rB.TabIndex = 1;
@@ -1476,7 +1476,7 @@ namespace TuneCP9010_IND
 			// 
 			// I25_rB
 			// 
-			this.I25_rB.Location = new Point(140, 20);
+			this.I25_rB.Location = new Point(132, 20);
 			this.I25_rB.Name = "I25_rB";
 			this.I25_rB.Size = new Size(66, 17);
 			this.I25_rB.TabIndex = 2;
@@ -1485,7 +1485,7 @@ namespace TuneCP9010_IND
 			// 
 			// I50_rB
 			// 
-			this.I50_rB.Location = new Point(208, 20);
+			this.I50_rB.Location = new Point(204, 20);
 			this.I50_rB.Name = "I50_rB";
 			this.I50_rB.Size = new Size(50, 17);
 			this.I50_rB.TabIndex = 3;
@@ -1524,7 +1524,7 @@ namespace TuneCP9010_IND
 			// 
 			// U125_rB
 			// 
-			this.U125_rB.Location = new Point(72, 20);
+			this.U125_rB.Location = new Point(76, 20);
 			this.U125_rB.Name = "U125_rB";
 			this.U125_rB.Size = new Size(66, 17);
 			this.U125_rB.TabIndex = 1;
@@ -1533,7 +1533,7 @@ namespace TuneCP9010_IND
 			// 
 			// U220_rB
 			// 
-			this.U220_rB.Location = new Point(140, 20);
+			this.U220_rB.Location = new Point(148, 20);
 			this.U220_rB.Name = "U220_rB";
 			this.U220_rB.Size = new Size(66, 17);
 			this.U220_rB.TabIndex = 2;
@@ -1542,7 +1542,7 @@ namespace TuneCP9010_IND
 			// 
 			// U380_rB
 			// 
-			this.U380_rB.Location = new Point(208, 20);
+			this.U380_rB.Location = new Point(220, 20);
 			this.U380_rB.Name = "U380_rB";
 			this.U380_rB.Size = new Size(66, 17);
 			this.U380_rB.TabIndex = 3;
@@ -1551,7 +1551,7 @@ namespace TuneCP9010_IND
 			// 
 			// U400_rB
 			// 
-			this.U400_rB.Location = new Point(276, 20);
+			this.U400_rB.Location = new Point(292, 20);
 			this.U400_rB.Name = "U400_rB";
 			this.U400_rB.Size = new Size(66, 17);
 			this.U400_rB.TabIndex = 4;
@@ -1589,16 +1589,16 @@ namespace TuneCP9010_IND
 			// 
 			// Puni_rB
 			// 
-			this.Puni_rB.Location = new Point(76, 20);
+			this.Puni_rB.Location = new Point(80, 20);
 			this.Puni_rB.Name = "Puni_rB";
-			this.Puni_rB.Size = new Size(130, 17);
+			this.Puni_rB.Size = new Size(90, 17);
 			this.Puni_rB.TabIndex = 1;
-			this.Puni_rB.Text = "Универсальное";
+			this.Puni_rB.Text = "Универс.";
 			this.Puni_rB.CheckedChanged += new System.EventHandler(this.P220_rB_CheckedChanged);
 			// 
 			// P24_rB
 			// 
-			this.P24_rB.Location = new Point(190, 20);
+			this.P24_rB.Location = new Point(172, 20);
 			this.P24_rB.Name = "P24_rB";
 			this.P24_rB.Size = new Size(66, 17);
 			this.P24_rB.TabIndex = 2;
@@ -1607,7 +1607,7 @@ namespace TuneCP9010_IND
 			// 
 			// Pms_rB
 			// 
-			this.Pms_rB.Location = new Point(256, 20);
+			this.Pms_rB.Location = new Point(240, 20);
 			this.Pms_rB.Name = "Pms_rB";
 			this.Pms_rB.Size = new Size(98, 17);
 			this.Pms_rB.TabIndex = 3;
@@ -1645,7 +1645,7 @@ namespace TuneCP9010_IND
 			// 
 			// An3_rB
 			// 
-			this.An3_rB.Location = new Point(72, 20);
+			this.An3_rB.Location = new Point(60, 20);
 			this.An3_rB.Name = "An3_rB";
 			this.An3_rB.Size = new Size(34, 17);
 			this.An3_rB.TabIndex = 1;
@@ -1654,7 +1654,7 @@ namespace TuneCP9010_IND
 			// 
 			// An6_rB
 			// 
-			this.An6_rB.Location = new Point(140, 20);
+			this.An6_rB.Location = new Point(100, 20);
 			this.An6_rB.Name = "An6_rB";
 			this.An6_rB.Size = new Size(34, 17);
 			this.An6_rB.TabIndex = 2;
@@ -1767,7 +1767,7 @@ namespace TuneCP9010_IND
 			// 
 			// Rele3_rB
 			// 
-			this.Rele3_rB.Location = new Point(72, 20);
+			this.Rele3_rB.Location = new Point(60, 20);
 			this.Rele3_rB.Name = "Rele3_rB";
 			this.Rele3_rB.Size = new Size(34, 17);
 			this.Rele3_rB.TabIndex = 1;
@@ -1776,7 +1776,7 @@ namespace TuneCP9010_IND
 			// 
 			// Rele6_rB
 			// 
-			this.Rele6_rB.Location = new Point(140, 20);
+			this.Rele6_rB.Location = new Point(100, 20);
 			this.Rele6_rB.Name = "Rele6_rB";
 			this.Rele6_rB.Size = new Size(34, 17);
 			this.Rele6_rB.TabIndex = 2;
@@ -1785,7 +1785,7 @@ namespace TuneCP9010_IND
 			// 
 			// Rele9_rB
 			// 
-			this.Rele9_rB.Location = new Point(208, 20);
+			this.Rele9_rB.Location = new Point(140, 20);
 			this.Rele9_rB.Name = "Rele9_rB";
 			this.Rele9_rB.Size = new Size(34, 17);
 			this.Rele9_rB.TabIndex = 3;
@@ -1834,7 +1834,7 @@ namespace TuneCP9010_IND
 			// 
 			// DI3_rB
 			// 
-			this.DI3_rB.Location = new Point(72, 20);
+			this.DI3_rB.Location = new Point(60, 20);
 			this.DI3_rB.Name = "DI3_rB";
 			this.DI3_rB.Size = new Size(34, 17);
 			this.DI3_rB.TabIndex = 1;
@@ -1843,7 +1843,7 @@ namespace TuneCP9010_IND
 			// 
 			// DI6_rB
 			// 
-			this.DI6_rB.Location = new Point(140, 20);
+			this.DI6_rB.Location = new Point(100, 20);
 			this.DI6_rB.Name = "DI6_rB";
 			this.DI6_rB.Size = new Size(34, 17);
 			this.DI6_rB.TabIndex = 2;
@@ -1852,7 +1852,7 @@ namespace TuneCP9010_IND
 			// 
 			// DI9_rB
 			// 
-			this.DI9_rB.Location = new Point(208, 20);
+			this.DI9_rB.Location = new Point(140, 20);
 			this.DI9_rB.Name = "DI9_rB";
 			this.DI9_rB.Size = new Size(34, 17);
 			this.DI9_rB.TabIndex = 3;
@@ -2653,7 +2653,7 @@ namespace TuneCP9010_IND
 			// 
 			// rB_Rele1_3
 			// 
-			this.rB_Rele1_3.Location = new Point(150, 10);
+			this.rB_Rele1_3.Location = new Point(176, 10);
 			this.rB_Rele1_3.Name = "rB_Rele1_3";
 			this.rB_Rele1_3.Size = new Size(58, 17);
 			this.rB_Rele1_3.TabIndex = 1;
@@ -2662,7 +2662,7 @@ namespace TuneCP9010_IND
 			// 
 			// rB_DI1_3
 			// 
-			this.rB_DI1_3.Location = new Point(216, 10);
+			this.rB_DI1_3.Location = new Point(240, 10);
 			this.rB_DI1_3.Name = "rB_DI1_3";
 			this.rB_DI1_3.Size = new Size(154, 17);
 			this.rB_DI1_3.TabIndex = 2;
@@ -2672,7 +2672,7 @@ namespace TuneCP9010_IND
 			// rB_Nothing1_3
 			// 
 			this.rB_Nothing1_3.Checked = true;
-			this.rB_Nothing1_3.Location = new Point(360, 10);
+			this.rB_Nothing1_3.Location = new Point(400, 10);
 			this.rB_Nothing1_3.Name = "rB_Nothing1_3";
 			this.rB_Nothing1_3.Size = new Size(146, 17);
 			this.rB_Nothing1_3.TabIndex = 3;
@@ -2683,7 +2683,7 @@ namespace TuneCP9010_IND
 			// 
 			this.labelNothing1_3.AutoSize = true;
 			this.labelNothing1_3.ForeColor = Color.Gray;
-			this.labelNothing1_3.Location = new Point(520, 12);
+			this.labelNothing1_3.Location = new Point(540, 12);
 			this.labelNothing1_3.Name = "labelNothing1_3";
 			this.labelNothing1_3.Text = "Блок не используется";
 			// 
@@ -3190,7 +3190,7 @@ namespace TuneCP9010_IND
 			// 
 			// rB_Rele4_6
 			// 
-			this.rB_Rele4_6.Location = new Point(150, 10);
+			this.rB_Rele4_6.Location = new Point(176, 10);
 			this.rB_Rele4_6.Name = "rB_Rele4_6";
 			this.rB_Rele4_6.Size = new Size(58, 17);
 			this.rB_Rele4_6.TabIndex = 1;
@@ -3199,7 +3199,7 @@ namespace TuneCP9010_IND
 			// 
 			// rB_DI4_6
 			// 
-			this.rB_DI4_6.Location = new Point(216, 10);
+			this.rB_DI4_6.Location = new Point(240, 10);
 			this.rB_DI4_6.Name = "rB_DI4_6";
 			this.rB_DI4_6.Size = new Size(154, 17);
 			this.rB_DI4_6.TabIndex = 2;
@@ -3209,7 +3209,7 @@ namespace TuneCP9010_IND
 			// rB_Nothing4_6
 			// 
 			this.rB_Nothing4_6.Checked = true;
-			this.rB_Nothing4_6.Location = new Point(360, 10);
+			this.rB_Nothing4_6.Location = new Point(400, 10);
 			this.rB_Nothing4_6.Name = "rB_Nothing4_6";
 			this.rB_Nothing4_6.Size = new Size(146, 17);
 			this.rB_Nothing4_6.TabIndex = 3;
@@ -3220,7 +3220,7 @@ namespace TuneCP9010_IND
 			// 
 			this.labelNothing4_6.AutoSize = true;
 			this.labelNothing4_6.ForeColor = Color.Gray;
-			this.labelNothing4_6.Location = new Point(520, 12);
+			this.labelNothing4_6.Location = new Point(540, 12);
 			this.labelNothing4_6.Name = "labelNothing4_6";
 			this.labelNothing4_6.Text = "Блок не используется";
 			// 
@@ -3713,7 +3713,7 @@ namespace TuneCP9010_IND
 			// 
 			// rB_Rele7_9
 			// 
-			this.rB_Rele7_9.Location = new Point(150, 10);
+			this.rB_Rele7_9.Location = new Point(176, 10);
 			this.rB_Rele7_9.Name = "rB_Rele7_9";
 			this.rB_Rele7_9.Size = new Size(58, 17);
 			this.rB_Rele7_9.TabIndex = 1;
@@ -3722,7 +3722,7 @@ namespace TuneCP9010_IND
 			// 
 			// rB_DI7_9
 			// 
-			this.rB_DI7_9.Location = new Point(216, 10);
+			this.rB_DI7_9.Location = new Point(240, 10);
 			this.rB_DI7_9.Name = "rB_DI7_9";
 			this.rB_DI7_9.Size = new Size(154, 17);
 			this.rB_DI7_9.TabIndex = 2;
@@ -3732,7 +3732,7 @@ namespace TuneCP9010_IND
 			// rB_Nothing7_9
 			// 
 			this.rB_Nothing7_9.Checked = true;
-			this.rB_Nothing7_9.Location = new Point(360, 10);
+			this.rB_Nothing7_9.Location = new Point(400, 10);
 			this.rB_Nothing7_9.Name = "rB_Nothing7_9";
 			this.rB_Nothing7_9.Size = new Size(146, 17);
 			this.rB_Nothing7_9.TabIndex = 3;
@@ -3743,7 +3743,7 @@ namespace TuneCP9010_IND
 			// 
 			this.labelNothing7_9.AutoSize = true;
 			this.labelNothing7_9.ForeColor = Color.Gray;
-			this.labelNothing7_9.Location = new Point(520, 12);
+			this.labelNothing7_9.Location = new Point(540, 12);
 			this.labelNothing7_9.Name = "labelNothing7_9";
 			this.labelNothing7_9.Text = "Блок не используется";
 			// 
@@ -6040,7 +6040,7 @@ namespace TuneCP9010_IND
 			// 
 			// radioButton60
 			// 
-			this.radioButton60.Location = new Point(54, 20);
+			this.radioButton60.Location = new Point(52, 20);
 			this.radioButton60.Name = "radioButton60";
 			this.radioButton60.Size = new Size(50, 17);
 			this.radioButton60.TabIndex = 1;
@@ -6049,7 +6049,7 @@ namespace TuneCP9010_IND
 			// 
 			// radioButton17
 			// 
-			this.radioButton17.Location = new Point(108, 20);
+			this.radioButton17.Location = new Point(104, 20);
 			this.radioButton17.Name = "radioButton17";
 			this.radioButton17.Size = new Size(50, 17);
 			this.radioButton17.TabIndex = 2;
@@ -6058,7 +6058,7 @@ namespace TuneCP9010_IND
 			// 
 			// radioButton16
 			// 
-			this.radioButton16.Location = new Point(162, 20);
+			this.radioButton16.Location = new Point(156, 20);
 			this.radioButton16.Name = "radioButton16";
 			this.radioButton16.Size = new Size(50, 17);
 			this.radioButton16.TabIndex = 3;
@@ -6067,7 +6067,7 @@ namespace TuneCP9010_IND
 			// 
 			// radioButton57
 			// 
-			this.radioButton57.Location = new Point(216, 20);
+			this.radioButton57.Location = new Point(208, 20);
 			this.radioButton57.Name = "radioButton57";
 			this.radioButton57.Size = new Size(50, 17);
 			this.radioButton57.TabIndex = 4;
@@ -6076,7 +6076,7 @@ namespace TuneCP9010_IND
 			// 
 			// radioButton15
 			// 
-			this.radioButton15.Location = new Point(270, 20);
+			this.radioButton15.Location = new Point(260, 20);
 			this.radioButton15.Name = "radioButton15";
 			this.radioButton15.Size = new Size(74, 17);
 			this.radioButton15.TabIndex = 5;
@@ -6435,9 +6435,9 @@ namespace TuneCP9010_IND
 			// 
 			this.checkBox_EnChangeMask.Location = new Point(8, 94);
 			this.checkBox_EnChangeMask.Name = "checkBox_EnChangeMask";
-			this.checkBox_EnChangeMask.Size = new Size(226, 17);
+			this.checkBox_EnChangeMask.Size = new Size(138, 17);
 			this.checkBox_EnChangeMask.TabIndex = 3;
-			this.checkBox_EnChangeMask.Text = "Разрешить изменение маски";
+			this.checkBox_EnChangeMask.Text = "Изменять маску";
 			// 
 			// button21
 			// 

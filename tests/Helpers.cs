@@ -5,6 +5,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -19,9 +20,29 @@ namespace TuneCP9010.Tests
     {
         static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
 
+        /// <summary>Texts of the message boxes shown so far; each is closed as soon as it shows.</summary>
+        public static readonly List<string> Messages = new List<string>();
+        /// <summary>Answers a modal dialog of the program (fills it in and returns its result).</summary>
+        public static Func<Form, DialogResult> Dialog;
+
         static Ui()
         {
-            Thread t = new Thread(() => { foreach (Action a in queue.GetConsumingEnumerable()) a(); });
+            Thread t = new Thread(() =>
+            {
+                System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                        if (box.GetType().Name == "MessageBoxForm")
+                        {
+                            lock (Messages) Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                            box.Close();
+                        }
+                        else if (Dialog != null)
+                            box.DialogResult = Dialog(box);
+                };
+                foreach (Action a in queue.GetConsumingEnumerable()) a();
+            });
             t.IsBackground = true;
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
@@ -89,12 +110,14 @@ namespace TuneCP9010.Tests
 
         public Rig(string data = "meter15.txt", bool trim = false)
         {
+            lock (Ui.Messages) Ui.Messages.Clear();
+            Ui.Dialog = null;
             Meter = new Meter(data);
             Form = Ui.Do(() =>
             {
                 Form1 f = new Form1(trim);
                 f.Show();
-                R.Get<Timer>(f, "timer1").Enabled = false;
+                R.Get<System.Windows.Forms.Timer>(f, "timer1").Enabled = false;
                 ComboBox ports = R.Get<ComboBox>(f, "port1ComboBox");
                 ports.SelectedIndex = ports.Items.IndexOf(Meter.Port);
                 return f;
@@ -134,7 +157,9 @@ namespace TuneCP9010.Tests
     sealed class Meter : IDisposable
     {
         static int next = 0;
-        public readonly string Port = "/dev/ttyUSB" + (70 + next++ % 20);
+        /// <summary>TEST_PORT_BASE keeps runs that share this machine apart.</summary>
+        public static readonly int Base = Convert.ToInt32(Environment.GetEnvironmentVariable("TEST_PORT_BASE") ?? "70");
+        public readonly string Port = "/dev/ttyUSB" + (Base + 1 + next++ % 18);
         public readonly List<string> Lines = new List<string>();
         readonly Process process;
 

@@ -16,12 +16,13 @@ namespace TuneCP9010.Tests
 
         public LinkTests()
         {
-            File.Delete("/tmp/link-peer");
-            socat = Process.Start("socat", "pty,raw,echo=0,link=/dev/ttyUSB69 pty,raw,echo=0,link=/tmp/link-peer");
-            for (int i = 0; i < 100 && !(File.Exists("/dev/ttyUSB69") && File.Exists("/tmp/link-peer")); i++)
+            string link = "/dev/ttyUSB" + Meter.Base, other = "/tmp/link-peer" + Meter.Base;
+            File.Delete(other);
+            socat = Process.Start("socat", "pty,raw,echo=0,link=" + link + " pty,raw,echo=0,link=" + other);
+            for (int i = 0; i < 100 && !(File.Exists(link) && File.Exists(other)); i++)
                 Thread.Sleep(50);
-            Assert.True(port.OpenComPort("/dev/ttyUSB69", 9600, false));
-            peer = new FileStream("/tmp/link-peer", FileMode.Open, FileAccess.ReadWrite);
+            Assert.True(port.OpenComPort(link, 9600, false));
+            peer = new FileStream(other, FileMode.Open, FileAccess.ReadWrite);
         }
 
         public void Dispose()

@@ -20,7 +20,7 @@ namespace TuneCP9010.Tests
                     Assert.Equal(new[] { "tabPageDevParam", "tabPagePSWD", "tabPagePeriph", "tabPageIEC101", "tabPageMeasure", "tabPageInd", "tabPageDI_DO" },
                         tabs.TabPages.Cast<TabPage>().Select(p => p.Name).ToArray());
                     Assert.Equal("не задействован", R.Get<ComboBox>(f, "port1ComboBox").Items[0]);
-                    Assert.True(R.Get<Timer>(f, "timer1").Enabled);
+                    Assert.True(R.Get<System.Windows.Forms.Timer>(f, "timer1").Enabled);
                 }
             });
         }

@@ -1,0 +1,43 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace TuneCP9010.Tests
+{
+    public class PollTests
+    {
+        [Fact]
+        public void PollingShowsTheMeterValuesInPhysicalUnits()
+        {
+            using (Rig rig = new Rig())
+            {
+                rig.Do(f => R.Get<CheckBox>(f, "cB_ShowFisical").Checked = true);
+                rig.Start();
+                Assert.True(rig.Until(f => R.Get<TextBox[]>(f, "listValueTextBox")[8].Text != ""));
+                rig.Until(f => false, 100);
+                rig.Do(f =>
+                {
+                    TextBox[] value = R.Get<TextBox[]>(f, "listValueTextBox");
+                    Label[] unit = R.Get<Label[]>(f, "listValueLabel");
+                    Assert.Equal(15, R.Get<int>(f, "majorVersion"));
+                    Assert.StartsWith("Ц9010У", R.Get<Label>(f, "labelVersion").Text);
+                    Assert.Equal("2,5000 A", value[0].Text + " " + unit[0].Text);
+                    Assert.Equal("100,00 V", value[2].Text + " " + unit[2].Text);
+                    Assert.Equal("57,735 V", value[12].Text + " " + unit[12].Text);
+                    Assert.Equal("50,000 Hz", value[8].Text + " " + unit[8].Text);
+                    Assert.Equal("A", R.Get<TextBox>(f, "textBoxPh").Text);
+                });
+            }
+        }
+
+        [Fact]
+        public void AddressNobodyHasGivesNoAnswer()
+        {
+            using (Rig rig = new Rig())
+            {
+                rig.Start();
+                rig.Do(f => R.Get<NumericUpDown>(f, "numericUpDownDevNum").Value = 5);
+                Assert.True(rig.Until(f => R.Get<Label>(f, "DemoStatus1").Text == "Нет ответа"));
+            }
+        }
+    }
+}
