@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -1123,13 +1124,13 @@ namespace TuneCP9010_IND
 			// 
 			this.SaveConfigToolStripMenuItem.Name = "SaveConfigToolStripMenuItem";
 			this.SaveConfigToolStripMenuItem.Text = "Сохранить конфигурацию";
-			this.SaveConfigToolStripMenuItem.Click += new System.EventHandler(this.SaveConfigToolStripMenuItem_Click);
+			this.SaveConfigToolStripMenuItem.Click += new EventHandler(this.SaveConfigToolStripMenuItem_Click);
 			// 
 			// загрузитьКонфигурациюToolStripMenuItem
 			// 
 			this.загрузитьКонфигурациюToolStripMenuItem.Name = "загрузитьКонфигурациюToolStripMenuItem";
 			this.загрузитьКонфигурациюToolStripMenuItem.Text = "Загрузить конфигурацию";
-			this.загрузитьКонфигурациюToolStripMenuItem.Click += new System.EventHandler(this.загрузитьКонфигурациюToolStripMenuItem_Click);
+			this.загрузитьКонфигурациюToolStripMenuItem.Click += new EventHandler(this.загрузитьКонфигурациюToolStripMenuItem_Click);
 			// 
 			// связьToolStripMenuItem
 			// 
@@ -1144,37 +1145,37 @@ namespace TuneCP9010_IND
 			// 
 			this.StartToolStripMenuItem.Name = "StartToolStripMenuItem";
 			this.StartToolStripMenuItem.Text = "Пуск";
-			this.StartToolStripMenuItem.Click += new System.EventHandler(this.StartToolStripMenuItem_Click);
+			this.StartToolStripMenuItem.Click += new EventHandler(this.StartToolStripMenuItem_Click);
 			// 
 			// StopToolStripMenuItem
 			// 
 			this.StopToolStripMenuItem.Name = "StopToolStripMenuItem";
 			this.StopToolStripMenuItem.Text = "Стоп";
-			this.StopToolStripMenuItem.Click += new System.EventHandler(this.StopToolStripMenuItem_Click);
+			this.StopToolStripMenuItem.Click += new EventHandler(this.StopToolStripMenuItem_Click);
 			// 
 			// найтиПриборToolStripMenuItem
 			// 
 			this.найтиПриборToolStripMenuItem.Name = "найтиПриборToolStripMenuItem";
 			this.найтиПриборToolStripMenuItem.Text = "Найти прибор по серийному номеру";
-			this.найтиПриборToolStripMenuItem.Click += new System.EventHandler(this.найтиПриборToolStripMenuItem_Click);
+			this.найтиПриборToolStripMenuItem.Click += new EventHandler(this.найтиПриборToolStripMenuItem_Click);
 			// 
 			// настройкиToolStripMenuItem
 			// 
 			this.настройкиToolStripMenuItem.Name = "настройкиToolStripMenuItem";
 			this.настройкиToolStripMenuItem.Text = "Настройки";
-			this.настройкиToolStripMenuItem.Click += new System.EventHandler(this.настройкиToolStripMenuItem_Click);
+			this.настройкиToolStripMenuItem.Click += new EventHandler(this.настройкиToolStripMenuItem_Click);
 			// 
 			// пускToolStripMenuItem
 			// 
 			this.пускToolStripMenuItem.Name = "пускToolStripMenuItem";
 			this.пускToolStripMenuItem.Text = "Пуск";
-			this.пускToolStripMenuItem.Click += new System.EventHandler(this.StartToolStripMenuItem_Click);
+			this.пускToolStripMenuItem.Click += new EventHandler(this.StartToolStripMenuItem_Click);
 			// 
 			// остановToolStripMenuItem
 			// 
 			this.остановToolStripMenuItem.Name = "остановToolStripMenuItem";
 			this.остановToolStripMenuItem.Text = "Стоп";
-			this.остановToolStripMenuItem.Click += new System.EventHandler(this.StopToolStripMenuItem_Click);
+			this.остановToolStripMenuItem.Click += new EventHandler(this.StopToolStripMenuItem_Click);
 			// 
 			// statusStrip1
 			// 
@@ -1196,7 +1197,7 @@ namespace TuneCP9010_IND
 			// timer1
 			// 
 			this.timer1.Interval = 10;
-			this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+			this.timer1.Tick += new EventHandler(this.timer1_Tick);
 			// 
 			// panelHeader
 			// 
@@ -1241,7 +1242,7 @@ namespace TuneCP9010_IND
 			this.port1ComboBox.Name = "port1ComboBox";
 			this.port1ComboBox.Size = new Size(130, 21);
 			this.port1ComboBox.TabIndex = 0;
-			this.port1ComboBox.SelectedIndexChanged += new System.EventHandler(this.port1ComboBox_SelectedIndexChanged);
+			this.port1ComboBox.SelectedIndexChanged += new EventHandler(this.port1ComboBox_SelectedIndexChanged);
 			// 
 			// button57
 			// 
@@ -1250,7 +1251,7 @@ namespace TuneCP9010_IND
 			this.button57.Size = new Size(75, 23);
 			this.button57.TabIndex = 1;
 			this.button57.Text = "Обновить";
-			this.button57.Click += new System.EventHandler(this.button57_Click);
+			this.button57.Click += new EventHandler(this.button57_Click);
 			// 
 			// labelBaud
 			// 
@@ -1276,7 +1277,7 @@ namespace TuneCP9010_IND
 			this.baud1ComboBox.Name = "baud1ComboBox";
 			this.baud1ComboBox.Size = new Size(75, 21);
 			this.baud1ComboBox.TabIndex = 2;
-			this.baud1ComboBox.SelectedIndexChanged += new System.EventHandler(this.baud1ComboBox_SelectedIndexChanged);
+			this.baud1ComboBox.SelectedIndexChanged += new EventHandler(this.baud1ComboBox_SelectedIndexChanged);
 			// 
 			// labelAddr
 			// 
@@ -1294,7 +1295,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownDevNum.Size = new Size(50, 20);
 			this.numericUpDownDevNum.TabIndex = 3;
 			this.numericUpDownDevNum.Value = 1;
-			this.numericUpDownDevNum.ValueChanged += new System.EventHandler(this.numericUpDownDevNum_ValueChanged);
+			this.numericUpDownDevNum.ValueChanged += new EventHandler(this.numericUpDownDevNum_ValueChanged);
 			// 
 			// StatusPort1
 			// 
@@ -1309,7 +1310,7 @@ namespace TuneCP9010_IND
 			this.DemoStatus1.Location = new Point(680, 9);
 			this.DemoStatus1.Name = "DemoStatus1";
 			this.DemoStatus1.Text = "Остановлен";
-			this.DemoStatus1.TextChanged += new System.EventHandler(this.DemoStatus1_TextChanged);
+			this.DemoStatus1.TextChanged += new EventHandler(this.DemoStatus1_TextChanged);
 			// 
 			// RunProgresiveBar
 			// 
@@ -1332,7 +1333,7 @@ namespace TuneCP9010_IND
 			this.TestLabel_1.AutoSize = true;
 			this.TestLabel_1.Location = new Point(920, 9);
 			this.TestLabel_1.Name = "TestLabel_1";
-			this.TestLabel_1.Click += new System.EventHandler(this.TestLabel_1_Click);
+			this.TestLabel_1.Click += new EventHandler(this.TestLabel_1_Click);
 			// 
 			// labelDevice
 			// 
@@ -1407,9 +1408,9 @@ namespace TuneCP9010_IND
 			this.tabControl1.Name = "tabControl1";
 			this.tabControl1.Size = new Size(1100, 638);
 			this.tabControl1.TabIndex = 1;
-			this.tabControl1.Click += new System.EventHandler(this.tabControl1_Click);
+			this.tabControl1.Click += new EventHandler(this.tabControl1_Click);
 			this.tabControl1.Selected += new TabControlEventHandler(this.tabControl1_Selected);
-			this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+			this.tabControl1.SelectedIndexChanged += new EventHandler(this.tabControl1_SelectedIndexChanged);
 			// 
 			// tabPageDevParam
 			// 
@@ -1463,7 +1464,7 @@ namespace TuneCP9010_IND
 			this.I05_rB.Size = new Size(66, 17);
 			this.I05_rB.TabIndex = 0;
 			this.I05_rB.Text = "0,5 А";
-			this.I05_rB.CheckedChanged += new System.EventHandler(this.I50_rB_CheckedChanged);
+			this.I05_rB.CheckedChanged += new EventHandler(this.I50_rB_CheckedChanged);
 			// 
 			// I10_rB
 			// 
@@ -1472,7 +1473,7 @@ namespace TuneCP9010_IND
 			this.I10_rB.Size = new Size(50, 17);
 			this.I10_rB.TabIndex = 1;
 			this.I10_rB.Text = "1 А";
-			this.I10_rB.CheckedChanged += new System.EventHandler(this.I50_rB_CheckedChanged);
+			this.I10_rB.CheckedChanged += new EventHandler(this.I50_rB_CheckedChanged);
 			// 
 			// I25_rB
 			// 
@@ -1481,7 +1482,7 @@ namespace TuneCP9010_IND
 			this.I25_rB.Size = new Size(66, 17);
 			this.I25_rB.TabIndex = 2;
 			this.I25_rB.Text = "2,5 А";
-			this.I25_rB.CheckedChanged += new System.EventHandler(this.I50_rB_CheckedChanged);
+			this.I25_rB.CheckedChanged += new EventHandler(this.I50_rB_CheckedChanged);
 			// 
 			// I50_rB
 			// 
@@ -1490,7 +1491,7 @@ namespace TuneCP9010_IND
 			this.I50_rB.Size = new Size(50, 17);
 			this.I50_rB.TabIndex = 3;
 			this.I50_rB.Text = "5 А";
-			this.I50_rB.CheckedChanged += new System.EventHandler(this.I50_rB_CheckedChanged);
+			this.I50_rB.CheckedChanged += new EventHandler(this.I50_rB_CheckedChanged);
 			// 
 			// panelInputUnom
 			// 
@@ -1520,7 +1521,7 @@ namespace TuneCP9010_IND
 			this.U100_rB.Size = new Size(66, 17);
 			this.U100_rB.TabIndex = 0;
 			this.U100_rB.Text = "100 В";
-			this.U100_rB.CheckedChanged += new System.EventHandler(this.U100_rB_CheckedChanged);
+			this.U100_rB.CheckedChanged += new EventHandler(this.U100_rB_CheckedChanged);
 			// 
 			// U125_rB
 			// 
@@ -1529,7 +1530,7 @@ namespace TuneCP9010_IND
 			this.U125_rB.Size = new Size(66, 17);
 			this.U125_rB.TabIndex = 1;
 			this.U125_rB.Text = "125 В";
-			this.U125_rB.CheckedChanged += new System.EventHandler(this.U100_rB_CheckedChanged);
+			this.U125_rB.CheckedChanged += new EventHandler(this.U100_rB_CheckedChanged);
 			// 
 			// U220_rB
 			// 
@@ -1538,7 +1539,7 @@ namespace TuneCP9010_IND
 			this.U220_rB.Size = new Size(66, 17);
 			this.U220_rB.TabIndex = 2;
 			this.U220_rB.Text = "220 В";
-			this.U220_rB.CheckedChanged += new System.EventHandler(this.U100_rB_CheckedChanged);
+			this.U220_rB.CheckedChanged += new EventHandler(this.U100_rB_CheckedChanged);
 			// 
 			// U380_rB
 			// 
@@ -1547,7 +1548,7 @@ namespace TuneCP9010_IND
 			this.U380_rB.Size = new Size(66, 17);
 			this.U380_rB.TabIndex = 3;
 			this.U380_rB.Text = "380 В";
-			this.U380_rB.CheckedChanged += new System.EventHandler(this.U100_rB_CheckedChanged);
+			this.U380_rB.CheckedChanged += new EventHandler(this.U100_rB_CheckedChanged);
 			// 
 			// U400_rB
 			// 
@@ -1556,7 +1557,7 @@ namespace TuneCP9010_IND
 			this.U400_rB.Size = new Size(66, 17);
 			this.U400_rB.TabIndex = 4;
 			this.U400_rB.Text = "400 В";
-			this.U400_rB.CheckedChanged += new System.EventHandler(this.U100_rB_CheckedChanged);
+			this.U400_rB.CheckedChanged += new EventHandler(this.U100_rB_CheckedChanged);
 			// 
 			// panelPowerSupply
 			// 
@@ -1585,7 +1586,7 @@ namespace TuneCP9010_IND
 			this.P220_rB.Size = new Size(74, 17);
 			this.P220_rB.TabIndex = 0;
 			this.P220_rB.Text = "~220 В";
-			this.P220_rB.CheckedChanged += new System.EventHandler(this.P220_rB_CheckedChanged);
+			this.P220_rB.CheckedChanged += new EventHandler(this.P220_rB_CheckedChanged);
 			// 
 			// Puni_rB
 			// 
@@ -1594,7 +1595,7 @@ namespace TuneCP9010_IND
 			this.Puni_rB.Size = new Size(90, 17);
 			this.Puni_rB.TabIndex = 1;
 			this.Puni_rB.Text = "Универс.";
-			this.Puni_rB.CheckedChanged += new System.EventHandler(this.P220_rB_CheckedChanged);
+			this.Puni_rB.CheckedChanged += new EventHandler(this.P220_rB_CheckedChanged);
 			// 
 			// P24_rB
 			// 
@@ -1603,7 +1604,7 @@ namespace TuneCP9010_IND
 			this.P24_rB.Size = new Size(66, 17);
 			this.P24_rB.TabIndex = 2;
 			this.P24_rB.Text = "=24 В";
-			this.P24_rB.CheckedChanged += new System.EventHandler(this.P220_rB_CheckedChanged);
+			this.P24_rB.CheckedChanged += new EventHandler(this.P220_rB_CheckedChanged);
 			// 
 			// Pms_rB
 			// 
@@ -1612,7 +1613,7 @@ namespace TuneCP9010_IND
 			this.Pms_rB.Size = new Size(98, 17);
 			this.Pms_rB.TabIndex = 3;
 			this.Pms_rB.Text = "От цепи U";
-			this.Pms_rB.CheckedChanged += new System.EventHandler(this.P220_rB_CheckedChanged);
+			this.Pms_rB.CheckedChanged += new EventHandler(this.P220_rB_CheckedChanged);
 			// 
 			// panelAnCnt
 			// 
@@ -1641,7 +1642,7 @@ namespace TuneCP9010_IND
 			this.AnNone_rB.Size = new Size(50, 17);
 			this.AnNone_rB.TabIndex = 0;
 			this.AnNone_rB.Text = "Нет";
-			this.AnNone_rB.CheckedChanged += new System.EventHandler(this.AnNone_rB_CheckedChanged);
+			this.AnNone_rB.CheckedChanged += new EventHandler(this.AnNone_rB_CheckedChanged);
 			// 
 			// An3_rB
 			// 
@@ -1650,7 +1651,7 @@ namespace TuneCP9010_IND
 			this.An3_rB.Size = new Size(34, 17);
 			this.An3_rB.TabIndex = 1;
 			this.An3_rB.Text = "3";
-			this.An3_rB.CheckedChanged += new System.EventHandler(this.An3_rB_CheckedChanged);
+			this.An3_rB.CheckedChanged += new EventHandler(this.An3_rB_CheckedChanged);
 			// 
 			// An6_rB
 			// 
@@ -1659,7 +1660,7 @@ namespace TuneCP9010_IND
 			this.An6_rB.Size = new Size(34, 17);
 			this.An6_rB.TabIndex = 2;
 			this.An6_rB.Text = "6";
-			this.An6_rB.CheckedChanged += new System.EventHandler(this.An6_rB_CheckedChanged);
+			this.An6_rB.CheckedChanged += new EventHandler(this.An6_rB_CheckedChanged);
 			// 
 			// groupBox1_3
 			// 
@@ -1679,7 +1680,7 @@ namespace TuneCP9010_IND
 			this.radioButtonAn1_3_5mA.Size = new Size(58, 17);
 			this.radioButtonAn1_3_5mA.TabIndex = 0;
 			this.radioButtonAn1_3_5mA.Text = "5 мА";
-			this.radioButtonAn1_3_5mA.CheckedChanged += new System.EventHandler(this.radioButtonConfAn5ma_CheckedChanged);
+			this.radioButtonAn1_3_5mA.CheckedChanged += new EventHandler(this.radioButtonConfAn5ma_CheckedChanged);
 			// 
 			// radioButtonAn1_3_20mA
 			// 
@@ -1688,7 +1689,7 @@ namespace TuneCP9010_IND
 			this.radioButtonAn1_3_20mA.Size = new Size(66, 17);
 			this.radioButtonAn1_3_20mA.TabIndex = 1;
 			this.radioButtonAn1_3_20mA.Text = "20 мА";
-			this.radioButtonAn1_3_20mA.CheckedChanged += new System.EventHandler(this.radioButtonConfAn20ma_CheckedChanged);
+			this.radioButtonAn1_3_20mA.CheckedChanged += new EventHandler(this.radioButtonConfAn20ma_CheckedChanged);
 			// 
 			// radioButtonAn1_3_Univ
 			// 
@@ -1697,7 +1698,7 @@ namespace TuneCP9010_IND
 			this.radioButtonAn1_3_Univ.Size = new Size(130, 17);
 			this.radioButtonAn1_3_Univ.TabIndex = 2;
 			this.radioButtonAn1_3_Univ.Text = "Универсальный";
-			this.radioButtonAn1_3_Univ.CheckedChanged += new System.EventHandler(this.radioButtonConfAnUniv_CheckedChanged);
+			this.radioButtonAn1_3_Univ.CheckedChanged += new EventHandler(this.radioButtonConfAnUniv_CheckedChanged);
 			// 
 			// groupBox4_6
 			// 
@@ -1763,7 +1764,7 @@ namespace TuneCP9010_IND
 			this.ReleNone_rB.Size = new Size(50, 17);
 			this.ReleNone_rB.TabIndex = 0;
 			this.ReleNone_rB.Text = "Нет";
-			this.ReleNone_rB.CheckedChanged += new System.EventHandler(this.ReleNone_rB_CheckedChanged);
+			this.ReleNone_rB.CheckedChanged += new EventHandler(this.ReleNone_rB_CheckedChanged);
 			// 
 			// Rele3_rB
 			// 
@@ -1772,7 +1773,7 @@ namespace TuneCP9010_IND
 			this.Rele3_rB.Size = new Size(34, 17);
 			this.Rele3_rB.TabIndex = 1;
 			this.Rele3_rB.Text = "3";
-			this.Rele3_rB.CheckedChanged += new System.EventHandler(this.Rele3_rB_CheckedChanged);
+			this.Rele3_rB.CheckedChanged += new EventHandler(this.Rele3_rB_CheckedChanged);
 			// 
 			// Rele6_rB
 			// 
@@ -1781,7 +1782,7 @@ namespace TuneCP9010_IND
 			this.Rele6_rB.Size = new Size(34, 17);
 			this.Rele6_rB.TabIndex = 2;
 			this.Rele6_rB.Text = "6";
-			this.Rele6_rB.CheckedChanged += new System.EventHandler(this.Rele6_rB_CheckedChanged);
+			this.Rele6_rB.CheckedChanged += new EventHandler(this.Rele6_rB_CheckedChanged);
 			// 
 			// Rele9_rB
 			// 
@@ -1790,7 +1791,7 @@ namespace TuneCP9010_IND
 			this.Rele9_rB.Size = new Size(34, 17);
 			this.Rele9_rB.TabIndex = 3;
 			this.Rele9_rB.Text = "9";
-			this.Rele9_rB.CheckedChanged += new System.EventHandler(this.Rele9_rB_CheckedChanged);
+			this.Rele9_rB.CheckedChanged += new EventHandler(this.Rele9_rB_CheckedChanged);
 			// 
 			// labelDoError
 			// 
@@ -1830,7 +1831,7 @@ namespace TuneCP9010_IND
 			this.DINone_rB.Size = new Size(50, 17);
 			this.DINone_rB.TabIndex = 0;
 			this.DINone_rB.Text = "Нет";
-			this.DINone_rB.CheckedChanged += new System.EventHandler(this.DINone_rB_CheckedChanged);
+			this.DINone_rB.CheckedChanged += new EventHandler(this.DINone_rB_CheckedChanged);
 			// 
 			// DI3_rB
 			// 
@@ -1839,7 +1840,7 @@ namespace TuneCP9010_IND
 			this.DI3_rB.Size = new Size(34, 17);
 			this.DI3_rB.TabIndex = 1;
 			this.DI3_rB.Text = "3";
-			this.DI3_rB.CheckedChanged += new System.EventHandler(this.DI3_rB_CheckedChanged);
+			this.DI3_rB.CheckedChanged += new EventHandler(this.DI3_rB_CheckedChanged);
 			// 
 			// DI6_rB
 			// 
@@ -1848,7 +1849,7 @@ namespace TuneCP9010_IND
 			this.DI6_rB.Size = new Size(34, 17);
 			this.DI6_rB.TabIndex = 2;
 			this.DI6_rB.Text = "6";
-			this.DI6_rB.CheckedChanged += new System.EventHandler(this.DI6_rB_CheckedChanged);
+			this.DI6_rB.CheckedChanged += new EventHandler(this.DI6_rB_CheckedChanged);
 			// 
 			// DI9_rB
 			// 
@@ -1857,7 +1858,7 @@ namespace TuneCP9010_IND
 			this.DI9_rB.Size = new Size(34, 17);
 			this.DI9_rB.TabIndex = 3;
 			this.DI9_rB.Text = "9";
-			this.DI9_rB.CheckedChanged += new System.EventHandler(this.DI9_rB_CheckedChanged);
+			this.DI9_rB.CheckedChanged += new EventHandler(this.DI9_rB_CheckedChanged);
 			// 
 			// labelDiError
 			// 
@@ -1943,8 +1944,8 @@ namespace TuneCP9010_IND
 			this.SerialNumber_tB.Size = new Size(110, 20);
 			this.SerialNumber_tB.TabIndex = 9;
 			this.SerialNumber_tB.KeyPress += new KeyPressEventHandler(this.SerialNumber_tB_KeyPress);
-			this.SerialNumber_tB.Leave += new System.EventHandler(this.SerialNumber_tB_Leave);
-			this.SerialNumber_tB.TextChanged += new System.EventHandler(this.SerialNumber_tB_TextChanged);
+			this.SerialNumber_tB.Leave += new EventHandler(this.SerialNumber_tB_Leave);
+			this.SerialNumber_tB.TextChanged += new EventHandler(this.SerialNumber_tB_TextChanged);
 			// 
 			// SerialNumber_UD
 			// 
@@ -1953,7 +1954,7 @@ namespace TuneCP9010_IND
 			this.SerialNumber_UD.Name = "SerialNumber_UD";
 			this.SerialNumber_UD.Size = new Size(110, 20);
 			this.SerialNumber_UD.TabIndex = 10;
-			this.SerialNumber_UD.ValueChanged += new System.EventHandler(this.SerialNumber_UD_ValueChanged);
+			this.SerialNumber_UD.ValueChanged += new EventHandler(this.SerialNumber_UD_ValueChanged);
 			// 
 			// buttonGetDevParam
 			// 
@@ -1962,7 +1963,7 @@ namespace TuneCP9010_IND
 			this.buttonGetDevParam.Size = new Size(110, 23);
 			this.buttonGetDevParam.TabIndex = 11;
 			this.buttonGetDevParam.Text = "Прочитать";
-			this.buttonGetDevParam.Click += new System.EventHandler(this.buttonGetDevParam_Click);
+			this.buttonGetDevParam.Click += new EventHandler(this.buttonGetDevParam_Click);
 			// 
 			// buttonPutDevParam
 			// 
@@ -1971,7 +1972,7 @@ namespace TuneCP9010_IND
 			this.buttonPutDevParam.Size = new Size(110, 23);
 			this.buttonPutDevParam.TabIndex = 12;
 			this.buttonPutDevParam.Text = "Записать";
-			this.buttonPutDevParam.Click += new System.EventHandler(this.buttonPutDevParamClick);
+			this.buttonPutDevParam.Click += new EventHandler(this.buttonPutDevParamClick);
 			// 
 			// groupBoxProtocol
 			// 
@@ -2034,7 +2035,7 @@ namespace TuneCP9010_IND
 			this.comboBox21.Name = "comboBox21";
 			this.comboBox21.Size = new Size(136, 21);
 			this.comboBox21.TabIndex = 0;
-			this.comboBox21.SelectedIndexChanged += new System.EventHandler(this.comboBox21_SelectedIndexChanged);
+			this.comboBox21.SelectedIndexChanged += new EventHandler(this.comboBox21_SelectedIndexChanged);
 			// 
 			// comboBox26
 			// 
@@ -2049,7 +2050,7 @@ namespace TuneCP9010_IND
 			this.comboBox26.Name = "comboBox26";
 			this.comboBox26.Size = new Size(136, 21);
 			this.comboBox26.TabIndex = 1;
-			this.comboBox26.SelectedIndexChanged += new System.EventHandler(this.comboBox26_SelectedIndexChanged);
+			this.comboBox26.SelectedIndexChanged += new EventHandler(this.comboBox26_SelectedIndexChanged);
 			// 
 			// labelProt1
 			// 
@@ -2169,7 +2170,7 @@ namespace TuneCP9010_IND
 			this.GetProtocols.Size = new Size(100, 23);
 			this.GetProtocols.TabIndex = 8;
 			this.GetProtocols.Text = "Прочитать";
-			this.GetProtocols.Click += new System.EventHandler(this.GetProtocols_Click);
+			this.GetProtocols.Click += new EventHandler(this.GetProtocols_Click);
 			// 
 			// checkBox_EnProtocols
 			// 
@@ -2178,7 +2179,7 @@ namespace TuneCP9010_IND
 			this.checkBox_EnProtocols.Size = new Size(154, 17);
 			this.checkBox_EnProtocols.TabIndex = 9;
 			this.checkBox_EnProtocols.Text = "Разрешить запись";
-			this.checkBox_EnProtocols.CheckedChanged += new System.EventHandler(this.checkBox25_CheckedChanged);
+			this.checkBox_EnProtocols.CheckedChanged += new EventHandler(this.checkBox25_CheckedChanged);
 			// 
 			// button54
 			// 
@@ -2188,7 +2189,7 @@ namespace TuneCP9010_IND
 			this.button54.Size = new Size(100, 23);
 			this.button54.TabIndex = 10;
 			this.button54.Text = "Записать";
-			this.button54.Click += new System.EventHandler(this.button54_Click);
+			this.button54.Click += new EventHandler(this.button54_Click);
 			// 
 			// gbEthernet
 			// 
@@ -2495,7 +2496,7 @@ namespace TuneCP9010_IND
 			this.button50.Size = new Size(100, 23);
 			this.button50.TabIndex = 12;
 			this.button50.Text = "Поиск";
-			this.button50.Click += new System.EventHandler(this.button50_Click);
+			this.button50.Click += new EventHandler(this.button50_Click);
 			// 
 			// button52
 			// 
@@ -2505,7 +2506,7 @@ namespace TuneCP9010_IND
 			this.button52.TabIndex = 13;
 			this.button52.Text = "Стоп";
 			this.button52.Visible = false;
-			this.button52.Click += new System.EventHandler(this.button52_Click);
+			this.button52.Click += new EventHandler(this.button52_Click);
 			// 
 			// label116
 			// 
@@ -2563,7 +2564,7 @@ namespace TuneCP9010_IND
 			this.checkBoxSetPSWD.Size = new Size(162, 17);
 			this.checkBoxSetPSWD.TabIndex = 0;
 			this.checkBoxSetPSWD.Text = "Пароль установлен";
-			this.checkBoxSetPSWD.CheckedChanged += new System.EventHandler(this.checkBoxSetPSWD_CheckedChanged);
+			this.checkBoxSetPSWD.CheckedChanged += new EventHandler(this.checkBoxSetPSWD_CheckedChanged);
 			// 
 			// groupBoxNewPswd
 			// 
@@ -2598,7 +2599,7 @@ namespace TuneCP9010_IND
 			this.buttonNewPswd.Size = new Size(100, 23);
 			this.buttonNewPswd.TabIndex = 1;
 			this.buttonNewPswd.Text = "Записать";
-			this.buttonNewPswd.Click += new System.EventHandler(this.buttonNewPswd_Click);
+			this.buttonNewPswd.Click += new EventHandler(this.buttonNewPswd_Click);
 			// 
 			// tabPagePeriph
 			// 
@@ -2619,7 +2620,7 @@ namespace TuneCP9010_IND
 			this.tabControl2.Name = "tabControl2";
 			this.tabControl2.Size = new Size(1072, 440);
 			this.tabControl2.TabIndex = 0;
-			this.tabControl2.Click += new System.EventHandler(this.tabControl2_Click);
+			this.tabControl2.Click += new EventHandler(this.tabControl2_Click);
 			// 
 			// tabPage1
 			// 
@@ -2649,7 +2650,7 @@ namespace TuneCP9010_IND
 			this.rB_AN1_3.Size = new Size(162, 17);
 			this.rB_AN1_3.TabIndex = 0;
 			this.rB_AN1_3.Text = "Аналоговые выходы";
-			this.rB_AN1_3.CheckedChanged += new System.EventHandler(this.rB_AN1_3_CheckedChanged);
+			this.rB_AN1_3.CheckedChanged += new EventHandler(this.rB_AN1_3_CheckedChanged);
 			// 
 			// rB_Rele1_3
 			// 
@@ -2658,7 +2659,7 @@ namespace TuneCP9010_IND
 			this.rB_Rele1_3.Size = new Size(58, 17);
 			this.rB_Rele1_3.TabIndex = 1;
 			this.rB_Rele1_3.Text = "Реле";
-			this.rB_Rele1_3.CheckedChanged += new System.EventHandler(this.rB_AN1_3_CheckedChanged);
+			this.rB_Rele1_3.CheckedChanged += new EventHandler(this.rB_AN1_3_CheckedChanged);
 			// 
 			// rB_DI1_3
 			// 
@@ -2667,7 +2668,7 @@ namespace TuneCP9010_IND
 			this.rB_DI1_3.Size = new Size(154, 17);
 			this.rB_DI1_3.TabIndex = 2;
 			this.rB_DI1_3.Text = "Дискретные входы";
-			this.rB_DI1_3.CheckedChanged += new System.EventHandler(this.rB_AN1_3_CheckedChanged);
+			this.rB_DI1_3.CheckedChanged += new EventHandler(this.rB_AN1_3_CheckedChanged);
 			// 
 			// rB_Nothing1_3
 			// 
@@ -2677,13 +2678,13 @@ namespace TuneCP9010_IND
 			this.rB_Nothing1_3.Size = new Size(146, 17);
 			this.rB_Nothing1_3.TabIndex = 3;
 			this.rB_Nothing1_3.Text = "Не используется";
-			this.rB_Nothing1_3.CheckedChanged += new System.EventHandler(this.rB_AN1_3_CheckedChanged);
+			this.rB_Nothing1_3.CheckedChanged += new EventHandler(this.rB_AN1_3_CheckedChanged);
 			// 
 			// labelNothing1_3
 			// 
 			this.labelNothing1_3.AutoSize = true;
 			this.labelNothing1_3.ForeColor = Color.Gray;
-			this.labelNothing1_3.Location = new Point(540, 12);
+			this.labelNothing1_3.Location = new Point(556, 12);
 			this.labelNothing1_3.Name = "labelNothing1_3";
 			this.labelNothing1_3.Text = "Блок не используется";
 			// 
@@ -2694,7 +2695,7 @@ namespace TuneCP9010_IND
 			this.checkBox_EnableBl1.Size = new Size(154, 17);
 			this.checkBox_EnableBl1.TabIndex = 4;
 			this.checkBox_EnableBl1.Text = "Разрешить запись";
-			this.checkBox_EnableBl1.CheckedChanged += new System.EventHandler(this.checkBox38_CheckedChanged);
+			this.checkBox_EnableBl1.CheckedChanged += new EventHandler(this.checkBox38_CheckedChanged);
 			// 
 			// Get1
 			// 
@@ -2703,7 +2704,7 @@ namespace TuneCP9010_IND
 			this.Get1.Size = new Size(100, 23);
 			this.Get1.TabIndex = 5;
 			this.Get1.Text = "Прочитать";
-			this.Get1.Click += new System.EventHandler(this.Get1_Click);
+			this.Get1.Click += new EventHandler(this.Get1_Click);
 			// 
 			// Send1
 			// 
@@ -2713,7 +2714,7 @@ namespace TuneCP9010_IND
 			this.Send1.Size = new Size(100, 23);
 			this.Send1.TabIndex = 6;
 			this.Send1.Text = "Записать";
-			this.Send1.Click += new System.EventHandler(this.Send1_Click);
+			this.Send1.Click += new EventHandler(this.Send1_Click);
 			// 
 			// panelSetting1_3
 			// 
@@ -2771,7 +2772,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown1.Name = "numericUpDown1";
 			this.numericUpDown1.Size = new Size(70, 20);
 			this.numericUpDown1.TabIndex = 0;
-			this.numericUpDown1.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown1.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// comboBoxAn_1
 			// 
@@ -2795,7 +2796,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown2.Name = "numericUpDown2";
 			this.numericUpDown2.Size = new Size(70, 20);
 			this.numericUpDown2.TabIndex = 2;
-			this.numericUpDown2.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown2.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// comboBoxAn_2
 			// 
@@ -2819,7 +2820,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown3.Name = "numericUpDown3";
 			this.numericUpDown3.Size = new Size(70, 20);
 			this.numericUpDown3.TabIndex = 4;
-			this.numericUpDown3.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown3.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// comboBoxAn_3
 			// 
@@ -2856,7 +2857,7 @@ namespace TuneCP9010_IND
 			this.radioButtonAn5ma.Size = new Size(58, 17);
 			this.radioButtonAn5ma.TabIndex = 0;
 			this.radioButtonAn5ma.Text = "5 мА";
-			this.radioButtonAn5ma.CheckedChanged += new System.EventHandler(this.radioButtonAn5ma_CheckedChanged);
+			this.radioButtonAn5ma.CheckedChanged += new EventHandler(this.radioButtonAn5ma_CheckedChanged);
 			// 
 			// radioButtonAn20ma
 			// 
@@ -2865,7 +2866,7 @@ namespace TuneCP9010_IND
 			this.radioButtonAn20ma.Size = new Size(66, 17);
 			this.radioButtonAn20ma.TabIndex = 1;
 			this.radioButtonAn20ma.Text = "20 мА";
-			this.radioButtonAn20ma.CheckedChanged += new System.EventHandler(this.radioButtonAn20ma_CheckedChanged);
+			this.radioButtonAn20ma.CheckedChanged += new EventHandler(this.radioButtonAn20ma_CheckedChanged);
 			// 
 			// radioButtonAnUniv
 			// 
@@ -2874,7 +2875,7 @@ namespace TuneCP9010_IND
 			this.radioButtonAnUniv.Size = new Size(130, 17);
 			this.radioButtonAnUniv.TabIndex = 2;
 			this.radioButtonAnUniv.Text = "Универсальный";
-			this.radioButtonAnUniv.CheckedChanged += new System.EventHandler(this.radioButtonAnUniv_CheckedChanged);
+			this.radioButtonAnUniv.CheckedChanged += new EventHandler(this.radioButtonAnUniv_CheckedChanged);
 			// 
 			// panelReleParam1_3
 			// 
@@ -2934,7 +2935,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown15.Name = "numericUpDown15";
 			this.numericUpDown15.Size = new Size(70, 20);
 			this.numericUpDown15.TabIndex = 0;
-			this.numericUpDown15.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown15.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// numericUpDown14
 			// 
@@ -2944,7 +2945,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown14.Name = "numericUpDown14";
 			this.numericUpDown14.Size = new Size(80, 20);
 			this.numericUpDown14.TabIndex = 1;
-			this.numericUpDown14.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown14.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// labelK2
 			// 
@@ -2960,7 +2961,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown16.Name = "numericUpDown16";
 			this.numericUpDown16.Size = new Size(70, 20);
 			this.numericUpDown16.TabIndex = 2;
-			this.numericUpDown16.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown16.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// numericUpDown17
 			// 
@@ -2970,7 +2971,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown17.Name = "numericUpDown17";
 			this.numericUpDown17.Size = new Size(80, 20);
 			this.numericUpDown17.TabIndex = 3;
-			this.numericUpDown17.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown17.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// labelK3
 			// 
@@ -2986,7 +2987,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown18.Name = "numericUpDown18";
 			this.numericUpDown18.Size = new Size(70, 20);
 			this.numericUpDown18.TabIndex = 4;
-			this.numericUpDown18.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown18.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// numericUpDown19
 			// 
@@ -2996,7 +2997,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown19.Name = "numericUpDown19";
 			this.numericUpDown19.Size = new Size(80, 20);
 			this.numericUpDown19.TabIndex = 5;
-			this.numericUpDown19.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown19.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// label175
 			// 
@@ -3046,7 +3047,7 @@ namespace TuneCP9010_IND
 			this.button29.TabIndex = 0;
 			this.button29.Tag = "0x1";
 			this.button29.Text = "Перекл.";
-			this.button29.Click += new System.EventHandler(this.button29_Click);
+			this.button29.Click += new EventHandler(this.button29_Click);
 			// 
 			// label194
 			// 
@@ -3066,7 +3067,7 @@ namespace TuneCP9010_IND
 			this.button30.TabIndex = 1;
 			this.button30.Tag = "0x2";
 			this.button30.Text = "Перекл.";
-			this.button30.Click += new System.EventHandler(this.button29_Click);
+			this.button30.Click += new EventHandler(this.button29_Click);
 			// 
 			// label195
 			// 
@@ -3086,7 +3087,7 @@ namespace TuneCP9010_IND
 			this.button31.TabIndex = 2;
 			this.button31.Tag = "0x3";
 			this.button31.Text = "Перекл.";
-			this.button31.Click += new System.EventHandler(this.button29_Click);
+			this.button31.Click += new EventHandler(this.button29_Click);
 			// 
 			// panelTS1_3
 			// 
@@ -3186,7 +3187,7 @@ namespace TuneCP9010_IND
 			this.rB_AN4_6.Size = new Size(162, 17);
 			this.rB_AN4_6.TabIndex = 0;
 			this.rB_AN4_6.Text = "Аналоговые выходы";
-			this.rB_AN4_6.CheckedChanged += new System.EventHandler(this.rB_AN4_6_CheckedChanged);
+			this.rB_AN4_6.CheckedChanged += new EventHandler(this.rB_AN4_6_CheckedChanged);
 			// 
 			// rB_Rele4_6
 			// 
@@ -3195,7 +3196,7 @@ namespace TuneCP9010_IND
 			this.rB_Rele4_6.Size = new Size(58, 17);
 			this.rB_Rele4_6.TabIndex = 1;
 			this.rB_Rele4_6.Text = "Реле";
-			this.rB_Rele4_6.CheckedChanged += new System.EventHandler(this.rB_AN4_6_CheckedChanged);
+			this.rB_Rele4_6.CheckedChanged += new EventHandler(this.rB_AN4_6_CheckedChanged);
 			// 
 			// rB_DI4_6
 			// 
@@ -3204,7 +3205,7 @@ namespace TuneCP9010_IND
 			this.rB_DI4_6.Size = new Size(154, 17);
 			this.rB_DI4_6.TabIndex = 2;
 			this.rB_DI4_6.Text = "Дискретные входы";
-			this.rB_DI4_6.CheckedChanged += new System.EventHandler(this.rB_AN4_6_CheckedChanged);
+			this.rB_DI4_6.CheckedChanged += new EventHandler(this.rB_AN4_6_CheckedChanged);
 			// 
 			// rB_Nothing4_6
 			// 
@@ -3214,13 +3215,13 @@ namespace TuneCP9010_IND
 			this.rB_Nothing4_6.Size = new Size(146, 17);
 			this.rB_Nothing4_6.TabIndex = 3;
 			this.rB_Nothing4_6.Text = "Не используется";
-			this.rB_Nothing4_6.CheckedChanged += new System.EventHandler(this.rB_AN4_6_CheckedChanged);
+			this.rB_Nothing4_6.CheckedChanged += new EventHandler(this.rB_AN4_6_CheckedChanged);
 			// 
 			// labelNothing4_6
 			// 
 			this.labelNothing4_6.AutoSize = true;
 			this.labelNothing4_6.ForeColor = Color.Gray;
-			this.labelNothing4_6.Location = new Point(540, 12);
+			this.labelNothing4_6.Location = new Point(556, 12);
 			this.labelNothing4_6.Name = "labelNothing4_6";
 			this.labelNothing4_6.Text = "Блок не используется";
 			// 
@@ -3231,7 +3232,7 @@ namespace TuneCP9010_IND
 			this.checkBox_EnableBl2.Size = new Size(154, 17);
 			this.checkBox_EnableBl2.TabIndex = 4;
 			this.checkBox_EnableBl2.Text = "Разрешить запись";
-			this.checkBox_EnableBl2.CheckedChanged += new System.EventHandler(this.checkBox39_CheckedChanged);
+			this.checkBox_EnableBl2.CheckedChanged += new EventHandler(this.checkBox39_CheckedChanged);
 			// 
 			// Get2
 			// 
@@ -3240,7 +3241,7 @@ namespace TuneCP9010_IND
 			this.Get2.Size = new Size(100, 23);
 			this.Get2.TabIndex = 5;
 			this.Get2.Text = "Прочитать";
-			this.Get2.Click += new System.EventHandler(this.Get1_Click);
+			this.Get2.Click += new EventHandler(this.Get1_Click);
 			// 
 			// Send2
 			// 
@@ -3250,7 +3251,7 @@ namespace TuneCP9010_IND
 			this.Send2.Size = new Size(100, 23);
 			this.Send2.TabIndex = 6;
 			this.Send2.Text = "Записать";
-			this.Send2.Click += new System.EventHandler(this.Send1_Click);
+			this.Send2.Click += new EventHandler(this.Send1_Click);
 			// 
 			// panelSetting4_6
 			// 
@@ -3307,7 +3308,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown7.Name = "numericUpDown7";
 			this.numericUpDown7.Size = new Size(70, 20);
 			this.numericUpDown7.TabIndex = 0;
-			this.numericUpDown7.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown7.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// comboBoxAn_4
 			// 
@@ -3331,7 +3332,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown6.Name = "numericUpDown6";
 			this.numericUpDown6.Size = new Size(70, 20);
 			this.numericUpDown6.TabIndex = 2;
-			this.numericUpDown6.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown6.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// comboBoxAn_5
 			// 
@@ -3355,7 +3356,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown5.Name = "numericUpDown5";
 			this.numericUpDown5.Size = new Size(70, 20);
 			this.numericUpDown5.TabIndex = 4;
-			this.numericUpDown5.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown5.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// comboBoxAn_6
 			// 
@@ -3473,7 +3474,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown24.Name = "numericUpDown24";
 			this.numericUpDown24.Size = new Size(70, 20);
 			this.numericUpDown24.TabIndex = 0;
-			this.numericUpDown24.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown24.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// numericUpDown25
 			// 
@@ -3483,7 +3484,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown25.Name = "numericUpDown25";
 			this.numericUpDown25.Size = new Size(80, 20);
 			this.numericUpDown25.TabIndex = 1;
-			this.numericUpDown25.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown25.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// labelK5
 			// 
@@ -3499,7 +3500,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown22.Name = "numericUpDown22";
 			this.numericUpDown22.Size = new Size(70, 20);
 			this.numericUpDown22.TabIndex = 2;
-			this.numericUpDown22.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown22.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// numericUpDown23
 			// 
@@ -3509,7 +3510,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown23.Name = "numericUpDown23";
 			this.numericUpDown23.Size = new Size(80, 20);
 			this.numericUpDown23.TabIndex = 3;
-			this.numericUpDown23.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown23.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// labelK6
 			// 
@@ -3525,7 +3526,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown20.Name = "numericUpDown20";
 			this.numericUpDown20.Size = new Size(70, 20);
 			this.numericUpDown20.TabIndex = 4;
-			this.numericUpDown20.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown20.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// numericUpDown21
 			// 
@@ -3535,7 +3536,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown21.Name = "numericUpDown21";
 			this.numericUpDown21.Size = new Size(80, 20);
 			this.numericUpDown21.TabIndex = 5;
-			this.numericUpDown21.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown21.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// labelRelSt4_6
 			// 
@@ -3565,7 +3566,7 @@ namespace TuneCP9010_IND
 			this.button32.TabIndex = 6;
 			this.button32.Tag = "0x4";
 			this.button32.Text = "Перекл.";
-			this.button32.Click += new System.EventHandler(this.button29_Click);
+			this.button32.Click += new EventHandler(this.button29_Click);
 			// 
 			// labelLamp5
 			// 
@@ -3588,7 +3589,7 @@ namespace TuneCP9010_IND
 			this.button33.TabIndex = 7;
 			this.button33.Tag = "0x5";
 			this.button33.Text = "Перекл.";
-			this.button33.Click += new System.EventHandler(this.button29_Click);
+			this.button33.Click += new EventHandler(this.button29_Click);
 			// 
 			// labelLamp6
 			// 
@@ -3611,7 +3612,7 @@ namespace TuneCP9010_IND
 			this.button34.TabIndex = 8;
 			this.button34.Tag = "0x6";
 			this.button34.Text = "Перекл.";
-			this.button34.Click += new System.EventHandler(this.button29_Click);
+			this.button34.Click += new EventHandler(this.button29_Click);
 			// 
 			// panelTS4_6
 			// 
@@ -3709,7 +3710,7 @@ namespace TuneCP9010_IND
 			this.rB_AN7_9.Size = new Size(162, 17);
 			this.rB_AN7_9.TabIndex = 0;
 			this.rB_AN7_9.Text = "Аналоговые выходы";
-			this.rB_AN7_9.CheckedChanged += new System.EventHandler(this.rB_AN7_9_CheckedChanged);
+			this.rB_AN7_9.CheckedChanged += new EventHandler(this.rB_AN7_9_CheckedChanged);
 			// 
 			// rB_Rele7_9
 			// 
@@ -3718,7 +3719,7 @@ namespace TuneCP9010_IND
 			this.rB_Rele7_9.Size = new Size(58, 17);
 			this.rB_Rele7_9.TabIndex = 1;
 			this.rB_Rele7_9.Text = "Реле";
-			this.rB_Rele7_9.CheckedChanged += new System.EventHandler(this.rB_AN7_9_CheckedChanged);
+			this.rB_Rele7_9.CheckedChanged += new EventHandler(this.rB_AN7_9_CheckedChanged);
 			// 
 			// rB_DI7_9
 			// 
@@ -3727,7 +3728,7 @@ namespace TuneCP9010_IND
 			this.rB_DI7_9.Size = new Size(154, 17);
 			this.rB_DI7_9.TabIndex = 2;
 			this.rB_DI7_9.Text = "Дискретные входы";
-			this.rB_DI7_9.CheckedChanged += new System.EventHandler(this.rB_AN7_9_CheckedChanged);
+			this.rB_DI7_9.CheckedChanged += new EventHandler(this.rB_AN7_9_CheckedChanged);
 			// 
 			// rB_Nothing7_9
 			// 
@@ -3737,13 +3738,13 @@ namespace TuneCP9010_IND
 			this.rB_Nothing7_9.Size = new Size(146, 17);
 			this.rB_Nothing7_9.TabIndex = 3;
 			this.rB_Nothing7_9.Text = "Не используется";
-			this.rB_Nothing7_9.CheckedChanged += new System.EventHandler(this.rB_AN7_9_CheckedChanged);
+			this.rB_Nothing7_9.CheckedChanged += new EventHandler(this.rB_AN7_9_CheckedChanged);
 			// 
 			// labelNothing7_9
 			// 
 			this.labelNothing7_9.AutoSize = true;
 			this.labelNothing7_9.ForeColor = Color.Gray;
-			this.labelNothing7_9.Location = new Point(540, 12);
+			this.labelNothing7_9.Location = new Point(556, 12);
 			this.labelNothing7_9.Name = "labelNothing7_9";
 			this.labelNothing7_9.Text = "Блок не используется";
 			// 
@@ -3754,7 +3755,7 @@ namespace TuneCP9010_IND
 			this.checkBox_EnableBl3.Size = new Size(154, 17);
 			this.checkBox_EnableBl3.TabIndex = 4;
 			this.checkBox_EnableBl3.Text = "Разрешить запись";
-			this.checkBox_EnableBl3.CheckedChanged += new System.EventHandler(this.checkBox40_CheckedChanged);
+			this.checkBox_EnableBl3.CheckedChanged += new EventHandler(this.checkBox40_CheckedChanged);
 			// 
 			// Get3
 			// 
@@ -3763,7 +3764,7 @@ namespace TuneCP9010_IND
 			this.Get3.Size = new Size(100, 23);
 			this.Get3.TabIndex = 5;
 			this.Get3.Text = "Прочитать";
-			this.Get3.Click += new System.EventHandler(this.Get1_Click);
+			this.Get3.Click += new EventHandler(this.Get1_Click);
 			// 
 			// Send3
 			// 
@@ -3773,7 +3774,7 @@ namespace TuneCP9010_IND
 			this.Send3.Size = new Size(100, 23);
 			this.Send3.TabIndex = 6;
 			this.Send3.Text = "Записать";
-			this.Send3.Click += new System.EventHandler(this.Send1_Click);
+			this.Send3.Click += new EventHandler(this.Send1_Click);
 			// 
 			// panelSetting7_9
 			// 
@@ -3830,7 +3831,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown11.Name = "numericUpDown11";
 			this.numericUpDown11.Size = new Size(70, 20);
 			this.numericUpDown11.TabIndex = 0;
-			this.numericUpDown11.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown11.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// comboBox14
 			// 
@@ -3863,7 +3864,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown10.Name = "numericUpDown10";
 			this.numericUpDown10.Size = new Size(70, 20);
 			this.numericUpDown10.TabIndex = 2;
-			this.numericUpDown10.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown10.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// comboBox15
 			// 
@@ -3896,7 +3897,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown9.Name = "numericUpDown9";
 			this.numericUpDown9.Size = new Size(70, 20);
 			this.numericUpDown9.TabIndex = 4;
-			this.numericUpDown9.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown9.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// comboBox16
 			// 
@@ -3980,7 +3981,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown30.Name = "numericUpDown30";
 			this.numericUpDown30.Size = new Size(70, 20);
 			this.numericUpDown30.TabIndex = 0;
-			this.numericUpDown30.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown30.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// numericUpDown31
 			// 
@@ -3990,7 +3991,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown31.Name = "numericUpDown31";
 			this.numericUpDown31.Size = new Size(80, 20);
 			this.numericUpDown31.TabIndex = 1;
-			this.numericUpDown31.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown31.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// labelK8
 			// 
@@ -4006,7 +4007,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown28.Name = "numericUpDown28";
 			this.numericUpDown28.Size = new Size(70, 20);
 			this.numericUpDown28.TabIndex = 2;
-			this.numericUpDown28.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown28.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// numericUpDown29
 			// 
@@ -4016,7 +4017,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown29.Name = "numericUpDown29";
 			this.numericUpDown29.Size = new Size(80, 20);
 			this.numericUpDown29.TabIndex = 3;
-			this.numericUpDown29.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown29.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// labelK9
 			// 
@@ -4032,7 +4033,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown26.Name = "numericUpDown26";
 			this.numericUpDown26.Size = new Size(70, 20);
 			this.numericUpDown26.TabIndex = 4;
-			this.numericUpDown26.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown26.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// numericUpDown27
 			// 
@@ -4042,7 +4043,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown27.Name = "numericUpDown27";
 			this.numericUpDown27.Size = new Size(80, 20);
 			this.numericUpDown27.TabIndex = 5;
-			this.numericUpDown27.ValueChanged += new System.EventHandler(this.numericUpDown25_ValueChanged);
+			this.numericUpDown27.ValueChanged += new EventHandler(this.numericUpDown25_ValueChanged);
 			// 
 			// labelRelSt7_9
 			// 
@@ -4072,7 +4073,7 @@ namespace TuneCP9010_IND
 			this.button35.TabIndex = 6;
 			this.button35.Tag = "0x7";
 			this.button35.Text = "Перекл.";
-			this.button35.Click += new System.EventHandler(this.button29_Click);
+			this.button35.Click += new EventHandler(this.button29_Click);
 			// 
 			// labelLamp8
 			// 
@@ -4095,7 +4096,7 @@ namespace TuneCP9010_IND
 			this.button36.TabIndex = 7;
 			this.button36.Tag = "0x8";
 			this.button36.Text = "Перекл.";
-			this.button36.Click += new System.EventHandler(this.button29_Click);
+			this.button36.Click += new EventHandler(this.button29_Click);
 			// 
 			// labelLamp9
 			// 
@@ -4118,7 +4119,7 @@ namespace TuneCP9010_IND
 			this.button37.TabIndex = 8;
 			this.button37.Tag = "0x9";
 			this.button37.Text = "Перекл.";
-			this.button37.Click += new System.EventHandler(this.button29_Click);
+			this.button37.Click += new EventHandler(this.button29_Click);
 			// 
 			// panelTS7_9
 			// 
@@ -4755,8 +4756,8 @@ namespace TuneCP9010_IND
 			this.textBox4.Name = "textBox4";
 			this.textBox4.Size = new Size(70, 20);
 			this.textBox4.TabIndex = 0;
-			this.textBox4.Leave += new System.EventHandler(this.textBox4_Leave);
-			this.textBox4.TextChanged += new System.EventHandler(this.textBox4_TextChanged);
+			this.textBox4.Leave += new EventHandler(this.textBox4_Leave);
+			this.textBox4.TextChanged += new EventHandler(this.textBox4_TextChanged);
 			// 
 			// label254
 			// 
@@ -4769,31 +4770,31 @@ namespace TuneCP9010_IND
 			this.panelAddrTS.Controls.Add(this.labelOffTS);
 			this.panelAddrTS.Controls.Add(this.textBox8);
 			this.panelAddrTS.Controls.Add(this.label255);
-			this.panelAddrTS.Location = new Point(0, 44);
+			this.panelAddrTS.Location = new Point(4, 44);
 			this.panelAddrTS.Name = "panelAddrTS";
-			this.panelAddrTS.Size = new Size(530, 24);
+			this.panelAddrTS.Size = new Size(520, 24);
 			this.panelAddrTS.TabIndex = 1;
 			// 
 			// labelOffTS
 			// 
 			this.labelOffTS.AutoSize = true;
-			this.labelOffTS.Location = new Point(8, 3);
+			this.labelOffTS.Location = new Point(4, 3);
 			this.labelOffTS.Name = "labelOffTS";
 			this.labelOffTS.Text = "ТС:";
 			// 
 			// textBox8
 			// 
-			this.textBox8.Location = new Point(50, 0);
+			this.textBox8.Location = new Point(46, 0);
 			this.textBox8.Name = "textBox8";
 			this.textBox8.Size = new Size(70, 20);
 			this.textBox8.TabIndex = 0;
-			this.textBox8.Leave += new System.EventHandler(this.textBox8_Leave);
-			this.textBox8.TextChanged += new System.EventHandler(this.textBox8_TextChanged);
+			this.textBox8.Leave += new EventHandler(this.textBox8_Leave);
+			this.textBox8.TextChanged += new EventHandler(this.textBox8_TextChanged);
 			// 
 			// label255
 			// 
 			this.label255.AutoSize = true;
-			this.label255.Location = new Point(130, 3);
+			this.label255.Location = new Point(126, 3);
 			this.label255.Name = "label255";
 			// 
 			// panelAddrTU
@@ -4801,31 +4802,31 @@ namespace TuneCP9010_IND
 			this.panelAddrTU.Controls.Add(this.labelOffTU);
 			this.panelAddrTU.Controls.Add(this.textBox12);
 			this.panelAddrTU.Controls.Add(this.label256);
-			this.panelAddrTU.Location = new Point(0, 70);
+			this.panelAddrTU.Location = new Point(4, 70);
 			this.panelAddrTU.Name = "panelAddrTU";
-			this.panelAddrTU.Size = new Size(530, 24);
+			this.panelAddrTU.Size = new Size(520, 24);
 			this.panelAddrTU.TabIndex = 2;
 			// 
 			// labelOffTU
 			// 
 			this.labelOffTU.AutoSize = true;
-			this.labelOffTU.Location = new Point(8, 3);
+			this.labelOffTU.Location = new Point(4, 3);
 			this.labelOffTU.Name = "labelOffTU";
 			this.labelOffTU.Text = "ТУ:";
 			// 
 			// textBox12
 			// 
-			this.textBox12.Location = new Point(50, 0);
+			this.textBox12.Location = new Point(46, 0);
 			this.textBox12.Name = "textBox12";
 			this.textBox12.Size = new Size(70, 20);
 			this.textBox12.TabIndex = 0;
-			this.textBox12.Leave += new System.EventHandler(this.textBox12_Leave);
-			this.textBox12.TextChanged += new System.EventHandler(this.textBox12_TextChanged);
+			this.textBox12.Leave += new EventHandler(this.textBox12_Leave);
+			this.textBox12.TextChanged += new EventHandler(this.textBox12_TextChanged);
 			// 
 			// label256
 			// 
 			this.label256.AutoSize = true;
-			this.label256.Location = new Point(130, 3);
+			this.label256.Location = new Point(126, 3);
 			this.label256.Name = "label256";
 			// 
 			// buttonGet101
@@ -4835,7 +4836,7 @@ namespace TuneCP9010_IND
 			this.buttonGet101.Size = new Size(110, 23);
 			this.buttonGet101.TabIndex = 12;
 			this.buttonGet101.Text = "Прочитать";
-			this.buttonGet101.Click += new System.EventHandler(this.button24_Click);
+			this.buttonGet101.Click += new EventHandler(this.button24_Click);
 			// 
 			// checkBoxEnablePut101
 			// 
@@ -4853,7 +4854,7 @@ namespace TuneCP9010_IND
 			this.buttonPut101.Size = new Size(110, 23);
 			this.buttonPut101.TabIndex = 14;
 			this.buttonPut101.Text = "Записать";
-			this.buttonPut101.Click += new System.EventHandler(this.button25_Click);
+			this.buttonPut101.Click += new EventHandler(this.button25_Click);
 			// 
 			// tabControl3
 			// 
@@ -4905,7 +4906,7 @@ namespace TuneCP9010_IND
 			this.button59.Size = new Size(100, 23);
 			this.button59.TabIndex = 1;
 			this.button59.Text = "Выполнить";
-			this.button59.Click += new System.EventHandler(this.button59_Click);
+			this.button59.Click += new EventHandler(this.button59_Click);
 			// 
 			// tabPage11
 			// 
@@ -4945,7 +4946,7 @@ namespace TuneCP9010_IND
 			this.button58.Size = new Size(100, 23);
 			this.button58.TabIndex = 1;
 			this.button58.Text = "Выполнить";
-			this.button58.Click += new System.EventHandler(this.button58_Click);
+			this.button58.Click += new EventHandler(this.button58_Click);
 			// 
 			// tabPage12
 			// 
@@ -4986,7 +4987,7 @@ namespace TuneCP9010_IND
 			this.button27.Size = new Size(100, 23);
 			this.button27.TabIndex = 1;
 			this.button27.Text = "Выполнить";
-			this.button27.Click += new System.EventHandler(this.button27_Click);
+			this.button27.Click += new EventHandler(this.button27_Click);
 			// 
 			// tabPage13
 			// 
@@ -5027,7 +5028,7 @@ namespace TuneCP9010_IND
 			this.button28.Size = new Size(100, 23);
 			this.button28.TabIndex = 1;
 			this.button28.Text = "Выполнить";
-			this.button28.Click += new System.EventHandler(this.button28_Click);
+			this.button28.Click += new EventHandler(this.button28_Click);
 			// 
 			// tabPageMeasure
 			// 
@@ -5148,749 +5149,748 @@ namespace TuneCP9010_IND
 			// 
 			this.label42.Location = new Point(6, 9);
 			this.label42.Name = "label42";
-			this.label42.Size = new Size(214, 15);
+			this.label42.Size = new Size(218, 15);
 			this.label42.Tag = "0x1";
-			this.label42.Click += new System.EventHandler(this.label42_Click);
-			this.label42.Click += new System.EventHandler(this.label42_Click);
+			this.label42.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue1
 			// 
-			this.textBoxValue1.Location = new Point(222, 6);
+			this.textBoxValue1.Location = new Point(226, 6);
 			this.textBoxValue1.Name = "textBoxValue1";
 			this.textBoxValue1.ReadOnly = true;
-			this.textBoxValue1.Size = new Size(72, 20);
+			this.textBoxValue1.Size = new Size(70, 20);
 			this.textBoxValue1.TabIndex = 0;
 			// 
 			// labelUnit1
 			// 
 			this.labelUnit1.AutoSize = true;
-			this.labelUnit1.Location = new Point(298, 9);
+			this.labelUnit1.Location = new Point(300, 9);
 			this.labelUnit1.Name = "labelUnit1";
 			// 
 			// labelName2
 			// 
 			this.labelName2.Location = new Point(6, 32);
 			this.labelName2.Name = "labelName2";
-			this.labelName2.Size = new Size(214, 15);
+			this.labelName2.Size = new Size(218, 15);
 			this.labelName2.Tag = "0x2";
-			this.labelName2.Click += new System.EventHandler(this.label42_Click);
+			this.labelName2.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue2
 			// 
-			this.textBoxValue2.Location = new Point(222, 29);
+			this.textBoxValue2.Location = new Point(226, 29);
 			this.textBoxValue2.Name = "textBoxValue2";
 			this.textBoxValue2.ReadOnly = true;
-			this.textBoxValue2.Size = new Size(72, 20);
+			this.textBoxValue2.Size = new Size(70, 20);
 			this.textBoxValue2.TabIndex = 1;
 			// 
 			// labelUnit2
 			// 
 			this.labelUnit2.AutoSize = true;
-			this.labelUnit2.Location = new Point(298, 32);
+			this.labelUnit2.Location = new Point(300, 32);
 			this.labelUnit2.Name = "labelUnit2";
 			// 
 			// labelName3
 			// 
 			this.labelName3.Location = new Point(6, 55);
 			this.labelName3.Name = "labelName3";
-			this.labelName3.Size = new Size(214, 15);
+			this.labelName3.Size = new Size(218, 15);
 			this.labelName3.Tag = "0x4";
-			this.labelName3.Click += new System.EventHandler(this.label42_Click);
+			this.labelName3.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue3
 			// 
-			this.textBoxValue3.Location = new Point(222, 52);
+			this.textBoxValue3.Location = new Point(226, 52);
 			this.textBoxValue3.Name = "textBoxValue3";
 			this.textBoxValue3.ReadOnly = true;
-			this.textBoxValue3.Size = new Size(72, 20);
+			this.textBoxValue3.Size = new Size(70, 20);
 			this.textBoxValue3.TabIndex = 2;
 			// 
 			// labelUnit3
 			// 
 			this.labelUnit3.AutoSize = true;
-			this.labelUnit3.Location = new Point(298, 55);
+			this.labelUnit3.Location = new Point(300, 55);
 			this.labelUnit3.Name = "labelUnit3";
 			// 
 			// labelName4
 			// 
 			this.labelName4.Location = new Point(6, 78);
 			this.labelName4.Name = "labelName4";
-			this.labelName4.Size = new Size(214, 15);
+			this.labelName4.Size = new Size(218, 15);
 			this.labelName4.Tag = "0x8";
-			this.labelName4.Click += new System.EventHandler(this.label42_Click);
+			this.labelName4.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue4
 			// 
-			this.textBoxValue4.Location = new Point(222, 75);
+			this.textBoxValue4.Location = new Point(226, 75);
 			this.textBoxValue4.Name = "textBoxValue4";
 			this.textBoxValue4.ReadOnly = true;
-			this.textBoxValue4.Size = new Size(72, 20);
+			this.textBoxValue4.Size = new Size(70, 20);
 			this.textBoxValue4.TabIndex = 3;
 			// 
 			// labelUnit4
 			// 
 			this.labelUnit4.AutoSize = true;
-			this.labelUnit4.Location = new Point(298, 78);
+			this.labelUnit4.Location = new Point(300, 78);
 			this.labelUnit4.Name = "labelUnit4";
 			// 
 			// labelName5
 			// 
 			this.labelName5.Location = new Point(6, 101);
 			this.labelName5.Name = "labelName5";
-			this.labelName5.Size = new Size(214, 15);
+			this.labelName5.Size = new Size(218, 15);
 			this.labelName5.Tag = "0x10";
-			this.labelName5.Click += new System.EventHandler(this.label42_Click);
+			this.labelName5.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue5
 			// 
-			this.textBoxValue5.Location = new Point(222, 98);
+			this.textBoxValue5.Location = new Point(226, 98);
 			this.textBoxValue5.Name = "textBoxValue5";
 			this.textBoxValue5.ReadOnly = true;
-			this.textBoxValue5.Size = new Size(72, 20);
+			this.textBoxValue5.Size = new Size(70, 20);
 			this.textBoxValue5.TabIndex = 4;
 			// 
 			// labelUnit5
 			// 
 			this.labelUnit5.AutoSize = true;
-			this.labelUnit5.Location = new Point(298, 101);
+			this.labelUnit5.Location = new Point(300, 101);
 			this.labelUnit5.Name = "labelUnit5";
 			// 
 			// labelName6
 			// 
 			this.labelName6.Location = new Point(6, 124);
 			this.labelName6.Name = "labelName6";
-			this.labelName6.Size = new Size(214, 15);
+			this.labelName6.Size = new Size(218, 15);
 			this.labelName6.Tag = "0x20";
-			this.labelName6.Click += new System.EventHandler(this.label42_Click);
+			this.labelName6.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue6
 			// 
-			this.textBoxValue6.Location = new Point(222, 121);
+			this.textBoxValue6.Location = new Point(226, 121);
 			this.textBoxValue6.Name = "textBoxValue6";
 			this.textBoxValue6.ReadOnly = true;
-			this.textBoxValue6.Size = new Size(72, 20);
+			this.textBoxValue6.Size = new Size(70, 20);
 			this.textBoxValue6.TabIndex = 5;
 			// 
 			// labelUnit6
 			// 
 			this.labelUnit6.AutoSize = true;
-			this.labelUnit6.Location = new Point(298, 124);
+			this.labelUnit6.Location = new Point(300, 124);
 			this.labelUnit6.Name = "labelUnit6";
 			// 
 			// labelName7
 			// 
 			this.labelName7.Location = new Point(6, 147);
 			this.labelName7.Name = "labelName7";
-			this.labelName7.Size = new Size(214, 15);
+			this.labelName7.Size = new Size(218, 15);
 			this.labelName7.Tag = "0x40";
-			this.labelName7.Click += new System.EventHandler(this.label42_Click);
+			this.labelName7.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue7
 			// 
-			this.textBoxValue7.Location = new Point(222, 144);
+			this.textBoxValue7.Location = new Point(226, 144);
 			this.textBoxValue7.Name = "textBoxValue7";
 			this.textBoxValue7.ReadOnly = true;
-			this.textBoxValue7.Size = new Size(72, 20);
+			this.textBoxValue7.Size = new Size(70, 20);
 			this.textBoxValue7.TabIndex = 6;
 			// 
 			// labelUnit7
 			// 
 			this.labelUnit7.AutoSize = true;
-			this.labelUnit7.Location = new Point(298, 147);
+			this.labelUnit7.Location = new Point(300, 147);
 			this.labelUnit7.Name = "labelUnit7";
 			// 
 			// labelName8
 			// 
 			this.labelName8.Location = new Point(6, 170);
 			this.labelName8.Name = "labelName8";
-			this.labelName8.Size = new Size(214, 15);
+			this.labelName8.Size = new Size(218, 15);
 			this.labelName8.Tag = "0x80";
-			this.labelName8.Click += new System.EventHandler(this.label42_Click);
+			this.labelName8.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue8
 			// 
-			this.textBoxValue8.Location = new Point(222, 167);
+			this.textBoxValue8.Location = new Point(226, 167);
 			this.textBoxValue8.Name = "textBoxValue8";
 			this.textBoxValue8.ReadOnly = true;
-			this.textBoxValue8.Size = new Size(72, 20);
+			this.textBoxValue8.Size = new Size(70, 20);
 			this.textBoxValue8.TabIndex = 7;
 			// 
 			// labelUnit8
 			// 
 			this.labelUnit8.AutoSize = true;
-			this.labelUnit8.Location = new Point(298, 170);
+			this.labelUnit8.Location = new Point(300, 170);
 			this.labelUnit8.Name = "labelUnit8";
 			// 
 			// labelName9
 			// 
 			this.labelName9.Location = new Point(6, 193);
 			this.labelName9.Name = "labelName9";
-			this.labelName9.Size = new Size(214, 15);
+			this.labelName9.Size = new Size(218, 15);
 			this.labelName9.Tag = "0x100";
-			this.labelName9.Click += new System.EventHandler(this.label42_Click);
+			this.labelName9.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue9
 			// 
-			this.textBoxValue9.Location = new Point(222, 190);
+			this.textBoxValue9.Location = new Point(226, 190);
 			this.textBoxValue9.Name = "textBoxValue9";
 			this.textBoxValue9.ReadOnly = true;
-			this.textBoxValue9.Size = new Size(72, 20);
+			this.textBoxValue9.Size = new Size(70, 20);
 			this.textBoxValue9.TabIndex = 8;
 			// 
 			// labelUnit9
 			// 
 			this.labelUnit9.AutoSize = true;
-			this.labelUnit9.Location = new Point(298, 193);
+			this.labelUnit9.Location = new Point(300, 193);
 			this.labelUnit9.Name = "labelUnit9";
 			// 
 			// labelName10
 			// 
 			this.labelName10.Location = new Point(6, 216);
 			this.labelName10.Name = "labelName10";
-			this.labelName10.Size = new Size(214, 15);
+			this.labelName10.Size = new Size(218, 15);
 			this.labelName10.Tag = "0x200";
-			this.labelName10.Click += new System.EventHandler(this.label42_Click);
+			this.labelName10.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue10
 			// 
-			this.textBoxValue10.Location = new Point(222, 213);
+			this.textBoxValue10.Location = new Point(226, 213);
 			this.textBoxValue10.Name = "textBoxValue10";
 			this.textBoxValue10.ReadOnly = true;
-			this.textBoxValue10.Size = new Size(72, 20);
+			this.textBoxValue10.Size = new Size(70, 20);
 			this.textBoxValue10.TabIndex = 9;
 			// 
 			// labelUnit10
 			// 
 			this.labelUnit10.AutoSize = true;
-			this.labelUnit10.Location = new Point(298, 216);
+			this.labelUnit10.Location = new Point(300, 216);
 			this.labelUnit10.Name = "labelUnit10";
 			// 
 			// labelName11
 			// 
 			this.labelName11.Location = new Point(6, 239);
 			this.labelName11.Name = "labelName11";
-			this.labelName11.Size = new Size(214, 15);
+			this.labelName11.Size = new Size(218, 15);
 			this.labelName11.Tag = "0x400";
-			this.labelName11.Click += new System.EventHandler(this.label42_Click);
+			this.labelName11.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue11
 			// 
-			this.textBoxValue11.Location = new Point(222, 236);
+			this.textBoxValue11.Location = new Point(226, 236);
 			this.textBoxValue11.Name = "textBoxValue11";
 			this.textBoxValue11.ReadOnly = true;
-			this.textBoxValue11.Size = new Size(72, 20);
+			this.textBoxValue11.Size = new Size(70, 20);
 			this.textBoxValue11.TabIndex = 10;
 			// 
 			// labelUnit11
 			// 
 			this.labelUnit11.AutoSize = true;
-			this.labelUnit11.Location = new Point(298, 239);
+			this.labelUnit11.Location = new Point(300, 239);
 			this.labelUnit11.Name = "labelUnit11";
 			// 
 			// labelName12
 			// 
 			this.labelName12.Location = new Point(6, 262);
 			this.labelName12.Name = "labelName12";
-			this.labelName12.Size = new Size(214, 15);
+			this.labelName12.Size = new Size(218, 15);
 			this.labelName12.Tag = "0x800";
-			this.labelName12.Click += new System.EventHandler(this.label42_Click);
+			this.labelName12.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue12
 			// 
-			this.textBoxValue12.Location = new Point(222, 259);
+			this.textBoxValue12.Location = new Point(226, 259);
 			this.textBoxValue12.Name = "textBoxValue12";
 			this.textBoxValue12.ReadOnly = true;
-			this.textBoxValue12.Size = new Size(72, 20);
+			this.textBoxValue12.Size = new Size(70, 20);
 			this.textBoxValue12.TabIndex = 11;
 			// 
 			// labelUnit12
 			// 
 			this.labelUnit12.AutoSize = true;
-			this.labelUnit12.Location = new Point(298, 262);
+			this.labelUnit12.Location = new Point(300, 262);
 			this.labelUnit12.Name = "labelUnit12";
 			// 
 			// labelName13
 			// 
 			this.labelName13.Location = new Point(366, 9);
 			this.labelName13.Name = "labelName13";
-			this.labelName13.Size = new Size(214, 15);
+			this.labelName13.Size = new Size(218, 15);
 			this.labelName13.Tag = "0x1000";
-			this.labelName13.Click += new System.EventHandler(this.label42_Click);
+			this.labelName13.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue13
 			// 
-			this.textBoxValue13.Location = new Point(582, 6);
+			this.textBoxValue13.Location = new Point(586, 6);
 			this.textBoxValue13.Name = "textBoxValue13";
 			this.textBoxValue13.ReadOnly = true;
-			this.textBoxValue13.Size = new Size(72, 20);
+			this.textBoxValue13.Size = new Size(70, 20);
 			this.textBoxValue13.TabIndex = 12;
 			// 
 			// labelUnit13
 			// 
 			this.labelUnit13.AutoSize = true;
-			this.labelUnit13.Location = new Point(658, 9);
+			this.labelUnit13.Location = new Point(660, 9);
 			this.labelUnit13.Name = "labelUnit13";
 			// 
 			// labelName14
 			// 
 			this.labelName14.Location = new Point(366, 32);
 			this.labelName14.Name = "labelName14";
-			this.labelName14.Size = new Size(214, 15);
+			this.labelName14.Size = new Size(218, 15);
 			this.labelName14.Tag = "0x2000";
-			this.labelName14.Click += new System.EventHandler(this.label42_Click);
+			this.labelName14.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue14
 			// 
-			this.textBoxValue14.Location = new Point(582, 29);
+			this.textBoxValue14.Location = new Point(586, 29);
 			this.textBoxValue14.Name = "textBoxValue14";
 			this.textBoxValue14.ReadOnly = true;
-			this.textBoxValue14.Size = new Size(72, 20);
+			this.textBoxValue14.Size = new Size(70, 20);
 			this.textBoxValue14.TabIndex = 13;
 			// 
 			// labelUnit14
 			// 
 			this.labelUnit14.AutoSize = true;
-			this.labelUnit14.Location = new Point(658, 32);
+			this.labelUnit14.Location = new Point(660, 32);
 			this.labelUnit14.Name = "labelUnit14";
 			// 
 			// labelName15
 			// 
 			this.labelName15.Location = new Point(366, 55);
 			this.labelName15.Name = "labelName15";
-			this.labelName15.Size = new Size(214, 15);
+			this.labelName15.Size = new Size(218, 15);
 			this.labelName15.Tag = "0x4000";
-			this.labelName15.Click += new System.EventHandler(this.label42_Click);
+			this.labelName15.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue15
 			// 
-			this.textBoxValue15.Location = new Point(582, 52);
+			this.textBoxValue15.Location = new Point(586, 52);
 			this.textBoxValue15.Name = "textBoxValue15";
 			this.textBoxValue15.ReadOnly = true;
-			this.textBoxValue15.Size = new Size(72, 20);
+			this.textBoxValue15.Size = new Size(70, 20);
 			this.textBoxValue15.TabIndex = 14;
 			// 
 			// labelUnit15
 			// 
 			this.labelUnit15.AutoSize = true;
-			this.labelUnit15.Location = new Point(658, 55);
+			this.labelUnit15.Location = new Point(660, 55);
 			this.labelUnit15.Name = "labelUnit15";
 			// 
 			// labelName16
 			// 
 			this.labelName16.Location = new Point(366, 78);
 			this.labelName16.Name = "labelName16";
-			this.labelName16.Size = new Size(214, 15);
+			this.labelName16.Size = new Size(218, 15);
 			this.labelName16.Tag = "0x8000";
-			this.labelName16.Click += new System.EventHandler(this.label42_Click);
+			this.labelName16.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue16
 			// 
-			this.textBoxValue16.Location = new Point(582, 75);
+			this.textBoxValue16.Location = new Point(586, 75);
 			this.textBoxValue16.Name = "textBoxValue16";
 			this.textBoxValue16.ReadOnly = true;
-			this.textBoxValue16.Size = new Size(72, 20);
+			this.textBoxValue16.Size = new Size(70, 20);
 			this.textBoxValue16.TabIndex = 15;
 			// 
 			// labelUnit16
 			// 
 			this.labelUnit16.AutoSize = true;
-			this.labelUnit16.Location = new Point(658, 78);
+			this.labelUnit16.Location = new Point(660, 78);
 			this.labelUnit16.Name = "labelUnit16";
 			// 
 			// labelName17
 			// 
 			this.labelName17.Location = new Point(366, 101);
 			this.labelName17.Name = "labelName17";
-			this.labelName17.Size = new Size(214, 15);
+			this.labelName17.Size = new Size(218, 15);
 			this.labelName17.Tag = "0x10000";
-			this.labelName17.Click += new System.EventHandler(this.label42_Click);
+			this.labelName17.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue17
 			// 
-			this.textBoxValue17.Location = new Point(582, 98);
+			this.textBoxValue17.Location = new Point(586, 98);
 			this.textBoxValue17.Name = "textBoxValue17";
 			this.textBoxValue17.ReadOnly = true;
-			this.textBoxValue17.Size = new Size(72, 20);
+			this.textBoxValue17.Size = new Size(70, 20);
 			this.textBoxValue17.TabIndex = 16;
 			// 
 			// labelUnit17
 			// 
 			this.labelUnit17.AutoSize = true;
-			this.labelUnit17.Location = new Point(658, 101);
+			this.labelUnit17.Location = new Point(660, 101);
 			this.labelUnit17.Name = "labelUnit17";
 			// 
 			// labelName18
 			// 
 			this.labelName18.Location = new Point(366, 124);
 			this.labelName18.Name = "labelName18";
-			this.labelName18.Size = new Size(214, 15);
+			this.labelName18.Size = new Size(218, 15);
 			this.labelName18.Tag = "0x20000";
-			this.labelName18.Click += new System.EventHandler(this.label42_Click);
+			this.labelName18.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue18
 			// 
-			this.textBoxValue18.Location = new Point(582, 121);
+			this.textBoxValue18.Location = new Point(586, 121);
 			this.textBoxValue18.Name = "textBoxValue18";
 			this.textBoxValue18.ReadOnly = true;
-			this.textBoxValue18.Size = new Size(72, 20);
+			this.textBoxValue18.Size = new Size(70, 20);
 			this.textBoxValue18.TabIndex = 17;
 			// 
 			// labelUnit18
 			// 
 			this.labelUnit18.AutoSize = true;
-			this.labelUnit18.Location = new Point(658, 124);
+			this.labelUnit18.Location = new Point(660, 124);
 			this.labelUnit18.Name = "labelUnit18";
 			// 
 			// labelName19
 			// 
 			this.labelName19.Location = new Point(366, 147);
 			this.labelName19.Name = "labelName19";
-			this.labelName19.Size = new Size(214, 15);
+			this.labelName19.Size = new Size(218, 15);
 			this.labelName19.Tag = "0x40000";
-			this.labelName19.Click += new System.EventHandler(this.label42_Click);
+			this.labelName19.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue19
 			// 
-			this.textBoxValue19.Location = new Point(582, 144);
+			this.textBoxValue19.Location = new Point(586, 144);
 			this.textBoxValue19.Name = "textBoxValue19";
 			this.textBoxValue19.ReadOnly = true;
-			this.textBoxValue19.Size = new Size(72, 20);
+			this.textBoxValue19.Size = new Size(70, 20);
 			this.textBoxValue19.TabIndex = 18;
 			// 
 			// labelUnit19
 			// 
 			this.labelUnit19.AutoSize = true;
-			this.labelUnit19.Location = new Point(658, 147);
+			this.labelUnit19.Location = new Point(660, 147);
 			this.labelUnit19.Name = "labelUnit19";
 			// 
 			// labelName20
 			// 
 			this.labelName20.Location = new Point(366, 170);
 			this.labelName20.Name = "labelName20";
-			this.labelName20.Size = new Size(214, 15);
+			this.labelName20.Size = new Size(218, 15);
 			this.labelName20.Tag = "0x80000";
-			this.labelName20.Click += new System.EventHandler(this.label42_Click);
+			this.labelName20.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue20
 			// 
-			this.textBoxValue20.Location = new Point(582, 167);
+			this.textBoxValue20.Location = new Point(586, 167);
 			this.textBoxValue20.Name = "textBoxValue20";
 			this.textBoxValue20.ReadOnly = true;
-			this.textBoxValue20.Size = new Size(72, 20);
+			this.textBoxValue20.Size = new Size(70, 20);
 			this.textBoxValue20.TabIndex = 19;
 			// 
 			// labelUnit20
 			// 
 			this.labelUnit20.AutoSize = true;
-			this.labelUnit20.Location = new Point(658, 170);
+			this.labelUnit20.Location = new Point(660, 170);
 			this.labelUnit20.Name = "labelUnit20";
 			// 
 			// labelName21
 			// 
 			this.labelName21.Location = new Point(366, 193);
 			this.labelName21.Name = "labelName21";
-			this.labelName21.Size = new Size(214, 15);
+			this.labelName21.Size = new Size(218, 15);
 			this.labelName21.Tag = "0x100000";
-			this.labelName21.Click += new System.EventHandler(this.label42_Click);
+			this.labelName21.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue21
 			// 
-			this.textBoxValue21.Location = new Point(582, 190);
+			this.textBoxValue21.Location = new Point(586, 190);
 			this.textBoxValue21.Name = "textBoxValue21";
 			this.textBoxValue21.ReadOnly = true;
-			this.textBoxValue21.Size = new Size(72, 20);
+			this.textBoxValue21.Size = new Size(70, 20);
 			this.textBoxValue21.TabIndex = 20;
 			// 
 			// labelUnit21
 			// 
 			this.labelUnit21.AutoSize = true;
-			this.labelUnit21.Location = new Point(658, 193);
+			this.labelUnit21.Location = new Point(660, 193);
 			this.labelUnit21.Name = "labelUnit21";
 			// 
 			// labelName22
 			// 
 			this.labelName22.Location = new Point(366, 216);
 			this.labelName22.Name = "labelName22";
-			this.labelName22.Size = new Size(214, 15);
+			this.labelName22.Size = new Size(218, 15);
 			this.labelName22.Tag = "0x200000";
-			this.labelName22.Click += new System.EventHandler(this.label42_Click);
+			this.labelName22.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue22
 			// 
-			this.textBoxValue22.Location = new Point(582, 213);
+			this.textBoxValue22.Location = new Point(586, 213);
 			this.textBoxValue22.Name = "textBoxValue22";
 			this.textBoxValue22.ReadOnly = true;
-			this.textBoxValue22.Size = new Size(72, 20);
+			this.textBoxValue22.Size = new Size(70, 20);
 			this.textBoxValue22.TabIndex = 21;
 			// 
 			// labelUnit22
 			// 
 			this.labelUnit22.AutoSize = true;
-			this.labelUnit22.Location = new Point(658, 216);
+			this.labelUnit22.Location = new Point(660, 216);
 			this.labelUnit22.Name = "labelUnit22";
 			// 
 			// labelName23
 			// 
 			this.labelName23.Location = new Point(366, 239);
 			this.labelName23.Name = "labelName23";
-			this.labelName23.Size = new Size(214, 15);
+			this.labelName23.Size = new Size(218, 15);
 			this.labelName23.Tag = "0x400000";
-			this.labelName23.Click += new System.EventHandler(this.label42_Click);
+			this.labelName23.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue23
 			// 
-			this.textBoxValue23.Location = new Point(582, 236);
+			this.textBoxValue23.Location = new Point(586, 236);
 			this.textBoxValue23.Name = "textBoxValue23";
 			this.textBoxValue23.ReadOnly = true;
-			this.textBoxValue23.Size = new Size(72, 20);
+			this.textBoxValue23.Size = new Size(70, 20);
 			this.textBoxValue23.TabIndex = 22;
 			// 
 			// labelUnit23
 			// 
 			this.labelUnit23.AutoSize = true;
-			this.labelUnit23.Location = new Point(658, 239);
+			this.labelUnit23.Location = new Point(660, 239);
 			this.labelUnit23.Name = "labelUnit23";
 			// 
 			// labelName24
 			// 
 			this.labelName24.Location = new Point(366, 262);
 			this.labelName24.Name = "labelName24";
-			this.labelName24.Size = new Size(214, 15);
+			this.labelName24.Size = new Size(218, 15);
 			this.labelName24.Tag = "0x800000";
-			this.labelName24.Click += new System.EventHandler(this.label42_Click);
+			this.labelName24.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue24
 			// 
-			this.textBoxValue24.Location = new Point(582, 259);
+			this.textBoxValue24.Location = new Point(586, 259);
 			this.textBoxValue24.Name = "textBoxValue24";
 			this.textBoxValue24.ReadOnly = true;
-			this.textBoxValue24.Size = new Size(72, 20);
+			this.textBoxValue24.Size = new Size(70, 20);
 			this.textBoxValue24.TabIndex = 23;
 			// 
 			// labelUnit24
 			// 
 			this.labelUnit24.AutoSize = true;
-			this.labelUnit24.Location = new Point(658, 262);
+			this.labelUnit24.Location = new Point(660, 262);
 			this.labelUnit24.Name = "labelUnit24";
 			// 
 			// labelName25
 			// 
 			this.labelName25.Location = new Point(726, 9);
 			this.labelName25.Name = "labelName25";
-			this.labelName25.Size = new Size(214, 15);
+			this.labelName25.Size = new Size(218, 15);
 			this.labelName25.Tag = "0x1000000";
-			this.labelName25.Click += new System.EventHandler(this.label42_Click);
+			this.labelName25.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue25
 			// 
-			this.textBoxValue25.Location = new Point(942, 6);
+			this.textBoxValue25.Location = new Point(946, 6);
 			this.textBoxValue25.Name = "textBoxValue25";
 			this.textBoxValue25.ReadOnly = true;
-			this.textBoxValue25.Size = new Size(72, 20);
+			this.textBoxValue25.Size = new Size(70, 20);
 			this.textBoxValue25.TabIndex = 24;
 			// 
 			// labelUnit25
 			// 
 			this.labelUnit25.AutoSize = true;
-			this.labelUnit25.Location = new Point(1018, 9);
+			this.labelUnit25.Location = new Point(1020, 9);
 			this.labelUnit25.Name = "labelUnit25";
 			// 
 			// labelName26
 			// 
 			this.labelName26.Location = new Point(726, 32);
 			this.labelName26.Name = "labelName26";
-			this.labelName26.Size = new Size(214, 15);
+			this.labelName26.Size = new Size(218, 15);
 			this.labelName26.Tag = "0x2000000";
-			this.labelName26.Click += new System.EventHandler(this.label42_Click);
+			this.labelName26.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue26
 			// 
-			this.textBoxValue26.Location = new Point(942, 29);
+			this.textBoxValue26.Location = new Point(946, 29);
 			this.textBoxValue26.Name = "textBoxValue26";
 			this.textBoxValue26.ReadOnly = true;
-			this.textBoxValue26.Size = new Size(72, 20);
+			this.textBoxValue26.Size = new Size(70, 20);
 			this.textBoxValue26.TabIndex = 25;
 			// 
 			// labelUnit26
 			// 
 			this.labelUnit26.AutoSize = true;
-			this.labelUnit26.Location = new Point(1018, 32);
+			this.labelUnit26.Location = new Point(1020, 32);
 			this.labelUnit26.Name = "labelUnit26";
 			// 
 			// labelName27
 			// 
 			this.labelName27.Location = new Point(726, 55);
 			this.labelName27.Name = "labelName27";
-			this.labelName27.Size = new Size(214, 15);
+			this.labelName27.Size = new Size(218, 15);
 			this.labelName27.Tag = "0x4000000";
-			this.labelName27.Click += new System.EventHandler(this.label42_Click);
+			this.labelName27.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue27
 			// 
-			this.textBoxValue27.Location = new Point(942, 52);
+			this.textBoxValue27.Location = new Point(946, 52);
 			this.textBoxValue27.Name = "textBoxValue27";
 			this.textBoxValue27.ReadOnly = true;
-			this.textBoxValue27.Size = new Size(72, 20);
+			this.textBoxValue27.Size = new Size(70, 20);
 			this.textBoxValue27.TabIndex = 26;
 			// 
 			// labelUnit27
 			// 
 			this.labelUnit27.AutoSize = true;
-			this.labelUnit27.Location = new Point(1018, 55);
+			this.labelUnit27.Location = new Point(1020, 55);
 			this.labelUnit27.Name = "labelUnit27";
 			// 
 			// labelName28
 			// 
 			this.labelName28.Location = new Point(726, 78);
 			this.labelName28.Name = "labelName28";
-			this.labelName28.Size = new Size(214, 15);
+			this.labelName28.Size = new Size(218, 15);
 			this.labelName28.Tag = "0x8000000";
-			this.labelName28.Click += new System.EventHandler(this.label42_Click);
+			this.labelName28.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue28
 			// 
-			this.textBoxValue28.Location = new Point(942, 75);
+			this.textBoxValue28.Location = new Point(946, 75);
 			this.textBoxValue28.Name = "textBoxValue28";
 			this.textBoxValue28.ReadOnly = true;
-			this.textBoxValue28.Size = new Size(72, 20);
+			this.textBoxValue28.Size = new Size(70, 20);
 			this.textBoxValue28.TabIndex = 27;
 			// 
 			// labelUnit28
 			// 
 			this.labelUnit28.AutoSize = true;
-			this.labelUnit28.Location = new Point(1018, 78);
+			this.labelUnit28.Location = new Point(1020, 78);
 			this.labelUnit28.Name = "labelUnit28";
 			// 
 			// labelName29
 			// 
 			this.labelName29.Location = new Point(726, 101);
 			this.labelName29.Name = "labelName29";
-			this.labelName29.Size = new Size(214, 15);
+			this.labelName29.Size = new Size(218, 15);
 			this.labelName29.Tag = "0x10000000";
-			this.labelName29.Click += new System.EventHandler(this.label42_Click);
+			this.labelName29.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue29
 			// 
-			this.textBoxValue29.Location = new Point(942, 98);
+			this.textBoxValue29.Location = new Point(946, 98);
 			this.textBoxValue29.Name = "textBoxValue29";
 			this.textBoxValue29.ReadOnly = true;
-			this.textBoxValue29.Size = new Size(72, 20);
+			this.textBoxValue29.Size = new Size(70, 20);
 			this.textBoxValue29.TabIndex = 28;
 			// 
 			// labelUnit29
 			// 
 			this.labelUnit29.AutoSize = true;
-			this.labelUnit29.Location = new Point(1018, 101);
+			this.labelUnit29.Location = new Point(1020, 101);
 			this.labelUnit29.Name = "labelUnit29";
 			// 
 			// labelName30
 			// 
 			this.labelName30.Location = new Point(726, 124);
 			this.labelName30.Name = "labelName30";
-			this.labelName30.Size = new Size(214, 15);
+			this.labelName30.Size = new Size(218, 15);
 			this.labelName30.Tag = "0x20000000";
-			this.labelName30.Click += new System.EventHandler(this.label42_Click);
+			this.labelName30.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue30
 			// 
-			this.textBoxValue30.Location = new Point(942, 121);
+			this.textBoxValue30.Location = new Point(946, 121);
 			this.textBoxValue30.Name = "textBoxValue30";
 			this.textBoxValue30.ReadOnly = true;
-			this.textBoxValue30.Size = new Size(72, 20);
+			this.textBoxValue30.Size = new Size(70, 20);
 			this.textBoxValue30.TabIndex = 29;
 			// 
 			// labelUnit30
 			// 
 			this.labelUnit30.AutoSize = true;
-			this.labelUnit30.Location = new Point(1018, 124);
+			this.labelUnit30.Location = new Point(1020, 124);
 			this.labelUnit30.Name = "labelUnit30";
 			// 
 			// labelName31
 			// 
 			this.labelName31.Location = new Point(726, 147);
 			this.labelName31.Name = "labelName31";
-			this.labelName31.Size = new Size(214, 15);
+			this.labelName31.Size = new Size(218, 15);
 			this.labelName31.Tag = "0x40000000";
-			this.labelName31.Click += new System.EventHandler(this.label42_Click);
+			this.labelName31.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue31
 			// 
-			this.textBoxValue31.Location = new Point(942, 144);
+			this.textBoxValue31.Location = new Point(946, 144);
 			this.textBoxValue31.Name = "textBoxValue31";
 			this.textBoxValue31.ReadOnly = true;
-			this.textBoxValue31.Size = new Size(72, 20);
+			this.textBoxValue31.Size = new Size(70, 20);
 			this.textBoxValue31.TabIndex = 30;
 			// 
 			// labelUnit31
 			// 
 			this.labelUnit31.AutoSize = true;
-			this.labelUnit31.Location = new Point(1018, 147);
+			this.labelUnit31.Location = new Point(1020, 147);
 			this.labelUnit31.Name = "labelUnit31";
 			// 
 			// labelName32
 			// 
 			this.labelName32.Location = new Point(726, 170);
 			this.labelName32.Name = "labelName32";
-			this.labelName32.Size = new Size(214, 15);
+			this.labelName32.Size = new Size(218, 15);
 			this.labelName32.Tag = "0x80000000";
-			this.labelName32.Click += new System.EventHandler(this.label42_Click);
+			this.labelName32.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue32
 			// 
-			this.textBoxValue32.Location = new Point(942, 167);
+			this.textBoxValue32.Location = new Point(946, 167);
 			this.textBoxValue32.Name = "textBoxValue32";
 			this.textBoxValue32.ReadOnly = true;
-			this.textBoxValue32.Size = new Size(72, 20);
+			this.textBoxValue32.Size = new Size(70, 20);
 			this.textBoxValue32.TabIndex = 31;
 			// 
 			// labelUnit32
 			// 
 			this.labelUnit32.AutoSize = true;
-			this.labelUnit32.Location = new Point(1018, 170);
+			this.labelUnit32.Location = new Point(1020, 170);
 			this.labelUnit32.Name = "labelUnit32";
 			// 
 			// labelName33
 			// 
 			this.labelName33.Location = new Point(726, 193);
 			this.labelName33.Name = "labelName33";
-			this.labelName33.Size = new Size(214, 15);
+			this.labelName33.Size = new Size(218, 15);
 			this.labelName33.Tag = "0x100000000";
-			this.labelName33.Click += new System.EventHandler(this.label42_Click);
+			this.labelName33.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue33
 			// 
-			this.textBoxValue33.Location = new Point(942, 190);
+			this.textBoxValue33.Location = new Point(946, 190);
 			this.textBoxValue33.Name = "textBoxValue33";
 			this.textBoxValue33.ReadOnly = true;
-			this.textBoxValue33.Size = new Size(72, 20);
+			this.textBoxValue33.Size = new Size(70, 20);
 			this.textBoxValue33.TabIndex = 32;
 			// 
 			// labelUnit33
 			// 
 			this.labelUnit33.AutoSize = true;
-			this.labelUnit33.Location = new Point(1018, 193);
+			this.labelUnit33.Location = new Point(1020, 193);
 			this.labelUnit33.Name = "labelUnit33";
 			// 
 			// labelName34
 			// 
 			this.labelName34.Location = new Point(726, 216);
 			this.labelName34.Name = "labelName34";
-			this.labelName34.Size = new Size(214, 15);
+			this.labelName34.Size = new Size(218, 15);
 			this.labelName34.Tag = "0x200000000";
-			this.labelName34.Click += new System.EventHandler(this.label42_Click);
+			this.labelName34.Click += new EventHandler(this.label42_Click);
 			// 
 			// textBoxValue34
 			// 
-			this.textBoxValue34.Location = new Point(942, 213);
+			this.textBoxValue34.Location = new Point(946, 213);
 			this.textBoxValue34.Name = "textBoxValue34";
 			this.textBoxValue34.ReadOnly = true;
-			this.textBoxValue34.Size = new Size(72, 20);
+			this.textBoxValue34.Size = new Size(70, 20);
 			this.textBoxValue34.TabIndex = 33;
 			// 
 			// labelUnit34
 			// 
 			this.labelUnit34.AutoSize = true;
-			this.labelUnit34.Location = new Point(1018, 216);
+			this.labelUnit34.Location = new Point(1020, 216);
 			this.labelUnit34.Name = "labelUnit34";
 			// 
 			// groupBoxNominal
@@ -5908,7 +5908,7 @@ namespace TuneCP9010_IND
 			this.groupBoxNominal.Controls.Add(this.label82);
 			this.groupBoxNominal.Location = new Point(6, 288);
 			this.groupBoxNominal.Name = "groupBoxNominal";
-			this.groupBoxNominal.Size = new Size(350, 318);
+			this.groupBoxNominal.Size = new Size(344, 318);
 			this.groupBoxNominal.TabIndex = 34;
 			this.groupBoxNominal.Text = "Номинальные значения первичных цепей";
 			// 
@@ -5925,7 +5925,7 @@ namespace TuneCP9010_IND
 			this.panelNomI.Controls.Add(this.checkBox_kA);
 			this.panelNomI.Location = new Point(6, 16);
 			this.panelNomI.Name = "panelNomI";
-			this.panelNomI.Size = new Size(338, 74);
+			this.panelNomI.Size = new Size(332, 74);
 			this.panelNomI.TabIndex = 0;
 			// 
 			// labelNomI
@@ -5942,7 +5942,7 @@ namespace TuneCP9010_IND
 			this.radioButton10.Size = new Size(50, 17);
 			this.radioButton10.TabIndex = 0;
 			this.radioButton10.Text = "0,5";
-			this.radioButton10.CheckedChanged += new System.EventHandler(this.radioButton10_CheckedChanged);
+			this.radioButton10.CheckedChanged += new EventHandler(this.radioButton10_CheckedChanged);
 			// 
 			// radioButton11
 			// 
@@ -5951,7 +5951,7 @@ namespace TuneCP9010_IND
 			this.radioButton11.Size = new Size(34, 17);
 			this.radioButton11.TabIndex = 1;
 			this.radioButton11.Text = "1";
-			this.radioButton11.CheckedChanged += new System.EventHandler(this.radioButton10_CheckedChanged);
+			this.radioButton11.CheckedChanged += new EventHandler(this.radioButton10_CheckedChanged);
 			// 
 			// radioButton12
 			// 
@@ -5960,7 +5960,7 @@ namespace TuneCP9010_IND
 			this.radioButton12.Size = new Size(50, 17);
 			this.radioButton12.TabIndex = 2;
 			this.radioButton12.Text = "2,5";
-			this.radioButton12.CheckedChanged += new System.EventHandler(this.radioButton10_CheckedChanged);
+			this.radioButton12.CheckedChanged += new EventHandler(this.radioButton10_CheckedChanged);
 			// 
 			// radioButton13
 			// 
@@ -5969,7 +5969,7 @@ namespace TuneCP9010_IND
 			this.radioButton13.Size = new Size(34, 17);
 			this.radioButton13.TabIndex = 3;
 			this.radioButton13.Text = "5";
-			this.radioButton13.CheckedChanged += new System.EventHandler(this.radioButton10_CheckedChanged);
+			this.radioButton13.CheckedChanged += new EventHandler(this.radioButton10_CheckedChanged);
 			// 
 			// radioButton14
 			// 
@@ -5978,7 +5978,7 @@ namespace TuneCP9010_IND
 			this.radioButton14.Size = new Size(74, 17);
 			this.radioButton14.TabIndex = 4;
 			this.radioButton14.Text = "Другой";
-			this.radioButton14.CheckedChanged += new System.EventHandler(this.radioButton10_CheckedChanged);
+			this.radioButton14.CheckedChanged += new EventHandler(this.radioButton10_CheckedChanged);
 			// 
 			// textBox13
 			// 
@@ -5986,8 +5986,8 @@ namespace TuneCP9010_IND
 			this.textBox13.Name = "textBox13";
 			this.textBox13.Size = new Size(80, 20);
 			this.textBox13.TabIndex = 5;
-			this.textBox13.Leave += new System.EventHandler(this.textBox13_Leave);
-			this.textBox13.TextChanged += new System.EventHandler(this.textBox13_TextChanged);
+			this.textBox13.Leave += new EventHandler(this.textBox13_Leave);
+			this.textBox13.TextChanged += new EventHandler(this.textBox13_TextChanged);
 			// 
 			// label16
 			// 
@@ -6003,7 +6003,7 @@ namespace TuneCP9010_IND
 			this.checkBox_kA.Size = new Size(42, 17);
 			this.checkBox_kA.TabIndex = 6;
 			this.checkBox_kA.Text = "кА";
-			this.checkBox_kA.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+			this.checkBox_kA.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
 			// 
 			// panelNomU
 			// 
@@ -6019,7 +6019,7 @@ namespace TuneCP9010_IND
 			this.panelNomU.Controls.Add(this.checkBox_kV);
 			this.panelNomU.Location = new Point(6, 94);
 			this.panelNomU.Name = "panelNomU";
-			this.panelNomU.Size = new Size(338, 74);
+			this.panelNomU.Size = new Size(332, 74);
 			this.panelNomU.TabIndex = 1;
 			// 
 			// labelNomU
@@ -6036,7 +6036,7 @@ namespace TuneCP9010_IND
 			this.radioButton18.Size = new Size(50, 17);
 			this.radioButton18.TabIndex = 0;
 			this.radioButton18.Text = "100";
-			this.radioButton18.CheckedChanged += new System.EventHandler(this.radioButton18_CheckedChanged);
+			this.radioButton18.CheckedChanged += new EventHandler(this.radioButton18_CheckedChanged);
 			// 
 			// radioButton60
 			// 
@@ -6045,7 +6045,7 @@ namespace TuneCP9010_IND
 			this.radioButton60.Size = new Size(50, 17);
 			this.radioButton60.TabIndex = 1;
 			this.radioButton60.Text = "125";
-			this.radioButton60.CheckedChanged += new System.EventHandler(this.radioButton18_CheckedChanged);
+			this.radioButton60.CheckedChanged += new EventHandler(this.radioButton18_CheckedChanged);
 			// 
 			// radioButton17
 			// 
@@ -6054,7 +6054,7 @@ namespace TuneCP9010_IND
 			this.radioButton17.Size = new Size(50, 17);
 			this.radioButton17.TabIndex = 2;
 			this.radioButton17.Text = "220";
-			this.radioButton17.CheckedChanged += new System.EventHandler(this.radioButton18_CheckedChanged);
+			this.radioButton17.CheckedChanged += new EventHandler(this.radioButton18_CheckedChanged);
 			// 
 			// radioButton16
 			// 
@@ -6063,7 +6063,7 @@ namespace TuneCP9010_IND
 			this.radioButton16.Size = new Size(50, 17);
 			this.radioButton16.TabIndex = 3;
 			this.radioButton16.Text = "380";
-			this.radioButton16.CheckedChanged += new System.EventHandler(this.radioButton18_CheckedChanged);
+			this.radioButton16.CheckedChanged += new EventHandler(this.radioButton18_CheckedChanged);
 			// 
 			// radioButton57
 			// 
@@ -6072,7 +6072,7 @@ namespace TuneCP9010_IND
 			this.radioButton57.Size = new Size(50, 17);
 			this.radioButton57.TabIndex = 4;
 			this.radioButton57.Text = "400";
-			this.radioButton57.CheckedChanged += new System.EventHandler(this.radioButton18_CheckedChanged);
+			this.radioButton57.CheckedChanged += new EventHandler(this.radioButton18_CheckedChanged);
 			// 
 			// radioButton15
 			// 
@@ -6081,7 +6081,7 @@ namespace TuneCP9010_IND
 			this.radioButton15.Size = new Size(74, 17);
 			this.radioButton15.TabIndex = 5;
 			this.radioButton15.Text = "Другое";
-			this.radioButton15.CheckedChanged += new System.EventHandler(this.radioButton18_CheckedChanged);
+			this.radioButton15.CheckedChanged += new EventHandler(this.radioButton18_CheckedChanged);
 			// 
 			// textBox14
 			// 
@@ -6089,8 +6089,8 @@ namespace TuneCP9010_IND
 			this.textBox14.Name = "textBox14";
 			this.textBox14.Size = new Size(80, 20);
 			this.textBox14.TabIndex = 6;
-			this.textBox14.Leave += new System.EventHandler(this.textBox14_Leave);
-			this.textBox14.TextChanged += new System.EventHandler(this.textBox14_TextChanged);
+			this.textBox14.Leave += new EventHandler(this.textBox14_Leave);
+			this.textBox14.TextChanged += new EventHandler(this.textBox14_TextChanged);
 			// 
 			// label17
 			// 
@@ -6106,7 +6106,7 @@ namespace TuneCP9010_IND
 			this.checkBox_kV.Size = new Size(42, 17);
 			this.checkBox_kV.TabIndex = 7;
 			this.checkBox_kV.Text = "кВ";
-			this.checkBox_kV.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+			this.checkBox_kV.CheckedChanged += new EventHandler(this.checkBox2_CheckedChanged);
 			// 
 			// labelNom0
 			// 
@@ -6120,7 +6120,7 @@ namespace TuneCP9010_IND
 			this.NominalI.AutoSize = true;
 			this.NominalI.Location = new Point(60, 178);
 			this.NominalI.Name = "NominalI";
-			this.NominalI.TextChanged += new System.EventHandler(this.NominalI_TextChanged);
+			this.NominalI.TextChanged += new EventHandler(this.NominalI_TextChanged);
 			// 
 			// label84
 			// 
@@ -6140,7 +6140,7 @@ namespace TuneCP9010_IND
 			this.NominalU.AutoSize = true;
 			this.NominalU.Location = new Point(60, 200);
 			this.NominalU.Name = "NominalU";
-			this.NominalU.TextChanged += new System.EventHandler(this.NominalI_TextChanged);
+			this.NominalU.TextChanged += new EventHandler(this.NominalI_TextChanged);
 			// 
 			// label83
 			// 
@@ -6178,7 +6178,7 @@ namespace TuneCP9010_IND
 			this.groupBoxSetting.Controls.Add(this.cB_EnAll);
 			this.groupBoxSetting.Controls.Add(this.GetAll);
 			this.groupBoxSetting.Controls.Add(this.SendAll);
-			this.groupBoxSetting.Location = new Point(362, 288);
+			this.groupBoxSetting.Location = new Point(356, 288);
 			this.groupBoxSetting.Name = "groupBoxSetting";
 			this.groupBoxSetting.Size = new Size(260, 318);
 			this.groupBoxSetting.TabIndex = 35;
@@ -6225,7 +6225,7 @@ namespace TuneCP9010_IND
 			this.DevNumUpDown1.TabIndex = 1;
 			this.DevNumUpDown1.Value = 1;
 			this.DevNumUpDown1.KeyPress += new KeyPressEventHandler(this.DevNumUpDown1_KeyPress);
-			this.DevNumUpDown1.Leave += new System.EventHandler(this.DevNumUpDown1_Leave);
+			this.DevNumUpDown1.Leave += new EventHandler(this.DevNumUpDown1_Leave);
 			// 
 			// panelFreq
 			// 
@@ -6309,7 +6309,7 @@ namespace TuneCP9010_IND
 			this.GetAll.Size = new Size(115, 23);
 			this.GetAll.TabIndex = 5;
 			this.GetAll.Text = "Прочитать всё";
-			this.GetAll.Click += new System.EventHandler(this.GetAll_Click_1);
+			this.GetAll.Click += new EventHandler(this.GetAll_Click_1);
 			// 
 			// SendAll
 			// 
@@ -6318,7 +6318,7 @@ namespace TuneCP9010_IND
 			this.SendAll.Size = new Size(115, 23);
 			this.SendAll.TabIndex = 6;
 			this.SendAll.Text = "Записать всё";
-			this.SendAll.Click += new System.EventHandler(this.SendAll_Click);
+			this.SendAll.Click += new EventHandler(this.SendAll_Click);
 			// 
 			// groupBoxScheme
 			// 
@@ -6327,9 +6327,9 @@ namespace TuneCP9010_IND
 			this.groupBoxScheme.Controls.Add(this.wire4_rB);
 			this.groupBoxScheme.Controls.Add(this.checkBox_EnSch);
 			this.groupBoxScheme.Controls.Add(this.button18);
-			this.groupBoxScheme.Location = new Point(628, 288);
+			this.groupBoxScheme.Location = new Point(622, 288);
 			this.groupBoxScheme.Name = "groupBoxScheme";
-			this.groupBoxScheme.Size = new Size(220, 150);
+			this.groupBoxScheme.Size = new Size(228, 150);
 			this.groupBoxScheme.TabIndex = 36;
 			this.groupBoxScheme.Text = "Схема подключения";
 			// 
@@ -6365,7 +6365,7 @@ namespace TuneCP9010_IND
 			this.checkBox_EnSch.Size = new Size(178, 17);
 			this.checkBox_EnSch.TabIndex = 2;
 			this.checkBox_EnSch.Text = "Разрешить изменение";
-			this.checkBox_EnSch.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
+			this.checkBox_EnSch.CheckedChanged += new EventHandler(this.checkBox5_CheckedChanged);
 			// 
 			// button18
 			// 
@@ -6375,7 +6375,7 @@ namespace TuneCP9010_IND
 			this.button18.Size = new Size(110, 23);
 			this.button18.TabIndex = 3;
 			this.button18.Text = "Записать";
-			this.button18.Click += new System.EventHandler(this.button18_Click);
+			this.button18.Click += new EventHandler(this.button18_Click);
 			// 
 			// groupBoxMeasure
 			// 
@@ -6386,9 +6386,9 @@ namespace TuneCP9010_IND
 			this.groupBoxMeasure.Controls.Add(this.cB_ShowFisical);
 			this.groupBoxMeasure.Controls.Add(this.checkBox_EnChangeMask);
 			this.groupBoxMeasure.Controls.Add(this.button21);
-			this.groupBoxMeasure.Location = new Point(628, 444);
+			this.groupBoxMeasure.Location = new Point(622, 444);
 			this.groupBoxMeasure.Name = "groupBoxMeasure";
-			this.groupBoxMeasure.Size = new Size(220, 162);
+			this.groupBoxMeasure.Size = new Size(228, 162);
 			this.groupBoxMeasure.TabIndex = 37;
 			this.groupBoxMeasure.Text = "Измерения";
 			// 
@@ -6447,7 +6447,7 @@ namespace TuneCP9010_IND
 			this.button21.Size = new Size(130, 23);
 			this.button21.TabIndex = 4;
 			this.button21.Text = "Записать маску";
-			this.button21.Click += new System.EventHandler(this.button21_Click);
+			this.button21.Click += new EventHandler(this.button21_Click);
 			// 
 			// groupBoxTime
 			// 
@@ -6465,7 +6465,7 @@ namespace TuneCP9010_IND
 			this.groupBoxTime.Controls.Add(this.checkBox_EnTestRTC);
 			this.groupBoxTime.Controls.Add(this.button26);
 			this.groupBoxTime.Controls.Add(this.Wide_cB);
-			this.groupBoxTime.Location = new Point(854, 288);
+			this.groupBoxTime.Location = new Point(856, 288);
 			this.groupBoxTime.Name = "groupBoxTime";
 			this.groupBoxTime.Size = new Size(226, 318);
 			this.groupBoxTime.TabIndex = 38;
@@ -6538,7 +6538,7 @@ namespace TuneCP9010_IND
 			this.checkBox_Synchro.Size = new Size(210, 17);
 			this.checkBox_Synchro.TabIndex = 1;
 			this.checkBox_Synchro.Text = "Разрешить синхронизацию";
-			this.checkBox_Synchro.CheckedChanged += new System.EventHandler(this.checkBox4_CheckedChanged);
+			this.checkBox_Synchro.CheckedChanged += new EventHandler(this.checkBox4_CheckedChanged);
 			// 
 			// button9
 			// 
@@ -6548,7 +6548,7 @@ namespace TuneCP9010_IND
 			this.button9.Size = new Size(140, 23);
 			this.button9.TabIndex = 2;
 			this.button9.Text = "Синхронизировать";
-			this.button9.Click += new System.EventHandler(this.button9_Click);
+			this.button9.Click += new EventHandler(this.button9_Click);
 			// 
 			// checkBox_EnTestRTC
 			// 
@@ -6557,7 +6557,7 @@ namespace TuneCP9010_IND
 			this.checkBox_EnTestRTC.Size = new Size(178, 17);
 			this.checkBox_EnTestRTC.TabIndex = 3;
 			this.checkBox_EnTestRTC.Text = "Разрешить коррекцию";
-			this.checkBox_EnTestRTC.CheckedChanged += new System.EventHandler(this.checkBox8_CheckedChanged);
+			this.checkBox_EnTestRTC.CheckedChanged += new EventHandler(this.checkBox8_CheckedChanged);
 			// 
 			// button26
 			// 
@@ -6567,7 +6567,7 @@ namespace TuneCP9010_IND
 			this.button26.Size = new Size(140, 23);
 			this.button26.TabIndex = 4;
 			this.button26.Text = "Коррекция часов";
-			this.button26.Click += new System.EventHandler(this.button26_Click);
+			this.button26.Click += new EventHandler(this.button26_Click);
 			// 
 			// Wide_cB
 			// 
@@ -6633,7 +6633,7 @@ namespace TuneCP9010_IND
 			this.btUp4.Size = new Size(110, 23);
 			this.btUp4.TabIndex = 1;
 			this.btUp4.Text = "Вверх";
-			this.btUp4.Click += new System.EventHandler(this.btUp4_Click);
+			this.btUp4.Click += new EventHandler(this.btUp4_Click);
 			// 
 			// btDown4
 			// 
@@ -6642,7 +6642,7 @@ namespace TuneCP9010_IND
 			this.btDown4.Size = new Size(110, 23);
 			this.btDown4.TabIndex = 2;
 			this.btDown4.Text = "Вниз";
-			this.btDown4.Click += new System.EventHandler(this.btDown4_Click);
+			this.btDown4.Click += new EventHandler(this.btDown4_Click);
 			// 
 			// btAdd4
 			// 
@@ -6651,7 +6651,7 @@ namespace TuneCP9010_IND
 			this.btAdd4.Size = new Size(110, 23);
 			this.btAdd4.TabIndex = 3;
 			this.btAdd4.Text = "Добавить";
-			this.btAdd4.Click += new System.EventHandler(this.btAdd4_Click);
+			this.btAdd4.Click += new EventHandler(this.btAdd4_Click);
 			// 
 			// btDel4
 			// 
@@ -6660,7 +6660,7 @@ namespace TuneCP9010_IND
 			this.btDel4.Size = new Size(110, 23);
 			this.btDel4.TabIndex = 4;
 			this.btDel4.Text = "Удалить";
-			this.btDel4.Click += new System.EventHandler(this.button12_Click);
+			this.btDel4.Click += new EventHandler(this.button12_Click);
 			// 
 			// btEdit4
 			// 
@@ -6669,7 +6669,7 @@ namespace TuneCP9010_IND
 			this.btEdit4.Size = new Size(110, 23);
 			this.btEdit4.TabIndex = 5;
 			this.btEdit4.Text = "Изменить";
-			this.btEdit4.Click += new System.EventHandler(this.button15_Click);
+			this.btEdit4.Click += new EventHandler(this.button15_Click);
 			// 
 			// btRead4
 			// 
@@ -6678,7 +6678,7 @@ namespace TuneCP9010_IND
 			this.btRead4.Size = new Size(110, 23);
 			this.btRead4.TabIndex = 6;
 			this.btRead4.Text = "Прочитать";
-			this.btRead4.Click += new System.EventHandler(this.button1_Click);
+			this.btRead4.Click += new EventHandler(this.button1_Click);
 			// 
 			// btWrite4
 			// 
@@ -6687,7 +6687,7 @@ namespace TuneCP9010_IND
 			this.btWrite4.Size = new Size(110, 23);
 			this.btWrite4.TabIndex = 7;
 			this.btWrite4.Text = "Записать";
-			this.btWrite4.Click += new System.EventHandler(this.button13_Click);
+			this.btWrite4.Click += new EventHandler(this.button13_Click);
 			// 
 			// tabPage5
 			// 
@@ -6723,7 +6723,7 @@ namespace TuneCP9010_IND
 			this.btUp3.Size = new Size(110, 23);
 			this.btUp3.TabIndex = 1;
 			this.btUp3.Text = "Вверх";
-			this.btUp3.Click += new System.EventHandler(this.btUp3_Click);
+			this.btUp3.Click += new EventHandler(this.btUp3_Click);
 			// 
 			// btDown3
 			// 
@@ -6732,7 +6732,7 @@ namespace TuneCP9010_IND
 			this.btDown3.Size = new Size(110, 23);
 			this.btDown3.TabIndex = 2;
 			this.btDown3.Text = "Вниз";
-			this.btDown3.Click += new System.EventHandler(this.btDown3_Click);
+			this.btDown3.Click += new EventHandler(this.btDown3_Click);
 			// 
 			// btAdd3
 			// 
@@ -6741,7 +6741,7 @@ namespace TuneCP9010_IND
 			this.btAdd3.Size = new Size(110, 23);
 			this.btAdd3.TabIndex = 3;
 			this.btAdd3.Text = "Добавить";
-			this.btAdd3.Click += new System.EventHandler(this.button20_Click);
+			this.btAdd3.Click += new EventHandler(this.button20_Click);
 			// 
 			// btDel3
 			// 
@@ -6750,7 +6750,7 @@ namespace TuneCP9010_IND
 			this.btDel3.Size = new Size(110, 23);
 			this.btDel3.TabIndex = 4;
 			this.btDel3.Text = "Удалить";
-			this.btDel3.Click += new System.EventHandler(this.button19_Click);
+			this.btDel3.Click += new EventHandler(this.button19_Click);
 			// 
 			// btEdit3
 			// 
@@ -6759,7 +6759,7 @@ namespace TuneCP9010_IND
 			this.btEdit3.Size = new Size(110, 23);
 			this.btEdit3.TabIndex = 5;
 			this.btEdit3.Text = "Изменить";
-			this.btEdit3.Click += new System.EventHandler(this.button16_Click);
+			this.btEdit3.Click += new EventHandler(this.button16_Click);
 			// 
 			// btRead3
 			// 
@@ -6768,7 +6768,7 @@ namespace TuneCP9010_IND
 			this.btRead3.Size = new Size(110, 23);
 			this.btRead3.TabIndex = 6;
 			this.btRead3.Text = "Прочитать";
-			this.btRead3.Click += new System.EventHandler(this.button2_Click);
+			this.btRead3.Click += new EventHandler(this.button2_Click);
 			// 
 			// btWrite3
 			// 
@@ -6777,7 +6777,7 @@ namespace TuneCP9010_IND
 			this.btWrite3.Size = new Size(110, 23);
 			this.btWrite3.TabIndex = 7;
 			this.btWrite3.Text = "Записать";
-			this.btWrite3.Click += new System.EventHandler(this.button14_Click);
+			this.btWrite3.Click += new EventHandler(this.button14_Click);
 			// 
 			// tabPageSensInd
 			// 
@@ -6819,7 +6819,7 @@ namespace TuneCP9010_IND
 			this.button47.Size = new Size(100, 23);
 			this.button47.TabIndex = 1;
 			this.button47.Text = "Выполнить";
-			this.button47.Click += new System.EventHandler(this.button47_Click);
+			this.button47.Click += new EventHandler(this.button47_Click);
 			// 
 			// button48
 			// 
@@ -6828,7 +6828,7 @@ namespace TuneCP9010_IND
 			this.button48.Size = new Size(110, 23);
 			this.button48.TabIndex = 2;
 			this.button48.Text = "Прочитать";
-			this.button48.Click += new System.EventHandler(this.button48_Click);
+			this.button48.Click += new EventHandler(this.button48_Click);
 			// 
 			// button49
 			// 
@@ -6837,7 +6837,7 @@ namespace TuneCP9010_IND
 			this.button49.Size = new Size(110, 23);
 			this.button49.TabIndex = 3;
 			this.button49.Text = "Записать";
-			this.button49.Click += new System.EventHandler(this.button49_Click);
+			this.button49.Click += new EventHandler(this.button49_Click);
 			// 
 			// panelListColor
 			// 
@@ -6879,7 +6879,7 @@ namespace TuneCP9010_IND
 			this.btUpC.Size = new Size(110, 23);
 			this.btUpC.TabIndex = 1;
 			this.btUpC.Text = "Вверх";
-			this.btUpC.Click += new System.EventHandler(this.btUpC_Click);
+			this.btUpC.Click += new EventHandler(this.btUpC_Click);
 			// 
 			// btDownC
 			// 
@@ -6888,7 +6888,7 @@ namespace TuneCP9010_IND
 			this.btDownC.Size = new Size(110, 23);
 			this.btDownC.TabIndex = 2;
 			this.btDownC.Text = "Вниз";
-			this.btDownC.Click += new System.EventHandler(this.btDownC_Click);
+			this.btDownC.Click += new EventHandler(this.btDownC_Click);
 			// 
 			// btAddC
 			// 
@@ -6897,7 +6897,7 @@ namespace TuneCP9010_IND
 			this.btAddC.Size = new Size(110, 23);
 			this.btAddC.TabIndex = 3;
 			this.btAddC.Text = "Добавить";
-			this.btAddC.Click += new System.EventHandler(this.btAddC_Click);
+			this.btAddC.Click += new EventHandler(this.btAddC_Click);
 			// 
 			// btDelC
 			// 
@@ -6906,7 +6906,7 @@ namespace TuneCP9010_IND
 			this.btDelC.Size = new Size(110, 23);
 			this.btDelC.TabIndex = 4;
 			this.btDelC.Text = "Удалить";
-			this.btDelC.Click += new System.EventHandler(this.btDelC_Click);
+			this.btDelC.Click += new EventHandler(this.btDelC_Click);
 			// 
 			// btEditC
 			// 
@@ -6915,7 +6915,7 @@ namespace TuneCP9010_IND
 			this.btEditC.Size = new Size(110, 23);
 			this.btEditC.TabIndex = 5;
 			this.btEditC.Text = "Изменить";
-			this.btEditC.Click += new System.EventHandler(this.btEditC_Click);
+			this.btEditC.Click += new EventHandler(this.btEditC_Click);
 			// 
 			// btReadC
 			// 
@@ -6924,7 +6924,7 @@ namespace TuneCP9010_IND
 			this.btReadC.Size = new Size(110, 23);
 			this.btReadC.TabIndex = 6;
 			this.btReadC.Text = "Прочитать";
-			this.btReadC.Click += new System.EventHandler(this.btReadC_Click);
+			this.btReadC.Click += new EventHandler(this.btReadC_Click);
 			// 
 			// btWriteC
 			// 
@@ -6933,7 +6933,7 @@ namespace TuneCP9010_IND
 			this.btWriteC.Size = new Size(110, 23);
 			this.btWriteC.TabIndex = 7;
 			this.btWriteC.Text = "Записать";
-			this.btWriteC.Click += new System.EventHandler(this.btWriteC_Click);
+			this.btWriteC.Click += new EventHandler(this.btWriteC_Click);
 			// 
 			// checkBoxSaveColorAll
 			// 
@@ -6974,7 +6974,7 @@ namespace TuneCP9010_IND
 			this.trackB_MeasureTime.Size = new Size(200, 45);
 			this.trackB_MeasureTime.TabIndex = 0;
 			this.trackB_MeasureTime.Value = 1;
-			this.trackB_MeasureTime.ValueChanged += new System.EventHandler(this.trackB_MeasureTime_ValueChanged);
+			this.trackB_MeasureTime.ValueChanged += new EventHandler(this.trackB_MeasureTime_ValueChanged);
 			// 
 			// chB_Float
 			// 
@@ -6999,7 +6999,7 @@ namespace TuneCP9010_IND
 			this.rB_List.TabIndex = 2;
 			this.rB_List.Tag = "1";
 			this.rB_List.Text = "Из списка отображения";
-			this.rB_List.CheckedChanged += new System.EventHandler(this.rB_List_CheckedChanged_1);
+			this.rB_List.CheckedChanged += new EventHandler(this.rB_List_CheckedChanged_1);
 			// 
 			// rB_DO
 			// 
@@ -7009,7 +7009,7 @@ namespace TuneCP9010_IND
 			this.rB_DO.TabIndex = 3;
 			this.rB_DO.Tag = "2";
 			this.rB_DO.Text = "Дискретные выходы";
-			this.rB_DO.CheckedChanged += new System.EventHandler(this.rB_List_CheckedChanged_1);
+			this.rB_DO.CheckedChanged += new EventHandler(this.rB_List_CheckedChanged_1);
 			// 
 			// rB_DI
 			// 
@@ -7019,7 +7019,7 @@ namespace TuneCP9010_IND
 			this.rB_DI.TabIndex = 4;
 			this.rB_DI.Tag = "3";
 			this.rB_DI.Text = "Дискретные входы";
-			this.rB_DI.CheckedChanged += new System.EventHandler(this.rB_List_CheckedChanged_1);
+			this.rB_DI.CheckedChanged += new EventHandler(this.rB_List_CheckedChanged_1);
 			// 
 			// rB_RTC
 			// 
@@ -7029,7 +7029,7 @@ namespace TuneCP9010_IND
 			this.rB_RTC.TabIndex = 5;
 			this.rB_RTC.Tag = "4";
 			this.rB_RTC.Text = "Часы";
-			this.rB_RTC.CheckedChanged += new System.EventHandler(this.rB_List_CheckedChanged_1);
+			this.rB_RTC.CheckedChanged += new EventHandler(this.rB_List_CheckedChanged_1);
 			// 
 			// panelUp
 			// 
@@ -7089,7 +7089,7 @@ namespace TuneCP9010_IND
 			this.nUD_UpHigh.Size = new Size(80, 20);
 			this.nUD_UpHigh.TabIndex = 0;
 			this.nUD_UpHigh.Tag = "1";
-			this.nUD_UpHigh.ValueChanged += new System.EventHandler(this.nUD_UpHigh_ValueChanged_1);
+			this.nUD_UpHigh.ValueChanged += new EventHandler(this.nUD_UpHigh_ValueChanged_1);
 			// 
 			// tB_UpHigh
 			// 
@@ -7121,7 +7121,7 @@ namespace TuneCP9010_IND
 			this.nUD_UpLow.Size = new Size(80, 20);
 			this.nUD_UpLow.TabIndex = 2;
 			this.nUD_UpLow.Tag = "3";
-			this.nUD_UpLow.ValueChanged += new System.EventHandler(this.nUD_UpHigh_ValueChanged_1);
+			this.nUD_UpLow.ValueChanged += new EventHandler(this.nUD_UpHigh_ValueChanged_1);
 			// 
 			// tB_UpLow
 			// 
@@ -7146,16 +7146,16 @@ namespace TuneCP9010_IND
 			// 
 			// tB_UpSensitivity
 			// 
-			this.tB_UpSensitivity.Location = new Point(110, 79);
+			this.tB_UpSensitivity.Location = new Point(124, 79);
 			this.tB_UpSensitivity.Name = "tB_UpSensitivity";
 			this.tB_UpSensitivity.ReadOnly = true;
-			this.tB_UpSensitivity.Size = new Size(70, 20);
+			this.tB_UpSensitivity.Size = new Size(66, 20);
 			this.tB_UpSensitivity.TabIndex = 4;
 			// 
 			// labelSU
 			// 
 			this.labelSU.AutoSize = true;
-			this.labelSU.Location = new Point(186, 82);
+			this.labelSU.Location = new Point(196, 82);
 			this.labelSU.Name = "labelSU";
 			// 
 			// labelColorHUp
@@ -7193,7 +7193,7 @@ namespace TuneCP9010_IND
 			this.panelColorUpHigh.Location = new Point(404, 27);
 			this.panelColorUpHigh.Name = "panelColorUpHigh";
 			this.panelColorUpHigh.Size = new Size(22, 20);
-			this.panelColorUpHigh.Click += new System.EventHandler(this.panelColorUpHigh_Click);
+			this.panelColorUpHigh.Click += new EventHandler(this.panelColorUpHigh_Click);
 			// 
 			// chB_UpHigh
 			// 
@@ -7202,7 +7202,7 @@ namespace TuneCP9010_IND
 			this.chB_UpHigh.Size = new Size(16, 17);
 			this.chB_UpHigh.TabIndex = 5;
 			this.chB_UpHigh.Tag = "1";
-			this.chB_UpHigh.CheckedChanged += new System.EventHandler(this.chB_UpHigh_CheckedChanged_1);
+			this.chB_UpHigh.CheckedChanged += new EventHandler(this.chB_UpHigh_CheckedChanged_1);
 			// 
 			// coB_UpHigh
 			// 
@@ -7217,7 +7217,7 @@ namespace TuneCP9010_IND
 			this.coB_UpHigh.Size = new Size(120, 21);
 			this.coB_UpHigh.TabIndex = 6;
 			this.coB_UpHigh.Tag = "1";
-			this.coB_UpHigh.SelectedIndexChanged += new System.EventHandler(this.coB_UpHigh_SelectedIndexChanged);
+			this.coB_UpHigh.SelectedIndexChanged += new EventHandler(this.coB_UpHigh_SelectedIndexChanged);
 			// 
 			// labelZoneUpMid
 			// 
@@ -7233,7 +7233,7 @@ namespace TuneCP9010_IND
 			this.panelColorUpMid.Location = new Point(404, 53);
 			this.panelColorUpMid.Name = "panelColorUpMid";
 			this.panelColorUpMid.Size = new Size(22, 20);
-			this.panelColorUpMid.Click += new System.EventHandler(this.panelColorUpMid_Click);
+			this.panelColorUpMid.Click += new EventHandler(this.panelColorUpMid_Click);
 			// 
 			// chB_UpMid
 			// 
@@ -7242,7 +7242,7 @@ namespace TuneCP9010_IND
 			this.chB_UpMid.Size = new Size(16, 17);
 			this.chB_UpMid.TabIndex = 7;
 			this.chB_UpMid.Tag = "2";
-			this.chB_UpMid.CheckedChanged += new System.EventHandler(this.chB_UpHigh_CheckedChanged_1);
+			this.chB_UpMid.CheckedChanged += new EventHandler(this.chB_UpHigh_CheckedChanged_1);
 			// 
 			// coB_UpMid
 			// 
@@ -7257,7 +7257,7 @@ namespace TuneCP9010_IND
 			this.coB_UpMid.Size = new Size(120, 21);
 			this.coB_UpMid.TabIndex = 8;
 			this.coB_UpMid.Tag = "2";
-			this.coB_UpMid.SelectedIndexChanged += new System.EventHandler(this.coB_UpHigh_SelectedIndexChanged);
+			this.coB_UpMid.SelectedIndexChanged += new EventHandler(this.coB_UpHigh_SelectedIndexChanged);
 			// 
 			// labelZoneUpLow
 			// 
@@ -7273,7 +7273,7 @@ namespace TuneCP9010_IND
 			this.panelColorUpLow.Location = new Point(404, 79);
 			this.panelColorUpLow.Name = "panelColorUpLow";
 			this.panelColorUpLow.Size = new Size(22, 20);
-			this.panelColorUpLow.Click += new System.EventHandler(this.panelColorUpLow_Click);
+			this.panelColorUpLow.Click += new EventHandler(this.panelColorUpLow_Click);
 			// 
 			// chB_UpLow
 			// 
@@ -7282,7 +7282,7 @@ namespace TuneCP9010_IND
 			this.chB_UpLow.Size = new Size(16, 17);
 			this.chB_UpLow.TabIndex = 9;
 			this.chB_UpLow.Tag = "3";
-			this.chB_UpLow.CheckedChanged += new System.EventHandler(this.chB_UpHigh_CheckedChanged_1);
+			this.chB_UpLow.CheckedChanged += new EventHandler(this.chB_UpHigh_CheckedChanged_1);
 			// 
 			// coB_UpLow
 			// 
@@ -7297,7 +7297,7 @@ namespace TuneCP9010_IND
 			this.coB_UpLow.Size = new Size(120, 21);
 			this.coB_UpLow.TabIndex = 10;
 			this.coB_UpLow.Tag = "3";
-			this.coB_UpLow.SelectedIndexChanged += new System.EventHandler(this.coB_UpHigh_SelectedIndexChanged);
+			this.coB_UpLow.SelectedIndexChanged += new EventHandler(this.coB_UpHigh_SelectedIndexChanged);
 			// 
 			// panelMid
 			// 
@@ -7357,7 +7357,7 @@ namespace TuneCP9010_IND
 			this.nUD_MidHigh.Size = new Size(80, 20);
 			this.nUD_MidHigh.TabIndex = 0;
 			this.nUD_MidHigh.Tag = "4";
-			this.nUD_MidHigh.ValueChanged += new System.EventHandler(this.nUD_UpHigh_ValueChanged_1);
+			this.nUD_MidHigh.ValueChanged += new EventHandler(this.nUD_UpHigh_ValueChanged_1);
 			// 
 			// tB_MidHigh
 			// 
@@ -7389,7 +7389,7 @@ namespace TuneCP9010_IND
 			this.nUD_MidLow.Size = new Size(80, 20);
 			this.nUD_MidLow.TabIndex = 2;
 			this.nUD_MidLow.Tag = "6";
-			this.nUD_MidLow.ValueChanged += new System.EventHandler(this.nUD_UpHigh_ValueChanged_1);
+			this.nUD_MidLow.ValueChanged += new EventHandler(this.nUD_UpHigh_ValueChanged_1);
 			// 
 			// tB_MidLow
 			// 
@@ -7414,16 +7414,16 @@ namespace TuneCP9010_IND
 			// 
 			// tB_MidSensitivity
 			// 
-			this.tB_MidSensitivity.Location = new Point(110, 79);
+			this.tB_MidSensitivity.Location = new Point(124, 79);
 			this.tB_MidSensitivity.Name = "tB_MidSensitivity";
 			this.tB_MidSensitivity.ReadOnly = true;
-			this.tB_MidSensitivity.Size = new Size(70, 20);
+			this.tB_MidSensitivity.Size = new Size(66, 20);
 			this.tB_MidSensitivity.TabIndex = 4;
 			// 
 			// labelSM
 			// 
 			this.labelSM.AutoSize = true;
-			this.labelSM.Location = new Point(186, 82);
+			this.labelSM.Location = new Point(196, 82);
 			this.labelSM.Name = "labelSM";
 			// 
 			// labelColorHMid
@@ -7461,7 +7461,7 @@ namespace TuneCP9010_IND
 			this.panelColorMidHigh.Location = new Point(404, 27);
 			this.panelColorMidHigh.Name = "panelColorMidHigh";
 			this.panelColorMidHigh.Size = new Size(22, 20);
-			this.panelColorMidHigh.Click += new System.EventHandler(this.panelColorMidHigh_Click);
+			this.panelColorMidHigh.Click += new EventHandler(this.panelColorMidHigh_Click);
 			// 
 			// chB_MidHigh
 			// 
@@ -7470,7 +7470,7 @@ namespace TuneCP9010_IND
 			this.chB_MidHigh.Size = new Size(16, 17);
 			this.chB_MidHigh.TabIndex = 5;
 			this.chB_MidHigh.Tag = "4";
-			this.chB_MidHigh.CheckedChanged += new System.EventHandler(this.chB_UpHigh_CheckedChanged_1);
+			this.chB_MidHigh.CheckedChanged += new EventHandler(this.chB_UpHigh_CheckedChanged_1);
 			// 
 			// coB_MidHigh
 			// 
@@ -7485,7 +7485,7 @@ namespace TuneCP9010_IND
 			this.coB_MidHigh.Size = new Size(120, 21);
 			this.coB_MidHigh.TabIndex = 6;
 			this.coB_MidHigh.Tag = "4";
-			this.coB_MidHigh.SelectedIndexChanged += new System.EventHandler(this.coB_UpHigh_SelectedIndexChanged);
+			this.coB_MidHigh.SelectedIndexChanged += new EventHandler(this.coB_UpHigh_SelectedIndexChanged);
 			// 
 			// labelZoneMidMid
 			// 
@@ -7501,7 +7501,7 @@ namespace TuneCP9010_IND
 			this.panelColorMidMid.Location = new Point(404, 53);
 			this.panelColorMidMid.Name = "panelColorMidMid";
 			this.panelColorMidMid.Size = new Size(22, 20);
-			this.panelColorMidMid.Click += new System.EventHandler(this.panelColorMidMid_Click);
+			this.panelColorMidMid.Click += new EventHandler(this.panelColorMidMid_Click);
 			// 
 			// chB_MidMid
 			// 
@@ -7510,7 +7510,7 @@ namespace TuneCP9010_IND
 			this.chB_MidMid.Size = new Size(16, 17);
 			this.chB_MidMid.TabIndex = 7;
 			this.chB_MidMid.Tag = "5";
-			this.chB_MidMid.CheckedChanged += new System.EventHandler(this.chB_UpHigh_CheckedChanged_1);
+			this.chB_MidMid.CheckedChanged += new EventHandler(this.chB_UpHigh_CheckedChanged_1);
 			// 
 			// coB_MidMid
 			// 
@@ -7525,7 +7525,7 @@ namespace TuneCP9010_IND
 			this.coB_MidMid.Size = new Size(120, 21);
 			this.coB_MidMid.TabIndex = 8;
 			this.coB_MidMid.Tag = "5";
-			this.coB_MidMid.SelectedIndexChanged += new System.EventHandler(this.coB_UpHigh_SelectedIndexChanged);
+			this.coB_MidMid.SelectedIndexChanged += new EventHandler(this.coB_UpHigh_SelectedIndexChanged);
 			// 
 			// labelZoneMidLow
 			// 
@@ -7541,7 +7541,7 @@ namespace TuneCP9010_IND
 			this.panelColorMidLow.Location = new Point(404, 79);
 			this.panelColorMidLow.Name = "panelColorMidLow";
 			this.panelColorMidLow.Size = new Size(22, 20);
-			this.panelColorMidLow.Click += new System.EventHandler(this.panelColorMidLow_Click);
+			this.panelColorMidLow.Click += new EventHandler(this.panelColorMidLow_Click);
 			// 
 			// chB_MidLow
 			// 
@@ -7550,7 +7550,7 @@ namespace TuneCP9010_IND
 			this.chB_MidLow.Size = new Size(16, 17);
 			this.chB_MidLow.TabIndex = 9;
 			this.chB_MidLow.Tag = "6";
-			this.chB_MidLow.CheckedChanged += new System.EventHandler(this.chB_UpHigh_CheckedChanged_1);
+			this.chB_MidLow.CheckedChanged += new EventHandler(this.chB_UpHigh_CheckedChanged_1);
 			// 
 			// coB_MidLow
 			// 
@@ -7565,7 +7565,7 @@ namespace TuneCP9010_IND
 			this.coB_MidLow.Size = new Size(120, 21);
 			this.coB_MidLow.TabIndex = 10;
 			this.coB_MidLow.Tag = "6";
-			this.coB_MidLow.SelectedIndexChanged += new System.EventHandler(this.coB_UpHigh_SelectedIndexChanged);
+			this.coB_MidLow.SelectedIndexChanged += new EventHandler(this.coB_UpHigh_SelectedIndexChanged);
 			// 
 			// panelDown
 			// 
@@ -7625,7 +7625,7 @@ namespace TuneCP9010_IND
 			this.nUD_DownHigh.Size = new Size(80, 20);
 			this.nUD_DownHigh.TabIndex = 0;
 			this.nUD_DownHigh.Tag = "7";
-			this.nUD_DownHigh.ValueChanged += new System.EventHandler(this.nUD_UpHigh_ValueChanged_1);
+			this.nUD_DownHigh.ValueChanged += new EventHandler(this.nUD_UpHigh_ValueChanged_1);
 			// 
 			// tB_DownHigh
 			// 
@@ -7657,7 +7657,7 @@ namespace TuneCP9010_IND
 			this.nUD_DownLow.Size = new Size(80, 20);
 			this.nUD_DownLow.TabIndex = 2;
 			this.nUD_DownLow.Tag = "9";
-			this.nUD_DownLow.ValueChanged += new System.EventHandler(this.nUD_UpHigh_ValueChanged_1);
+			this.nUD_DownLow.ValueChanged += new EventHandler(this.nUD_UpHigh_ValueChanged_1);
 			// 
 			// tB_DownLow
 			// 
@@ -7682,16 +7682,16 @@ namespace TuneCP9010_IND
 			// 
 			// tB_DownSensitivity
 			// 
-			this.tB_DownSensitivity.Location = new Point(110, 79);
+			this.tB_DownSensitivity.Location = new Point(124, 79);
 			this.tB_DownSensitivity.Name = "tB_DownSensitivity";
 			this.tB_DownSensitivity.ReadOnly = true;
-			this.tB_DownSensitivity.Size = new Size(70, 20);
+			this.tB_DownSensitivity.Size = new Size(66, 20);
 			this.tB_DownSensitivity.TabIndex = 4;
 			// 
 			// labelSD
 			// 
 			this.labelSD.AutoSize = true;
-			this.labelSD.Location = new Point(186, 82);
+			this.labelSD.Location = new Point(196, 82);
 			this.labelSD.Name = "labelSD";
 			// 
 			// labelColorHDown
@@ -7729,7 +7729,7 @@ namespace TuneCP9010_IND
 			this.panelColorDownHigh.Location = new Point(404, 27);
 			this.panelColorDownHigh.Name = "panelColorDownHigh";
 			this.panelColorDownHigh.Size = new Size(22, 20);
-			this.panelColorDownHigh.Click += new System.EventHandler(this.panelColorDownHigh_Click);
+			this.panelColorDownHigh.Click += new EventHandler(this.panelColorDownHigh_Click);
 			// 
 			// chB_DownHigh
 			// 
@@ -7738,7 +7738,7 @@ namespace TuneCP9010_IND
 			this.chB_DownHigh.Size = new Size(16, 17);
 			this.chB_DownHigh.TabIndex = 5;
 			this.chB_DownHigh.Tag = "7";
-			this.chB_DownHigh.CheckedChanged += new System.EventHandler(this.chB_UpHigh_CheckedChanged_1);
+			this.chB_DownHigh.CheckedChanged += new EventHandler(this.chB_UpHigh_CheckedChanged_1);
 			// 
 			// coB_DownHigh
 			// 
@@ -7753,7 +7753,7 @@ namespace TuneCP9010_IND
 			this.coB_DownHigh.Size = new Size(120, 21);
 			this.coB_DownHigh.TabIndex = 6;
 			this.coB_DownHigh.Tag = "7";
-			this.coB_DownHigh.SelectedIndexChanged += new System.EventHandler(this.coB_UpHigh_SelectedIndexChanged);
+			this.coB_DownHigh.SelectedIndexChanged += new EventHandler(this.coB_UpHigh_SelectedIndexChanged);
 			// 
 			// labelZoneDownMid
 			// 
@@ -7769,7 +7769,7 @@ namespace TuneCP9010_IND
 			this.panelColorDownMid.Location = new Point(404, 53);
 			this.panelColorDownMid.Name = "panelColorDownMid";
 			this.panelColorDownMid.Size = new Size(22, 20);
-			this.panelColorDownMid.Click += new System.EventHandler(this.panelColorDownMid_Click);
+			this.panelColorDownMid.Click += new EventHandler(this.panelColorDownMid_Click);
 			// 
 			// chB_DownMid
 			// 
@@ -7778,7 +7778,7 @@ namespace TuneCP9010_IND
 			this.chB_DownMid.Size = new Size(16, 17);
 			this.chB_DownMid.TabIndex = 7;
 			this.chB_DownMid.Tag = "8";
-			this.chB_DownMid.CheckedChanged += new System.EventHandler(this.chB_UpHigh_CheckedChanged_1);
+			this.chB_DownMid.CheckedChanged += new EventHandler(this.chB_UpHigh_CheckedChanged_1);
 			// 
 			// coB_DownMid
 			// 
@@ -7793,7 +7793,7 @@ namespace TuneCP9010_IND
 			this.coB_DownMid.Size = new Size(120, 21);
 			this.coB_DownMid.TabIndex = 8;
 			this.coB_DownMid.Tag = "8";
-			this.coB_DownMid.SelectedIndexChanged += new System.EventHandler(this.coB_UpHigh_SelectedIndexChanged);
+			this.coB_DownMid.SelectedIndexChanged += new EventHandler(this.coB_UpHigh_SelectedIndexChanged);
 			// 
 			// labelZoneDownLow
 			// 
@@ -7809,7 +7809,7 @@ namespace TuneCP9010_IND
 			this.panelColorDownLow.Location = new Point(404, 79);
 			this.panelColorDownLow.Name = "panelColorDownLow";
 			this.panelColorDownLow.Size = new Size(22, 20);
-			this.panelColorDownLow.Click += new System.EventHandler(this.panelColorDownLow_Click);
+			this.panelColorDownLow.Click += new EventHandler(this.panelColorDownLow_Click);
 			// 
 			// chB_DownLow
 			// 
@@ -7818,7 +7818,7 @@ namespace TuneCP9010_IND
 			this.chB_DownLow.Size = new Size(16, 17);
 			this.chB_DownLow.TabIndex = 9;
 			this.chB_DownLow.Tag = "9";
-			this.chB_DownLow.CheckedChanged += new System.EventHandler(this.chB_UpHigh_CheckedChanged_1);
+			this.chB_DownLow.CheckedChanged += new EventHandler(this.chB_UpHigh_CheckedChanged_1);
 			// 
 			// coB_DownLow
 			// 
@@ -7833,7 +7833,7 @@ namespace TuneCP9010_IND
 			this.coB_DownLow.Size = new Size(120, 21);
 			this.coB_DownLow.TabIndex = 10;
 			this.coB_DownLow.Tag = "9";
-			this.coB_DownLow.SelectedIndexChanged += new System.EventHandler(this.coB_UpHigh_SelectedIndexChanged);
+			this.coB_DownLow.SelectedIndexChanged += new EventHandler(this.coB_UpHigh_SelectedIndexChanged);
 			// 
 			// panelBright
 			// 
@@ -7862,7 +7862,7 @@ namespace TuneCP9010_IND
 			this.Bright.Size = new Size(200, 45);
 			this.Bright.TabIndex = 0;
 			this.Bright.Value = 5;
-			this.Bright.Scroll += new System.EventHandler(this.Bright_Scroll);
+			this.Bright.Scroll += new EventHandler(this.Bright_Scroll);
 			// 
 			// label131
 			// 
@@ -7960,7 +7960,7 @@ namespace TuneCP9010_IND
 			this.textBoxDI1.Size = new Size(60, 20);
 			this.textBoxDI1.TabIndex = 0;
 			this.textBoxDI1.Tag = "1";
-			this.textBoxDI1.Enter += new System.EventHandler(this.textBoxDI1_Enter);
+			this.textBoxDI1.Enter += new EventHandler(this.textBoxDI1_Enter);
 			this.textBoxDI1.KeyDown += new KeyEventHandler(this.textBoxDI1_KeyDown);
 			this.textBoxDI1.KeyPress += new KeyPressEventHandler(this.textBoxDI1_KeyPress);
 			// 
@@ -7972,7 +7972,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownDI1.Size = new Size(18, 20);
 			this.numericUpDownDI1.TabIndex = 1;
 			this.numericUpDownDI1.Tag = "1";
-			this.numericUpDownDI1.ValueChanged += new System.EventHandler(this.numericUpDownDI1_ValueChanged_1);
+			this.numericUpDownDI1.ValueChanged += new EventHandler(this.numericUpDownDI1_ValueChanged_1);
 			// 
 			// labelDIs2
 			// 
@@ -7988,7 +7988,7 @@ namespace TuneCP9010_IND
 			this.textBoxDI2.Size = new Size(60, 20);
 			this.textBoxDI2.TabIndex = 2;
 			this.textBoxDI2.Tag = "2";
-			this.textBoxDI2.Enter += new System.EventHandler(this.textBoxDI1_Enter);
+			this.textBoxDI2.Enter += new EventHandler(this.textBoxDI1_Enter);
 			this.textBoxDI2.KeyDown += new KeyEventHandler(this.textBoxDI1_KeyDown);
 			this.textBoxDI2.KeyPress += new KeyPressEventHandler(this.textBoxDI1_KeyPress);
 			// 
@@ -8000,7 +8000,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownDI2.Size = new Size(18, 20);
 			this.numericUpDownDI2.TabIndex = 3;
 			this.numericUpDownDI2.Tag = "2";
-			this.numericUpDownDI2.ValueChanged += new System.EventHandler(this.numericUpDownDI1_ValueChanged_1);
+			this.numericUpDownDI2.ValueChanged += new EventHandler(this.numericUpDownDI1_ValueChanged_1);
 			// 
 			// labelDIs3
 			// 
@@ -8016,7 +8016,7 @@ namespace TuneCP9010_IND
 			this.textBoxDI3.Size = new Size(60, 20);
 			this.textBoxDI3.TabIndex = 4;
 			this.textBoxDI3.Tag = "3";
-			this.textBoxDI3.Enter += new System.EventHandler(this.textBoxDI1_Enter);
+			this.textBoxDI3.Enter += new EventHandler(this.textBoxDI1_Enter);
 			this.textBoxDI3.KeyDown += new KeyEventHandler(this.textBoxDI1_KeyDown);
 			this.textBoxDI3.KeyPress += new KeyPressEventHandler(this.textBoxDI1_KeyPress);
 			// 
@@ -8028,7 +8028,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownDI3.Size = new Size(18, 20);
 			this.numericUpDownDI3.TabIndex = 5;
 			this.numericUpDownDI3.Tag = "3";
-			this.numericUpDownDI3.ValueChanged += new System.EventHandler(this.numericUpDownDI1_ValueChanged_1);
+			this.numericUpDownDI3.ValueChanged += new EventHandler(this.numericUpDownDI1_ValueChanged_1);
 			// 
 			// labelDIs4
 			// 
@@ -8044,7 +8044,7 @@ namespace TuneCP9010_IND
 			this.textBoxDI4.Size = new Size(60, 20);
 			this.textBoxDI4.TabIndex = 6;
 			this.textBoxDI4.Tag = "4";
-			this.textBoxDI4.Enter += new System.EventHandler(this.textBoxDI1_Enter);
+			this.textBoxDI4.Enter += new EventHandler(this.textBoxDI1_Enter);
 			this.textBoxDI4.KeyDown += new KeyEventHandler(this.textBoxDI1_KeyDown);
 			this.textBoxDI4.KeyPress += new KeyPressEventHandler(this.textBoxDI1_KeyPress);
 			// 
@@ -8056,7 +8056,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownDI4.Size = new Size(18, 20);
 			this.numericUpDownDI4.TabIndex = 7;
 			this.numericUpDownDI4.Tag = "4";
-			this.numericUpDownDI4.ValueChanged += new System.EventHandler(this.numericUpDownDI1_ValueChanged_1);
+			this.numericUpDownDI4.ValueChanged += new EventHandler(this.numericUpDownDI1_ValueChanged_1);
 			// 
 			// labelDIs5
 			// 
@@ -8072,7 +8072,7 @@ namespace TuneCP9010_IND
 			this.textBoxDI5.Size = new Size(60, 20);
 			this.textBoxDI5.TabIndex = 8;
 			this.textBoxDI5.Tag = "5";
-			this.textBoxDI5.Enter += new System.EventHandler(this.textBoxDI1_Enter);
+			this.textBoxDI5.Enter += new EventHandler(this.textBoxDI1_Enter);
 			this.textBoxDI5.KeyDown += new KeyEventHandler(this.textBoxDI1_KeyDown);
 			this.textBoxDI5.KeyPress += new KeyPressEventHandler(this.textBoxDI1_KeyPress);
 			// 
@@ -8084,7 +8084,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownDI5.Size = new Size(18, 20);
 			this.numericUpDownDI5.TabIndex = 9;
 			this.numericUpDownDI5.Tag = "5";
-			this.numericUpDownDI5.ValueChanged += new System.EventHandler(this.numericUpDownDI1_ValueChanged_1);
+			this.numericUpDownDI5.ValueChanged += new EventHandler(this.numericUpDownDI1_ValueChanged_1);
 			// 
 			// labelDIs6
 			// 
@@ -8100,7 +8100,7 @@ namespace TuneCP9010_IND
 			this.textBoxDI6.Size = new Size(60, 20);
 			this.textBoxDI6.TabIndex = 10;
 			this.textBoxDI6.Tag = "6";
-			this.textBoxDI6.Enter += new System.EventHandler(this.textBoxDI1_Enter);
+			this.textBoxDI6.Enter += new EventHandler(this.textBoxDI1_Enter);
 			this.textBoxDI6.KeyDown += new KeyEventHandler(this.textBoxDI1_KeyDown);
 			this.textBoxDI6.KeyPress += new KeyPressEventHandler(this.textBoxDI1_KeyPress);
 			// 
@@ -8112,7 +8112,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownDI6.Size = new Size(18, 20);
 			this.numericUpDownDI6.TabIndex = 11;
 			this.numericUpDownDI6.Tag = "6";
-			this.numericUpDownDI6.ValueChanged += new System.EventHandler(this.numericUpDownDI1_ValueChanged_1);
+			this.numericUpDownDI6.ValueChanged += new EventHandler(this.numericUpDownDI1_ValueChanged_1);
 			// 
 			// labelDIs7
 			// 
@@ -8128,7 +8128,7 @@ namespace TuneCP9010_IND
 			this.textBoxDI7.Size = new Size(60, 20);
 			this.textBoxDI7.TabIndex = 12;
 			this.textBoxDI7.Tag = "7";
-			this.textBoxDI7.Enter += new System.EventHandler(this.textBoxDI1_Enter);
+			this.textBoxDI7.Enter += new EventHandler(this.textBoxDI1_Enter);
 			this.textBoxDI7.KeyDown += new KeyEventHandler(this.textBoxDI1_KeyDown);
 			this.textBoxDI7.KeyPress += new KeyPressEventHandler(this.textBoxDI1_KeyPress);
 			// 
@@ -8140,7 +8140,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownDI7.Size = new Size(18, 20);
 			this.numericUpDownDI7.TabIndex = 13;
 			this.numericUpDownDI7.Tag = "7";
-			this.numericUpDownDI7.ValueChanged += new System.EventHandler(this.numericUpDownDI1_ValueChanged_1);
+			this.numericUpDownDI7.ValueChanged += new EventHandler(this.numericUpDownDI1_ValueChanged_1);
 			// 
 			// labelDIs8
 			// 
@@ -8156,7 +8156,7 @@ namespace TuneCP9010_IND
 			this.textBoxDI8.Size = new Size(60, 20);
 			this.textBoxDI8.TabIndex = 14;
 			this.textBoxDI8.Tag = "8";
-			this.textBoxDI8.Enter += new System.EventHandler(this.textBoxDI1_Enter);
+			this.textBoxDI8.Enter += new EventHandler(this.textBoxDI1_Enter);
 			this.textBoxDI8.KeyDown += new KeyEventHandler(this.textBoxDI1_KeyDown);
 			this.textBoxDI8.KeyPress += new KeyPressEventHandler(this.textBoxDI1_KeyPress);
 			// 
@@ -8168,7 +8168,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownDI8.Size = new Size(18, 20);
 			this.numericUpDownDI8.TabIndex = 15;
 			this.numericUpDownDI8.Tag = "8";
-			this.numericUpDownDI8.ValueChanged += new System.EventHandler(this.numericUpDownDI1_ValueChanged_1);
+			this.numericUpDownDI8.ValueChanged += new EventHandler(this.numericUpDownDI1_ValueChanged_1);
 			// 
 			// labelDIs9
 			// 
@@ -8184,7 +8184,7 @@ namespace TuneCP9010_IND
 			this.textBoxDI9.Size = new Size(60, 20);
 			this.textBoxDI9.TabIndex = 16;
 			this.textBoxDI9.Tag = "9";
-			this.textBoxDI9.Enter += new System.EventHandler(this.textBoxDI1_Enter);
+			this.textBoxDI9.Enter += new EventHandler(this.textBoxDI1_Enter);
 			this.textBoxDI9.KeyDown += new KeyEventHandler(this.textBoxDI1_KeyDown);
 			this.textBoxDI9.KeyPress += new KeyPressEventHandler(this.textBoxDI1_KeyPress);
 			// 
@@ -8196,7 +8196,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownDI9.Size = new Size(18, 20);
 			this.numericUpDownDI9.TabIndex = 17;
 			this.numericUpDownDI9.Tag = "9";
-			this.numericUpDownDI9.ValueChanged += new System.EventHandler(this.numericUpDownDI1_ValueChanged_1);
+			this.numericUpDownDI9.ValueChanged += new EventHandler(this.numericUpDownDI1_ValueChanged_1);
 			// 
 			// gB_DOsetting
 			// 
@@ -8245,7 +8245,7 @@ namespace TuneCP9010_IND
 			this.radioButtonOff.TabIndex = 0;
 			this.radioButtonOff.Tag = "1";
 			this.radioButtonOff.Text = "Выключен";
-			this.radioButtonOff.CheckedChanged += new System.EventHandler(this.radioButtonOff_CheckedChanged);
+			this.radioButtonOff.CheckedChanged += new EventHandler(this.radioButtonOff_CheckedChanged);
 			// 
 			// radioButtonOn
 			// 
@@ -8255,7 +8255,7 @@ namespace TuneCP9010_IND
 			this.radioButtonOn.TabIndex = 1;
 			this.radioButtonOn.Tag = "2";
 			this.radioButtonOn.Text = "Включен";
-			this.radioButtonOn.CheckedChanged += new System.EventHandler(this.radioButtonOff_CheckedChanged);
+			this.radioButtonOn.CheckedChanged += new EventHandler(this.radioButtonOff_CheckedChanged);
 			// 
 			// radioButtonAnd
 			// 
@@ -8265,7 +8265,7 @@ namespace TuneCP9010_IND
 			this.radioButtonAnd.TabIndex = 2;
 			this.radioButtonAnd.Tag = "3";
 			this.radioButtonAnd.Text = "И";
-			this.radioButtonAnd.CheckedChanged += new System.EventHandler(this.radioButtonOff_CheckedChanged);
+			this.radioButtonAnd.CheckedChanged += new EventHandler(this.radioButtonOff_CheckedChanged);
 			// 
 			// radioButtonAndNot
 			// 
@@ -8275,7 +8275,7 @@ namespace TuneCP9010_IND
 			this.radioButtonAndNot.TabIndex = 3;
 			this.radioButtonAndNot.Tag = "4";
 			this.radioButtonAndNot.Text = "И-НЕ";
-			this.radioButtonAndNot.CheckedChanged += new System.EventHandler(this.radioButtonOff_CheckedChanged);
+			this.radioButtonAndNot.CheckedChanged += new EventHandler(this.radioButtonOff_CheckedChanged);
 			// 
 			// radioButtonOr
 			// 
@@ -8285,7 +8285,7 @@ namespace TuneCP9010_IND
 			this.radioButtonOr.TabIndex = 4;
 			this.radioButtonOr.Tag = "5";
 			this.radioButtonOr.Text = "ИЛИ";
-			this.radioButtonOr.CheckedChanged += new System.EventHandler(this.radioButtonOff_CheckedChanged);
+			this.radioButtonOr.CheckedChanged += new EventHandler(this.radioButtonOff_CheckedChanged);
 			// 
 			// radioButtonOrNot
 			// 
@@ -8295,7 +8295,7 @@ namespace TuneCP9010_IND
 			this.radioButtonOrNot.TabIndex = 5;
 			this.radioButtonOrNot.Tag = "6";
 			this.radioButtonOrNot.Text = "ИЛИ-НЕ";
-			this.radioButtonOrNot.CheckedChanged += new System.EventHandler(this.radioButtonOff_CheckedChanged);
+			this.radioButtonOrNot.CheckedChanged += new EventHandler(this.radioButtonOff_CheckedChanged);
 			// 
 			// radioButtonTU
 			// 
@@ -8305,7 +8305,7 @@ namespace TuneCP9010_IND
 			this.radioButtonTU.TabIndex = 6;
 			this.radioButtonTU.Tag = "7";
 			this.radioButtonTU.Text = "Телеуправление";
-			this.radioButtonTU.CheckedChanged += new System.EventHandler(this.radioButtonOff_CheckedChanged);
+			this.radioButtonTU.CheckedChanged += new EventHandler(this.radioButtonOff_CheckedChanged);
 			// 
 			// groupBoxConfig1
 			// 
@@ -8339,7 +8339,7 @@ namespace TuneCP9010_IND
 			this.checkBoxDI1.Size = new Size(50, 17);
 			this.checkBoxDI1.TabIndex = 0;
 			this.checkBoxDI1.Text = "DI1";
-			this.checkBoxDI1.CheckedChanged += new System.EventHandler(this.checkBoxDI1_CheckedChanged);
+			this.checkBoxDI1.CheckedChanged += new EventHandler(this.checkBoxDI1_CheckedChanged);
 			// 
 			// checkBoxDI2
 			// 
@@ -8348,7 +8348,7 @@ namespace TuneCP9010_IND
 			this.checkBoxDI2.Size = new Size(50, 17);
 			this.checkBoxDI2.TabIndex = 1;
 			this.checkBoxDI2.Text = "DI2";
-			this.checkBoxDI2.CheckedChanged += new System.EventHandler(this.checkBoxDI1_CheckedChanged);
+			this.checkBoxDI2.CheckedChanged += new EventHandler(this.checkBoxDI1_CheckedChanged);
 			// 
 			// checkBoxDI3
 			// 
@@ -8357,7 +8357,7 @@ namespace TuneCP9010_IND
 			this.checkBoxDI3.Size = new Size(50, 17);
 			this.checkBoxDI3.TabIndex = 2;
 			this.checkBoxDI3.Text = "DI3";
-			this.checkBoxDI3.CheckedChanged += new System.EventHandler(this.checkBoxDI1_CheckedChanged);
+			this.checkBoxDI3.CheckedChanged += new EventHandler(this.checkBoxDI1_CheckedChanged);
 			// 
 			// checkBoxDI4
 			// 
@@ -8366,7 +8366,7 @@ namespace TuneCP9010_IND
 			this.checkBoxDI4.Size = new Size(50, 17);
 			this.checkBoxDI4.TabIndex = 3;
 			this.checkBoxDI4.Text = "DI4";
-			this.checkBoxDI4.CheckedChanged += new System.EventHandler(this.checkBoxDI1_CheckedChanged);
+			this.checkBoxDI4.CheckedChanged += new EventHandler(this.checkBoxDI1_CheckedChanged);
 			// 
 			// checkBoxDI5
 			// 
@@ -8375,7 +8375,7 @@ namespace TuneCP9010_IND
 			this.checkBoxDI5.Size = new Size(50, 17);
 			this.checkBoxDI5.TabIndex = 4;
 			this.checkBoxDI5.Text = "DI5";
-			this.checkBoxDI5.CheckedChanged += new System.EventHandler(this.checkBoxDI1_CheckedChanged);
+			this.checkBoxDI5.CheckedChanged += new EventHandler(this.checkBoxDI1_CheckedChanged);
 			// 
 			// checkBoxDI6
 			// 
@@ -8384,7 +8384,7 @@ namespace TuneCP9010_IND
 			this.checkBoxDI6.Size = new Size(50, 17);
 			this.checkBoxDI6.TabIndex = 5;
 			this.checkBoxDI6.Text = "DI6";
-			this.checkBoxDI6.CheckedChanged += new System.EventHandler(this.checkBoxDI1_CheckedChanged);
+			this.checkBoxDI6.CheckedChanged += new EventHandler(this.checkBoxDI1_CheckedChanged);
 			// 
 			// checkBoxDI7
 			// 
@@ -8393,7 +8393,7 @@ namespace TuneCP9010_IND
 			this.checkBoxDI7.Size = new Size(50, 17);
 			this.checkBoxDI7.TabIndex = 6;
 			this.checkBoxDI7.Text = "DI7";
-			this.checkBoxDI7.CheckedChanged += new System.EventHandler(this.checkBoxDI1_CheckedChanged);
+			this.checkBoxDI7.CheckedChanged += new EventHandler(this.checkBoxDI1_CheckedChanged);
 			// 
 			// checkBoxDI8
 			// 
@@ -8402,7 +8402,7 @@ namespace TuneCP9010_IND
 			this.checkBoxDI8.Size = new Size(50, 17);
 			this.checkBoxDI8.TabIndex = 7;
 			this.checkBoxDI8.Text = "DI8";
-			this.checkBoxDI8.CheckedChanged += new System.EventHandler(this.checkBoxDI1_CheckedChanged);
+			this.checkBoxDI8.CheckedChanged += new EventHandler(this.checkBoxDI1_CheckedChanged);
 			// 
 			// checkBoxDI9
 			// 
@@ -8411,7 +8411,7 @@ namespace TuneCP9010_IND
 			this.checkBoxDI9.Size = new Size(50, 17);
 			this.checkBoxDI9.TabIndex = 8;
 			this.checkBoxDI9.Text = "DI9";
-			this.checkBoxDI9.CheckedChanged += new System.EventHandler(this.checkBoxDI1_CheckedChanged);
+			this.checkBoxDI9.CheckedChanged += new EventHandler(this.checkBoxDI1_CheckedChanged);
 			// 
 			// checkBoxP1
 			// 
@@ -8420,7 +8420,7 @@ namespace TuneCP9010_IND
 			this.checkBoxP1.Size = new Size(106, 17);
 			this.checkBoxP1.TabIndex = 9;
 			this.checkBoxP1.Text = "Параметр 1";
-			this.checkBoxP1.CheckedChanged += new System.EventHandler(this.checkBoxP1_CheckedChanged);
+			this.checkBoxP1.CheckedChanged += new EventHandler(this.checkBoxP1_CheckedChanged);
 			// 
 			// checkBoxP2
 			// 
@@ -8429,7 +8429,7 @@ namespace TuneCP9010_IND
 			this.checkBoxP2.Size = new Size(106, 17);
 			this.checkBoxP2.TabIndex = 10;
 			this.checkBoxP2.Text = "Параметр 2";
-			this.checkBoxP2.CheckedChanged += new System.EventHandler(this.checkBoxP1_CheckedChanged);
+			this.checkBoxP2.CheckedChanged += new EventHandler(this.checkBoxP1_CheckedChanged);
 			// 
 			// checkBoxP3
 			// 
@@ -8438,7 +8438,7 @@ namespace TuneCP9010_IND
 			this.checkBoxP3.Size = new Size(106, 17);
 			this.checkBoxP3.TabIndex = 11;
 			this.checkBoxP3.Text = "Параметр 3";
-			this.checkBoxP3.CheckedChanged += new System.EventHandler(this.checkBoxP1_CheckedChanged);
+			this.checkBoxP3.CheckedChanged += new EventHandler(this.checkBoxP1_CheckedChanged);
 			// 
 			// checkBoxP4
 			// 
@@ -8447,7 +8447,7 @@ namespace TuneCP9010_IND
 			this.checkBoxP4.Size = new Size(106, 17);
 			this.checkBoxP4.TabIndex = 12;
 			this.checkBoxP4.Text = "Параметр 4";
-			this.checkBoxP4.CheckedChanged += new System.EventHandler(this.checkBoxP1_CheckedChanged);
+			this.checkBoxP4.CheckedChanged += new EventHandler(this.checkBoxP1_CheckedChanged);
 			// 
 			// labelTimeCheck1
 			// 
@@ -8464,7 +8464,7 @@ namespace TuneCP9010_IND
 			this.textBoxTimeCheck.TabIndex = 13;
 			this.textBoxTimeCheck.KeyDown += new KeyEventHandler(this.textBoxTimeCheck_KeyDown);
 			this.textBoxTimeCheck.KeyPress += new KeyPressEventHandler(this.textBoxTimeCheck_KeyPress);
-			this.textBoxTimeCheck.Leave += new System.EventHandler(this.textBoxTimeCheck_Leave);
+			this.textBoxTimeCheck.Leave += new EventHandler(this.textBoxTimeCheck_Leave);
 			// 
 			// numericUpDownTimeCheck
 			// 
@@ -8473,7 +8473,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownTimeCheck.Name = "numericUpDownTimeCheck";
 			this.numericUpDownTimeCheck.Size = new Size(18, 20);
 			this.numericUpDownTimeCheck.TabIndex = 14;
-			this.numericUpDownTimeCheck.ValueChanged += new System.EventHandler(this.numericUpDownTimeCheck_ValueChanged);
+			this.numericUpDownTimeCheck.ValueChanged += new EventHandler(this.numericUpDownTimeCheck_ValueChanged);
 			// 
 			// labelTimeCheck2
 			// 
@@ -8519,7 +8519,7 @@ namespace TuneCP9010_IND
 			this.textBoxLevel1.Name = "textBoxLevel1";
 			this.textBoxLevel1.Size = new Size(60, 20);
 			this.textBoxLevel1.TabIndex = 2;
-			this.textBoxLevel1.Leave += new System.EventHandler(this.textBoxLevel1_Leave);
+			this.textBoxLevel1.Leave += new EventHandler(this.textBoxLevel1_Leave);
 			this.textBoxLevel1.KeyPress += new KeyPressEventHandler(this.textBoxLevel1_KeyPress);
 			// 
 			// labelLevel1
@@ -8566,7 +8566,7 @@ namespace TuneCP9010_IND
 			this.textBoxLevel2.Name = "textBoxLevel2";
 			this.textBoxLevel2.Size = new Size(60, 20);
 			this.textBoxLevel2.TabIndex = 2;
-			this.textBoxLevel2.Leave += new System.EventHandler(this.textBoxLevel1_Leave);
+			this.textBoxLevel2.Leave += new EventHandler(this.textBoxLevel1_Leave);
 			this.textBoxLevel2.KeyPress += new KeyPressEventHandler(this.textBoxLevel1_KeyPress);
 			// 
 			// labelLevel2
@@ -8613,7 +8613,7 @@ namespace TuneCP9010_IND
 			this.textBoxLevel3.Name = "textBoxLevel3";
 			this.textBoxLevel3.Size = new Size(60, 20);
 			this.textBoxLevel3.TabIndex = 2;
-			this.textBoxLevel3.Leave += new System.EventHandler(this.textBoxLevel1_Leave);
+			this.textBoxLevel3.Leave += new EventHandler(this.textBoxLevel1_Leave);
 			this.textBoxLevel3.KeyPress += new KeyPressEventHandler(this.textBoxLevel1_KeyPress);
 			// 
 			// labelLevel3
@@ -8660,7 +8660,7 @@ namespace TuneCP9010_IND
 			this.textBoxLevel4.Name = "textBoxLevel4";
 			this.textBoxLevel4.Size = new Size(60, 20);
 			this.textBoxLevel4.TabIndex = 2;
-			this.textBoxLevel4.Leave += new System.EventHandler(this.textBoxLevel1_Leave);
+			this.textBoxLevel4.Leave += new EventHandler(this.textBoxLevel1_Leave);
 			this.textBoxLevel4.KeyPress += new KeyPressEventHandler(this.textBoxLevel1_KeyPress);
 			// 
 			// labelLevel4
@@ -8685,7 +8685,7 @@ namespace TuneCP9010_IND
 			this.textBoxPulseWidth.TabIndex = 6;
 			this.textBoxPulseWidth.KeyDown += new KeyEventHandler(this.textBoxPulseWidth_KeyDown);
 			this.textBoxPulseWidth.KeyPress += new KeyPressEventHandler(this.textBoxPulseWidth_KeyPress);
-			this.textBoxPulseWidth.Leave += new System.EventHandler(this.textBoxPulseWidth_Leave);
+			this.textBoxPulseWidth.Leave += new EventHandler(this.textBoxPulseWidth_Leave);
 			// 
 			// numericUpDownPulseWidth
 			// 
@@ -8694,7 +8694,7 @@ namespace TuneCP9010_IND
 			this.numericUpDownPulseWidth.Name = "numericUpDownPulseWidth";
 			this.numericUpDownPulseWidth.Size = new Size(18, 20);
 			this.numericUpDownPulseWidth.TabIndex = 7;
-			this.numericUpDownPulseWidth.ValueChanged += new System.EventHandler(this.numericUpDownPulseWidth_ValueChanged);
+			this.numericUpDownPulseWidth.ValueChanged += new EventHandler(this.numericUpDownPulseWidth_ValueChanged);
 			// 
 			// labelPulseWudth2
 			// 
@@ -8717,7 +8717,7 @@ namespace TuneCP9010_IND
 			this.buttonOn.Size = new Size(110, 23);
 			this.buttonOn.TabIndex = 8;
 			this.buttonOn.Text = "Включить";
-			this.buttonOn.Click += new System.EventHandler(this.buttonOn_Click);
+			this.buttonOn.Click += new EventHandler(this.buttonOn_Click);
 			// 
 			// buttonOff
 			// 
@@ -8726,7 +8726,7 @@ namespace TuneCP9010_IND
 			this.buttonOff.Size = new Size(110, 23);
 			this.buttonOff.TabIndex = 9;
 			this.buttonOff.Text = "Выключить";
-			this.buttonOff.Click += new System.EventHandler(this.buttonOff_Click);
+			this.buttonOff.Click += new EventHandler(this.buttonOff_Click);
 			// 
 			// panelDI_DOselect
 			// 
@@ -8778,7 +8778,7 @@ namespace TuneCP9010_IND
 			this.rB_DIselect.Size = new Size(154, 17);
 			this.rB_DIselect.TabIndex = 0;
 			this.rB_DIselect.Text = "Дискретные входы";
-			this.rB_DIselect.CheckedChanged += new System.EventHandler(this.rB_DO1_CheckedChanged);
+			this.rB_DIselect.CheckedChanged += new EventHandler(this.rB_DO1_CheckedChanged);
 			// 
 			// textBoxDIst1
 			// 
@@ -8877,7 +8877,7 @@ namespace TuneCP9010_IND
 			this.rB_DO1.Size = new Size(82, 17);
 			this.rB_DO1.TabIndex = 10;
 			this.rB_DO1.Text = "Выход 1";
-			this.rB_DO1.CheckedChanged += new System.EventHandler(this.rB_DO1_CheckedChanged);
+			this.rB_DO1.CheckedChanged += new EventHandler(this.rB_DO1_CheckedChanged);
 			// 
 			// textBoxDO1
 			// 
@@ -8897,7 +8897,7 @@ namespace TuneCP9010_IND
 			this.rB_DO2.Size = new Size(82, 17);
 			this.rB_DO2.TabIndex = 12;
 			this.rB_DO2.Text = "Выход 2";
-			this.rB_DO2.CheckedChanged += new System.EventHandler(this.rB_DO1_CheckedChanged);
+			this.rB_DO2.CheckedChanged += new EventHandler(this.rB_DO1_CheckedChanged);
 			// 
 			// textBoxDO2
 			// 
@@ -8917,7 +8917,7 @@ namespace TuneCP9010_IND
 			this.rB_DO3.Size = new Size(82, 17);
 			this.rB_DO3.TabIndex = 14;
 			this.rB_DO3.Text = "Выход 3";
-			this.rB_DO3.CheckedChanged += new System.EventHandler(this.rB_DO1_CheckedChanged);
+			this.rB_DO3.CheckedChanged += new EventHandler(this.rB_DO1_CheckedChanged);
 			// 
 			// textBoxDO3
 			// 
@@ -8937,7 +8937,7 @@ namespace TuneCP9010_IND
 			this.rB_DO4.Size = new Size(82, 17);
 			this.rB_DO4.TabIndex = 16;
 			this.rB_DO4.Text = "Выход 4";
-			this.rB_DO4.CheckedChanged += new System.EventHandler(this.rB_DO1_CheckedChanged);
+			this.rB_DO4.CheckedChanged += new EventHandler(this.rB_DO1_CheckedChanged);
 			// 
 			// textBoxDO4
 			// 
@@ -8957,7 +8957,7 @@ namespace TuneCP9010_IND
 			this.rB_DO5.Size = new Size(82, 17);
 			this.rB_DO5.TabIndex = 18;
 			this.rB_DO5.Text = "Выход 5";
-			this.rB_DO5.CheckedChanged += new System.EventHandler(this.rB_DO1_CheckedChanged);
+			this.rB_DO5.CheckedChanged += new EventHandler(this.rB_DO1_CheckedChanged);
 			// 
 			// textBoxDO5
 			// 
@@ -8977,7 +8977,7 @@ namespace TuneCP9010_IND
 			this.rB_DO6.Size = new Size(82, 17);
 			this.rB_DO6.TabIndex = 20;
 			this.rB_DO6.Text = "Выход 6";
-			this.rB_DO6.CheckedChanged += new System.EventHandler(this.rB_DO1_CheckedChanged);
+			this.rB_DO6.CheckedChanged += new EventHandler(this.rB_DO1_CheckedChanged);
 			// 
 			// textBoxDO6
 			// 
@@ -8997,7 +8997,7 @@ namespace TuneCP9010_IND
 			this.rB_DO7.Size = new Size(82, 17);
 			this.rB_DO7.TabIndex = 22;
 			this.rB_DO7.Text = "Выход 7";
-			this.rB_DO7.CheckedChanged += new System.EventHandler(this.rB_DO1_CheckedChanged);
+			this.rB_DO7.CheckedChanged += new EventHandler(this.rB_DO1_CheckedChanged);
 			// 
 			// textBoxDO7
 			// 
@@ -9017,7 +9017,7 @@ namespace TuneCP9010_IND
 			this.rB_DO8.Size = new Size(82, 17);
 			this.rB_DO8.TabIndex = 24;
 			this.rB_DO8.Text = "Выход 8";
-			this.rB_DO8.CheckedChanged += new System.EventHandler(this.rB_DO1_CheckedChanged);
+			this.rB_DO8.CheckedChanged += new EventHandler(this.rB_DO1_CheckedChanged);
 			// 
 			// textBoxDO8
 			// 
@@ -9037,7 +9037,7 @@ namespace TuneCP9010_IND
 			this.rB_DO9.Size = new Size(82, 17);
 			this.rB_DO9.TabIndex = 26;
 			this.rB_DO9.Text = "Выход 9";
-			this.rB_DO9.CheckedChanged += new System.EventHandler(this.rB_DO1_CheckedChanged);
+			this.rB_DO9.CheckedChanged += new EventHandler(this.rB_DO1_CheckedChanged);
 			// 
 			// textBoxDO9
 			// 
@@ -9057,7 +9057,7 @@ namespace TuneCP9010_IND
 			this.buttonGetDIO.Size = new Size(110, 23);
 			this.buttonGetDIO.TabIndex = 28;
 			this.buttonGetDIO.Text = "Прочитать";
-			this.buttonGetDIO.Click += new System.EventHandler(this.buttonGetDIO_Click);
+			this.buttonGetDIO.Click += new EventHandler(this.buttonGetDIO_Click);
 			// 
 			// cB_EnableSaveDIO
 			// 
@@ -9066,7 +9066,7 @@ namespace TuneCP9010_IND
 			this.cB_EnableSaveDIO.Size = new Size(154, 17);
 			this.cB_EnableSaveDIO.TabIndex = 29;
 			this.cB_EnableSaveDIO.Text = "Разрешить запись";
-			this.cB_EnableSaveDIO.CheckedChanged += new System.EventHandler(this.cB_EnableSaveDIO_CheckedChanged);
+			this.cB_EnableSaveDIO.CheckedChanged += new EventHandler(this.cB_EnableSaveDIO_CheckedChanged);
 			// 
 			// buttonPutDIO
 			// 
@@ -9076,7 +9076,7 @@ namespace TuneCP9010_IND
 			this.buttonPutDIO.Size = new Size(110, 23);
 			this.buttonPutDIO.TabIndex = 30;
 			this.buttonPutDIO.Text = "Записать";
-			this.buttonPutDIO.Click += new System.EventHandler(this.buttonPutDIO_Click);
+			this.buttonPutDIO.Click += new EventHandler(this.buttonPutDIO_Click);
 			// 
 			// panelTrimDO
 			// 
@@ -9132,7 +9132,7 @@ namespace TuneCP9010_IND
 			this.buttonMode.TabIndex = 0;
 			this.buttonMode.Text = "Сменить режим";
 			this.buttonMode.Visible = false;
-			this.buttonMode.Click += new System.EventHandler(this.buttonMode_Click);
+			this.buttonMode.Click += new EventHandler(this.buttonMode_Click);
 			// 
 			// panelDOold
 			// 
@@ -9211,7 +9211,7 @@ namespace TuneCP9010_IND
 			this.button38.TabIndex = 0;
 			this.button38.Tag = "0x1";
 			this.button38.Text = "Перекл.";
-			this.button38.Click += new System.EventHandler(this.button29_Click);
+			this.button38.Click += new EventHandler(this.button29_Click);
 			// 
 			// checkBox9
 			// 
@@ -9220,7 +9220,7 @@ namespace TuneCP9010_IND
 			this.checkBox9.Size = new Size(58, 17);
 			this.checkBox9.TabIndex = 1;
 			this.checkBox9.Text = "Авто";
-			this.checkBox9.CheckedChanged += new System.EventHandler(this.checkBox9_CheckedChanged);
+			this.checkBox9.CheckedChanged += new EventHandler(this.checkBox9_CheckedChanged);
 			// 
 			// labelDOo2
 			// 
@@ -9243,7 +9243,7 @@ namespace TuneCP9010_IND
 			this.button39.TabIndex = 2;
 			this.button39.Tag = "0x2";
 			this.button39.Text = "Перекл.";
-			this.button39.Click += new System.EventHandler(this.button29_Click);
+			this.button39.Click += new EventHandler(this.button29_Click);
 			// 
 			// checkBox10
 			// 
@@ -9252,7 +9252,7 @@ namespace TuneCP9010_IND
 			this.checkBox10.Size = new Size(58, 17);
 			this.checkBox10.TabIndex = 3;
 			this.checkBox10.Text = "Авто";
-			this.checkBox10.CheckedChanged += new System.EventHandler(this.checkBox10_CheckedChanged);
+			this.checkBox10.CheckedChanged += new EventHandler(this.checkBox10_CheckedChanged);
 			// 
 			// labelDOo3
 			// 
@@ -9275,7 +9275,7 @@ namespace TuneCP9010_IND
 			this.button40.TabIndex = 4;
 			this.button40.Tag = "0x3";
 			this.button40.Text = "Перекл.";
-			this.button40.Click += new System.EventHandler(this.button29_Click);
+			this.button40.Click += new EventHandler(this.button29_Click);
 			// 
 			// checkBox11
 			// 
@@ -9284,7 +9284,7 @@ namespace TuneCP9010_IND
 			this.checkBox11.Size = new Size(58, 17);
 			this.checkBox11.TabIndex = 5;
 			this.checkBox11.Text = "Авто";
-			this.checkBox11.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
+			this.checkBox11.CheckedChanged += new EventHandler(this.checkBox11_CheckedChanged);
 			// 
 			// labelDOo4
 			// 
@@ -9307,7 +9307,7 @@ namespace TuneCP9010_IND
 			this.button41.TabIndex = 6;
 			this.button41.Tag = "0x4";
 			this.button41.Text = "Перекл.";
-			this.button41.Click += new System.EventHandler(this.button29_Click);
+			this.button41.Click += new EventHandler(this.button29_Click);
 			// 
 			// checkBox31
 			// 
@@ -9338,7 +9338,7 @@ namespace TuneCP9010_IND
 			this.button42.TabIndex = 8;
 			this.button42.Tag = "0x5";
 			this.button42.Text = "Перекл.";
-			this.button42.Click += new System.EventHandler(this.button29_Click);
+			this.button42.Click += new EventHandler(this.button29_Click);
 			// 
 			// checkBox32
 			// 
@@ -9369,7 +9369,7 @@ namespace TuneCP9010_IND
 			this.button43.TabIndex = 10;
 			this.button43.Tag = "0x6";
 			this.button43.Text = "Перекл.";
-			this.button43.Click += new System.EventHandler(this.button29_Click);
+			this.button43.Click += new EventHandler(this.button29_Click);
 			// 
 			// checkBox33
 			// 
@@ -9400,7 +9400,7 @@ namespace TuneCP9010_IND
 			this.button44.TabIndex = 12;
 			this.button44.Tag = "0x7";
 			this.button44.Text = "Перекл.";
-			this.button44.Click += new System.EventHandler(this.button29_Click);
+			this.button44.Click += new EventHandler(this.button29_Click);
 			// 
 			// checkBox34
 			// 
@@ -9431,7 +9431,7 @@ namespace TuneCP9010_IND
 			this.button45.TabIndex = 14;
 			this.button45.Tag = "0x8";
 			this.button45.Text = "Перекл.";
-			this.button45.Click += new System.EventHandler(this.button29_Click);
+			this.button45.Click += new EventHandler(this.button29_Click);
 			// 
 			// checkBox35
 			// 
@@ -9462,7 +9462,7 @@ namespace TuneCP9010_IND
 			this.button46.TabIndex = 16;
 			this.button46.Tag = "0x9";
 			this.button46.Text = "Перекл.";
-			this.button46.Click += new System.EventHandler(this.button29_Click);
+			this.button46.Click += new EventHandler(this.button29_Click);
 			// 
 			// checkBox36
 			// 
@@ -9479,7 +9479,7 @@ namespace TuneCP9010_IND
 			this.checkBox12.Size = new Size(282, 17);
 			this.checkBox12.TabIndex = 18;
 			this.checkBox12.Text = "Автоматическое переключение реле";
-			this.checkBox12.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
+			this.checkBox12.CheckedChanged += new EventHandler(this.checkBox12_CheckedChanged);
 			// 
 			// labelAutoRel
 			// 
@@ -9761,7 +9761,7 @@ namespace TuneCP9010_IND
 			this.radioButton55.Size = new Size(186, 17);
 			this.radioButton55.TabIndex = 4;
 			this.radioButton55.Text = "Одиночная команда ТУ";
-			this.radioButton55.CheckedChanged += new System.EventHandler(this.radioButton55_CheckedChanged);
+			this.radioButton55.CheckedChanged += new EventHandler(this.radioButton55_CheckedChanged);
 			// 
 			// radioButton56
 			// 
@@ -9801,7 +9801,7 @@ namespace TuneCP9010_IND
 			this.numericUpDown36.Name = "numericUpDown36";
 			this.numericUpDown36.Size = new Size(80, 20);
 			this.numericUpDown36.TabIndex = 0;
-			this.numericUpDown36.ValueChanged += new System.EventHandler(this.numericUpDown36_ValueChanged_1);
+			this.numericUpDown36.ValueChanged += new EventHandler(this.numericUpDown36_ValueChanged_1);
 			// 
 			// label228
 			// 
@@ -9864,7 +9864,7 @@ namespace TuneCP9010_IND
 			this.checkBox26.Size = new Size(154, 17);
 			this.checkBox26.TabIndex = 7;
 			this.checkBox26.Text = "Переоткрыть порт";
-			this.checkBox26.CheckedChanged += new System.EventHandler(this.checkBox26_CheckedChanged);
+			this.checkBox26.CheckedChanged += new EventHandler(this.checkBox26_CheckedChanged);
 			// 
 			// button55
 			// 
@@ -9873,7 +9873,7 @@ namespace TuneCP9010_IND
 			this.button55.Size = new Size(110, 23);
 			this.button55.TabIndex = 8;
 			this.button55.Text = "Отправить";
-			this.button55.Click += new System.EventHandler(this.button55_Click_1);
+			this.button55.Click += new EventHandler(this.button55_Click_1);
 			// 
 			// button56
 			// 
@@ -9882,7 +9882,7 @@ namespace TuneCP9010_IND
 			this.button56.Size = new Size(110, 23);
 			this.button56.TabIndex = 9;
 			this.button56.Text = "Очистить";
-			this.button56.Click += new System.EventHandler(this.button56_Click_1);
+			this.button56.Click += new EventHandler(this.button56_Click_1);
 			// 
 			// contextMenuStrip1
 			// 
@@ -9899,25 +9899,25 @@ namespace TuneCP9010_IND
 			// 
 			this.вверхToolStripMenuItem.Name = "вверхToolStripMenuItem";
 			this.вверхToolStripMenuItem.Text = "Вверх";
-			this.вверхToolStripMenuItem.Click += new System.EventHandler(this.btUp4_Click);
+			this.вверхToolStripMenuItem.Click += new EventHandler(this.btUp4_Click);
 			// 
 			// внизToolStripMenuItem
 			// 
 			this.внизToolStripMenuItem.Name = "внизToolStripMenuItem";
 			this.внизToolStripMenuItem.Text = "Вниз";
-			this.внизToolStripMenuItem.Click += new System.EventHandler(this.btDown4_Click);
+			this.внизToolStripMenuItem.Click += new EventHandler(this.btDown4_Click);
 			// 
 			// изменитьToolStripMenuItem1
 			// 
 			this.изменитьToolStripMenuItem1.Name = "изменитьToolStripMenuItem1";
 			this.изменитьToolStripMenuItem1.Text = "Изменить";
-			this.изменитьToolStripMenuItem1.Click += new System.EventHandler(this.button15_Click);
+			this.изменитьToolStripMenuItem1.Click += new EventHandler(this.button15_Click);
 			// 
 			// удалитьToolStripMenuItem
 			// 
 			this.удалитьToolStripMenuItem.Name = "удалитьToolStripMenuItem";
 			this.удалитьToolStripMenuItem.Text = "Удалить";
-			this.удалитьToolStripMenuItem.Click += new System.EventHandler(this.button12_Click);
+			this.удалитьToolStripMenuItem.Click += new EventHandler(this.button12_Click);
 			// 
 			// начальныйЭкранToolStripMenuItem
 			// 
@@ -9940,31 +9940,31 @@ namespace TuneCP9010_IND
 			// 
 			this.вверхToolStripMenuItem1.Name = "вверхToolStripMenuItem1";
 			this.вверхToolStripMenuItem1.Text = "Вверх";
-			this.вверхToolStripMenuItem1.Click += new System.EventHandler(this.вверхToolStripMenuItem1_Click);
+			this.вверхToolStripMenuItem1.Click += new EventHandler(this.вверхToolStripMenuItem1_Click);
 			// 
 			// внизToolStripMenuItem1
 			// 
 			this.внизToolStripMenuItem1.Name = "внизToolStripMenuItem1";
 			this.внизToolStripMenuItem1.Text = "Вниз";
-			this.внизToolStripMenuItem1.Click += new System.EventHandler(this.внизToolStripMenuItem1_Click);
+			this.внизToolStripMenuItem1.Click += new EventHandler(this.внизToolStripMenuItem1_Click);
 			// 
 			// добавитьToolStripMenuItem
 			// 
 			this.добавитьToolStripMenuItem.Name = "добавитьToolStripMenuItem";
 			this.добавитьToolStripMenuItem.Text = "Добавить";
-			this.добавитьToolStripMenuItem.Click += new System.EventHandler(this.добавитьToolStripMenuItem_Click);
+			this.добавитьToolStripMenuItem.Click += new EventHandler(this.добавитьToolStripMenuItem_Click);
 			// 
 			// изменитьToolStripMenuItem
 			// 
 			this.изменитьToolStripMenuItem.Name = "изменитьToolStripMenuItem";
 			this.изменитьToolStripMenuItem.Text = "Изменить";
-			this.изменитьToolStripMenuItem.Click += new System.EventHandler(this.изменитьToolStripMenuItem_Click);
+			this.изменитьToolStripMenuItem.Click += new EventHandler(this.изменитьToolStripMenuItem_Click);
 			// 
 			// удалитьToolStripMenuItem1
 			// 
 			this.удалитьToolStripMenuItem1.Name = "удалитьToolStripMenuItem1";
 			this.удалитьToolStripMenuItem1.Text = "Удалить";
-			this.удалитьToolStripMenuItem1.Click += new System.EventHandler(this.удалитьToolStripMenuItem1_Click);
+			this.удалитьToolStripMenuItem1.Click += new EventHandler(this.удалитьToolStripMenuItem1_Click);
 			// 
 			// начальныйЭкранToolStripMenuItem1
 			// 
@@ -9989,49 +9989,49 @@ namespace TuneCP9010_IND
 			// 
 			this.вверхToolStripMenuItem2.Name = "вверхToolStripMenuItem2";
 			this.вверхToolStripMenuItem2.Text = "Вверх";
-			this.вверхToolStripMenuItem2.Click += new System.EventHandler(this.вверхToolStripMenuItem2_Click);
+			this.вверхToolStripMenuItem2.Click += new EventHandler(this.вверхToolStripMenuItem2_Click);
 			// 
 			// внизToolStripMenuItem2
 			// 
 			this.внизToolStripMenuItem2.Name = "внизToolStripMenuItem2";
 			this.внизToolStripMenuItem2.Text = "Вниз";
-			this.внизToolStripMenuItem2.Click += new System.EventHandler(this.внизToolStripMenuItem2_Click);
+			this.внизToolStripMenuItem2.Click += new EventHandler(this.внизToolStripMenuItem2_Click);
 			// 
 			// добавитьToolStripMenuItem1
 			// 
 			this.добавитьToolStripMenuItem1.Name = "добавитьToolStripMenuItem1";
 			this.добавитьToolStripMenuItem1.Text = "Добавить";
-			this.добавитьToolStripMenuItem1.Click += new System.EventHandler(this.добавитьToolStripMenuItem1_Click);
+			this.добавитьToolStripMenuItem1.Click += new EventHandler(this.добавитьToolStripMenuItem1_Click);
 			// 
 			// изменитьToolStripMenuItem2
 			// 
 			this.изменитьToolStripMenuItem2.Name = "изменитьToolStripMenuItem2";
 			this.изменитьToolStripMenuItem2.Text = "Изменить";
-			this.изменитьToolStripMenuItem2.Click += new System.EventHandler(this.изменитьToolStripMenuItem2_Click);
+			this.изменитьToolStripMenuItem2.Click += new EventHandler(this.изменитьToolStripMenuItem2_Click);
 			// 
 			// удалитьToolStripMenuItem2
 			// 
 			this.удалитьToolStripMenuItem2.Name = "удалитьToolStripMenuItem2";
 			this.удалитьToolStripMenuItem2.Text = "Удалить";
-			this.удалитьToolStripMenuItem2.Click += new System.EventHandler(this.удалитьToolStripMenuItem2_Click);
+			this.удалитьToolStripMenuItem2.Click += new EventHandler(this.удалитьToolStripMenuItem2_Click);
 			// 
 			// начальныйЭкранToolStripMenuItem2
 			// 
 			this.начальныйЭкранToolStripMenuItem2.Name = "начальныйЭкранToolStripMenuItem2";
 			this.начальныйЭкранToolStripMenuItem2.Text = "Начальный экран";
-			this.начальныйЭкранToolStripMenuItem2.Click += new System.EventHandler(this.начальныйЭкранToolStripMenuItem2_Click);
+			this.начальныйЭкранToolStripMenuItem2.Click += new EventHandler(this.начальныйЭкранToolStripMenuItem2_Click);
 			// 
 			// очиститьСписокToolStripMenuItem
 			// 
 			this.очиститьСписокToolStripMenuItem.Name = "очиститьСписокToolStripMenuItem";
 			this.очиститьСписокToolStripMenuItem.Text = "Очистить список";
-			this.очиститьСписокToolStripMenuItem.Click += new System.EventHandler(this.очиститьСписокToolStripMenuItem_Click);
+			this.очиститьСписокToolStripMenuItem.Click += new EventHandler(this.очиститьСписокToolStripMenuItem_Click);
 			// 
 			// весьСписокПоУмолчаниюToolStripMenuItem
 			// 
 			this.весьСписокПоУмолчаниюToolStripMenuItem.Name = "весьСписокПоУмолчаниюToolStripMenuItem";
 			this.весьСписокПоУмолчаниюToolStripMenuItem.Text = "Весь список по умолчанию";
-			this.весьСписокПоУмолчаниюToolStripMenuItem.Click += new System.EventHandler(this.весьСписокПоУмолчаниюToolStripMenuItem_Click);
+			this.весьСписокПоУмолчаниюToolStripMenuItem.Click += new EventHandler(this.весьСписокПоУмолчаниюToolStripMenuItem_Click);
 			// 
 			// Form1
 			// 
@@ -10044,7 +10044,7 @@ namespace TuneCP9010_IND
 			this.Name = "Form1";
 			this.Text = "Настройка ЦП9010";
 			this.FormClosing += new FormClosingEventHandler(this.Form1_FormClosing);
-			this.Move += new System.EventHandler(this.Form1_Move);
+			this.Move += new EventHandler(this.Form1_Move);
 			this.contextMenuStrip3.ResumeLayout(false);
 			this.contextMenuStrip2.ResumeLayout(false);
 			this.contextMenuStrip1.ResumeLayout(false);
