@@ -308,7 +308,9 @@ namespace TuneCP9010_IND
                 addrList += 1;
             }
 
-            if (answer >= 0x0500 && answer <= 0x0520 || answer >= 0x015C && answer <= 0x0167) // write protocol & telemechanica
+            // The echo of the key at 0x167 does not count: SetParamProtocol has already started the
+            // Ethernet steps from 0 when it arrives.
+            if (answer >= 0x0500 && answer <= 0x0520 || answer >= 0x015C && answer <= 0x0166) // write protocol & telemechanica
             {
                 cnt_Protocol++;
             }
@@ -614,13 +616,11 @@ namespace TuneCP9010_IND
         //------------------------
         private void AddColoredText(string text, Color color)
         {
-            // start is one past the old text length and the selection is text.Length-1 characters
-            // long, so the first character of the appended text keeps the previous colour.
             richTextBox1.Select(0, 0);
-            int start = richTextBox1.Text.Length + 1;
-            richTextBox1.Text += text;
+            int start = richTextBox1.Text.Length;
+            richTextBox1.AppendText(text);
             // Выделяем добавленный текст и устанавливаем его цвет. 
-            richTextBox1.Select(start, text.Length - 1);
+            richTextBox1.Select(start, text.Length);
             richTextBox1.SelectionColor = color;
         }
 

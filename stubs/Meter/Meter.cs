@@ -14,7 +14,7 @@ namespace Meter
     class Meter
     {
         ushort[] h = new ushort[65536], inp = new ushort[65536];
-        bool[] coil = new bool[65536], di = new bool[65536];
+        bool[] coil = new bool[65536], di = new bool[65536], absent = new bool[65536];
         byte addr = 1, link;
         short temp;
         bool locked, thermo;
@@ -41,7 +41,7 @@ namespace Meter
             return s.StartsWith("0x") ? int.Parse(s.Substring(2), NumberStyles.HexNumber) : int.Parse(s);
         }
 
-        // Lines: "addr N", "link N", "temp N", "h|i|c|d REG V1 V2 ..."; ';' or '#' starts a comment.
+        // Lines: "addr N", "link N", "temp N", "x REG COUNT", "h|i|c|d REG V1 V2 ..."; ';' or '#' starts a comment.
         void Load(string file)
         {
             int linkSet = -1;
@@ -53,6 +53,7 @@ namespace Meter
                 if (t[0] == "addr") { addr = (byte)Num(t[1]); continue; }
                 if (t[0] == "link") { linkSet = Num(t[1]); continue; }
                 if (t[0] == "temp") { temp = (short)Num(t[1]); continue; }
+                if (t[0] == "x") { for (int k = 0; k < Num(t[2]); k++) absent[Num(t[1]) + k] = true; continue; }
                 int reg = Num(t[1]);
                 for (int k = 2; k < t.Length; k++, reg++)
                 {
@@ -185,6 +186,11 @@ namespace Meter
             if (locked && !(f == 6 && a == 65534))
             {
                 Error(q, 246);
+                return;
+            }
+            if ((f == 3 || f == 6 || f == 16) && Array.IndexOf(absent, true, a, f == 6 ? 1 : Math.Min(b, 65536 - a)) >= 0)
+            {
+                Error(q, 2);
                 return;
             }
             switch (f)
