@@ -295,6 +295,10 @@ namespace TuneCP9010_IND
             labelNothing4_6.Visible = rB_Nothing4_6.Checked;
             mode2 = rB_AN4_6.Checked ? 1 : (rB_Rele4_6.Checked ? 2 : (rB_DI4_6.Checked ? 3 : 4));
             SetAn2(mode2 == 1);
+            panelAnType4_6.Visible = mode2 == 1 && Trim && majorVersion < LEVEL4_INDEX;
+            panelSetting4_6.Visible = mode2 < 3;
+            panelReleParam4_6.Visible = mode2 == 2;
+            panelTS4_6.Visible = mode2 == 3;
             change = true;
         }
 
@@ -302,6 +306,10 @@ namespace TuneCP9010_IND
         {
             labelNothing7_9.Visible = rB_Nothing7_9.Checked;
             mode3 = rB_AN7_9.Checked ? 1 : (rB_Rele7_9.Checked ? 2 : (rB_DI7_9.Checked ? 3 : 4));
+            labelType7_9.Visible = comboBox14.Visible = comboBox15.Visible = comboBox16.Visible = mode3 == 1;
+            panelSetting7_9.Visible = mode3 < 3;
+            panelReleParam7_9.Visible = mode3 == 2;
+            panelTS7_9.Visible = mode3 == 3;
             change = true;
         }
 
