@@ -127,7 +127,7 @@ namespace TuneCP9010.Tests
                 });
                 Assert.Equal(new[] { 0xFF11, 0xFFFF, 897, 1000, 2500, 0x3100, 1000, 2500, 0x3100, 1000, 2500, 0x3100, 0x0407, 9 },
                     Enumerable.Range(0x0100, 14).Select(r => rig.Meter.Written(r)));
-                Assert.Contains("A 7", rig.Meter.Lines);
+                lock (rig.Meter.Lines) Assert.Contains("A 7", rig.Meter.Lines);
             }
         }
 
