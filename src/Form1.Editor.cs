@@ -790,10 +790,22 @@ namespace TuneCP9010_IND
                     break;
             }
 
-            checkBoxP1.Checked = (outputBuffer[1 + 16 * idx] & 512) != 0;
-            checkBoxP2.Checked = (outputBuffer[1 + 16 * idx] & 1024) != 0;
-            checkBoxP3.Checked = (outputBuffer[1 + 16 * idx] & 2048) != 0;
-            checkBoxP4.Checked = (outputBuffer[1 + 16 * idx] & 4096) != 0;
+            // The check boxes' handlers rewrite word 1 from every box as each one changes, so the
+            // word is taken once before they are set.
+            ushort mask = outputBuffer[1 + 16 * idx];
+            checkBoxDI1.Checked = (mask & 1) != 0;
+            checkBoxDI2.Checked = (mask & 2) != 0;
+            checkBoxDI3.Checked = (mask & 4) != 0;
+            checkBoxDI4.Checked = (mask & 8) != 0;
+            checkBoxDI5.Checked = (mask & 16) != 0;
+            checkBoxDI6.Checked = (mask & 32) != 0;
+            checkBoxDI7.Checked = (mask & 64) != 0;
+            checkBoxDI8.Checked = (mask & 128) != 0;
+            checkBoxDI9.Checked = (mask & 256) != 0;
+            checkBoxP1.Checked = (mask & 512) != 0;
+            checkBoxP2.Checked = (mask & 1024) != 0;
+            checkBoxP3.Checked = (mask & 2048) != 0;
+            checkBoxP4.Checked = (mask & 4096) != 0;
 
             
             // Raw words are assigned directly, so they must lie within each NumericUpDown's
