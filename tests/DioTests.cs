@@ -46,6 +46,7 @@ namespace TuneCP9010.Tests
         }
         static bool Enabled(Form1 f, string control) { return R.Get<Control>(f, control).Enabled; }
         static ushort Word(Form1 f, int i) { return R.Get<ushort[]>(f, "outputBuffer")[i]; }
+        /// <summary>A click as the user gives it: nothing happens while the button is hidden or disabled.</summary>
         static void Press(Form1 f, string button) { R.Get<Button>(f, button).PerformClick(); }
         static void Pick(Form1 f, string radio) { R.Get<RadioButton>(f, radio).Checked = true; }
 
@@ -253,7 +254,7 @@ namespace TuneCP9010.Tests
                     Click(f, "textBoxDIst1");
                     Type(f, "textBoxDI9", "2");
                     Pick(f, "rB_DO9");
-                    Pick(f, "radioButtonOn");
+                    Type(f, "textBoxLevel4", "50");
                     R.Get<CheckBox>(f, "cB_EnableSaveDIO").Checked = true;
                     Press(f, "buttonPutDIO");
                     Assert.False(Enabled(f, "buttonPutDIO"));
@@ -261,7 +262,7 @@ namespace TuneCP9010.Tests
                 Assert.True(rig.Until(f => !Get<bool>(f, "f_putDI_DO")), "the write never ended");
                 Assert.Equal(4, rig.Meter.Written(537));
                 Assert.Equal(15000, rig.Meter.Written(537 + 6));
-                Assert.Equal(1, rig.Meter.Written(649));
+                Assert.Equal(10000, rig.Meter.Written(649 + 15));
                 Assert.Equal(6, rig.Meter.Written(521));
                 Assert.Equal(200, rig.Meter.Written(666 + 8));
                 Assert.Equal(25, rig.Meter.Written(666 + 1));
@@ -278,7 +279,7 @@ namespace TuneCP9010.Tests
                     Assert.True(Get<RadioButton>(f, "radioButtonOr").Checked);
                     Assert.Equal("75,00", Text(f, "textBoxLevel1"));
                     Assert.Equal("2,00", Text(f, "textBoxDI9"));
-                    Assert.Equal(1, Word(f, 8 * 16));
+                    Assert.Equal(10000, Word(f, 8 * 16 + 15));
                 });
             }
         }
@@ -303,18 +304,17 @@ namespace TuneCP9010.Tests
         }
 
         [Fact]
-        public void FirmwareBelow15NeitherReadsNorWritesThePage()
+        public void FirmwareBelow15KeepsTheOldPanelsAndNeitherReadsNorWrites()
         {
             using (Rig rig = Started("meter14.txt"))
             {
                 rig.Do(f =>
                 {
                     Assert.Equal(14, Get<int>(f, "majorVersion"));
-                    Press(f, "buttonGetDIO");
-                    R.Get<CheckBox>(f, "cB_EnableSaveDIO").Checked = true;
-                    Press(f, "buttonPutDIO");
+                    Assert.True(Get<Panel>(f, "panelDOold").Visible && !Get<Panel>(f, "panelDI_DOselect").Visible);
+                    R.Click(f, "buttonGetDIO_Click");
+                    R.Click(f, "buttonPutDIO_Click");
                     Assert.False(Get<bool>(f, "f_getDI_DO") || Get<bool>(f, "f_putDI_DO"));
-                    Assert.True(Enabled(f, "buttonGetDIO"));
                 });
             }
         }
