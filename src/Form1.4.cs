@@ -659,13 +659,13 @@ namespace TuneCP9010_IND
         {
             // noreplay counts down once per call and is set back to 6 by each good reply. When it
             // reaches 0, the time is shown, and if auto-stop is on, polling stops and the port
-            // closes.
+            // closes; not while searching, where silence is the usual answer.
             if (noreplay == 0)
             {
                 noreplay = 6;
                 ShowTimeNow();
                 label155.Text = "";
-                if (ConfigWindow.AutoStopCB.Checked)
+                if (ConfigWindow.AutoStopCB.Checked && !searching)
                 {
                     myfunc.Start = false;
                     GetAll.Enabled = true;

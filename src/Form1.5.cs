@@ -821,6 +821,9 @@ namespace TuneCP9010_IND
                 Port1.Send(CurrentNumber, 6, myfunc.ToInt16(65534), pswdForm.PSWD);
                 F_putPSWD = false;
             }
+            // Every reply is taken as a find while searching, so nothing else is sent then.
+            else if (searching) 
+                { Searching();     }
             else if (f_changeMode)//Если пришел новый режим
             {
                 // The mode change writes three key words to 0x5000 in fixed order with function
@@ -984,8 +987,6 @@ namespace TuneCP9010_IND
                 { SetPeripheria(); }
             else if (setDevice)
                 { SetDevice();     }
-            else if (searching) 
-                { Searching();     }
             else if (F_sendStatePSWD) 
                 { Port1.Send(CurrentNumber, 6, myfunc.ToInt16(1024), myfunc.ToInt16(checkBoxSetPSWD.Checked ? 1 : 0));     }
             else if (F_sendNewPSWD)

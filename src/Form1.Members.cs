@@ -390,12 +390,14 @@ namespace TuneCP9010_IND
             searching = true;
             search = false;
             cnt_searching = 0;
-            cnt_search = (int)numericUpDown33.Value + 1;
+            cnt_search = (int)numericUpDown13.Value;
             comboBox20.Items.Clear();
             cnt_find = 0;
             button50.Enabled = false;
             button52.Visible = true;
             numericUpDown13.Enabled = numericUpDown33.Enabled = false;
+            // Searching runs only from the exchange, so the search starts it when it is stopped.
+            if (!myfunc.Start) StartToolStripMenuItem_Click(sender, e);
         }
 
         private void button52_Click(object sender, EventArgs e)

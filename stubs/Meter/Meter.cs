@@ -41,7 +41,7 @@ namespace Meter
             return s.StartsWith("0x") ? int.Parse(s.Substring(2), NumberStyles.HexNumber) : int.Parse(s);
         }
 
-        // Lines: "addr N", "link N", "temp N", "h|i|c|d REG V1 V2 ..."; ';' or '#' starts a comment.
+        // Lines: "use FILE", "addr N", "link N", "temp N", "h|i|c|d REG V1 V2 ..."; ';' or '#' starts a comment.
         void Load(string file)
         {
             int linkSet = -1;
@@ -50,6 +50,7 @@ namespace Meter
                 string line = raw.Split(';', '#')[0].Trim();
                 if (line.Length == 0) continue;
                 string[] t = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                if (t[0] == "use") { Load(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(file)), t[1])); continue; }
                 if (t[0] == "addr") { addr = (byte)Num(t[1]); continue; }
                 if (t[0] == "link") { linkSet = Num(t[1]); continue; }
                 if (t[0] == "temp") { temp = (short)Num(t[1]); continue; }
