@@ -475,6 +475,8 @@ namespace TuneCP9010_IND
 
         private void найтиПриборToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // FindDev returns the port to the speed it takes here (at start up it would be 0).
+            findDev.setModbusFindDev(Port1);
             findDev.Show();
         }
         #endregion

@@ -894,7 +894,8 @@ namespace TuneCP9010_IND
 								if (XmlIn.NodeType == XmlNodeType.EndElement && XmlIn.Name == "tuneЦП9010")
 									break;
 
-								// Each section of the file is handed to its loader.
+								// Each section of the file is handed to its loader; a list's end tag
+								// is passed over, or it would clear the list just read.
 								if (XmlIn.Name == "SETTING")
 									this.LoadCurrentSetting (XmlIn);
 								else if (XmlIn.Name == "PARAM_DEVICE")
@@ -903,7 +904,7 @@ namespace TuneCP9010_IND
 									this.LoadBlock (XmlIn.Name[5] - '0', XmlIn);
 								else if (XmlIn.Name == "NOMINAL")
 									this.LoadNominal (XmlIn);
-								else if (XmlIn.Name == "LIST4" || XmlIn.Name == "LIST3")
+								else if ((XmlIn.Name == "LIST4" || XmlIn.Name == "LIST3") && XmlIn.NodeType == XmlNodeType.Element)
 									this.LoadIndicator (XmlIn.Name[4] - '0', XmlIn);
 							}
 						} while (!(XmlIn.EOF));
