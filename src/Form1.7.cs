@@ -773,6 +773,8 @@ namespace TuneCP9010_IND
             if (majorVersion >= LEVEL3_INDEX) relay101 = true;
             // Offsets are exchanged only when their group box is visible at the time of the Get.
             offsetAddr = groupBoxOffset101.Visible;
+            // The autoload reads IEC-101 before its tab was ever shown: the point fields are made first.
+            if (!make101) Init101();
         }
 
         private void button24_Click(object sender, EventArgs e)

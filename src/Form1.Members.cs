@@ -275,8 +275,6 @@ namespace TuneCP9010_IND
             if (mode2 == 2) GetRelay2();
             if (mode3 == 2) GetRelay3();
             getPeripheria = false;
-            cnt_Autoload++;
-            inUse = false;
             EnableButton(true);
         }
 

@@ -17,6 +17,7 @@ namespace Meter
         bool[] coil = new bool[65536], di = new bool[65536];
         byte addr = 1, link;
         short temp;
+        int clock;
         bool locked, thermo;
         int mode, keyStep;
         FileStream port;
@@ -41,7 +42,7 @@ namespace Meter
             return s.StartsWith("0x") ? int.Parse(s.Substring(2), NumberStyles.HexNumber) : int.Parse(s);
         }
 
-        // Lines: "addr N", "link N", "temp N", "h|i|c|d REG V1 V2 ..."; ';' or '#' starts a comment.
+        // Lines: "addr N", "link N", "temp N", "clock N", "h|i|c|d REG V1 V2 ..."; ';' or '#' starts a comment.
         void Load(string file)
         {
             int linkSet = -1;
@@ -53,6 +54,7 @@ namespace Meter
                 if (t[0] == "addr") { addr = (byte)Num(t[1]); continue; }
                 if (t[0] == "link") { linkSet = Num(t[1]); continue; }
                 if (t[0] == "temp") { temp = (short)Num(t[1]); continue; }
+                if (t[0] == "clock") { clock = Num(t[1]); continue; }
                 int reg = Num(t[1]);
                 for (int k = 2; k < t.Length; k++, reg++)
                 {
@@ -239,7 +241,7 @@ namespace Meter
                     Array.Copy(q, r, 6);
                     break;
                 case 0x14:
-                    DateTime t = DateTime.Now;
+                    DateTime t = DateTime.Now.AddMilliseconds(clock);
                     thermo = !thermo;
                     if (!thermo)
                     {
@@ -259,6 +261,8 @@ namespace Meter
                     r[12] = (byte)(t.Year % 100);
                     break;
                 case 21:
+                    // Time synchronisation: the clock takes the master's time.
+                    clock = 0;
                     Array.Copy(q, r, 6);
                     break;
                 case 0xE8:
