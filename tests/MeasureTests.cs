@@ -94,7 +94,7 @@ namespace TuneCP9010.Tests
         {
             using (Rig rig = new Rig())
             {
-                rig.Start();
+                Loaded(rig);
                 rig.Do(f => R.Get<RadioButton>(f, "wire3_rB").Checked = true);
                 Assert.True(rig.Until(f => R.Get<RadioButton>(f, "wire4_rB").Checked, 300));
                 Assert.Equal(-1, rig.Meter.Written(65535));
