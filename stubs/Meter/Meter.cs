@@ -17,6 +17,7 @@ namespace Meter
         bool[] coil = new bool[65536], di = new bool[65536], absent = new bool[65536];
         byte addr = 1, link;
         short temp;
+        int clock;
         bool locked, thermo;
         int mode, keyStep;
         FileStream port;
@@ -41,7 +42,7 @@ namespace Meter
             return s.StartsWith("0x") ? int.Parse(s.Substring(2), NumberStyles.HexNumber) : int.Parse(s);
         }
 
-        // Lines: "use FILE", "addr N", "link N", "temp N", "x REG COUNT", "h|i|c|d REG V1 V2 ..."; ';' or '#' starts a comment.
+        // Lines: "use FILE", "addr N", "link N", "temp N", "clock N", "x REG COUNT", "h|i|c|d REG V1 V2 ..."; ';' or '#' starts a comment.
         void Load(string file)
         {
             int linkSet = -1;
@@ -55,6 +56,7 @@ namespace Meter
                 if (t[0] == "link") { linkSet = Num(t[1]); continue; }
                 if (t[0] == "temp") { temp = (short)Num(t[1]); continue; }
                 if (t[0] == "x") { for (int k = 0; k < Num(t[2]); k++) absent[Num(t[1]) + k] = true; continue; }
+                if (t[0] == "clock") { clock = Num(t[1]); continue; }
                 int reg = Num(t[1]);
                 for (int k = 2; k < t.Length; k++, reg++)
                 {
@@ -246,7 +248,7 @@ namespace Meter
                     Array.Copy(q, r, 6);
                     break;
                 case 0x14:
-                    DateTime t = DateTime.Now;
+                    DateTime t = DateTime.Now.AddMilliseconds(clock);
                     thermo = !thermo;
                     if (!thermo)
                     {
@@ -266,6 +268,8 @@ namespace Meter
                     r[12] = (byte)(t.Year % 100);
                     break;
                 case 21:
+                    // Time synchronisation: the clock takes the master's time.
+                    clock = 0;
                     Array.Copy(q, r, 6);
                     break;
                 case 0xE8:
