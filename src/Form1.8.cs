@@ -637,19 +637,12 @@ namespace TuneCP9010_IND
         // Удаление выделенного экрана из списка
         private void btDelC_Click(object sender, System.EventArgs e)
         {
-            // After DeleteSelected, tmp is the zero-based slot of the removed screen. Its three
-            // entries are zeroed, then moved to the end by pairwise swaps, so each later screen
-            // moves down one slot.
+            // tmp is the zero-based slot of the screen to remove, taken before DeleteSelected moves
+            // the selection. Its three entries are zeroed, then moved to the end by pairwise swaps,
+            // so each later screen moves down one slot.
+            BeforAction(67);
+            int tmp = Select_C - 1;
             DeleteSelected(67);
-            int tmp;            
-                if (Select_C < Cnt_C)
-                {
-                    tmp = Select_C - 1;
-                }
-                else
-                {
-                    tmp = Select_C;
-                }
                 ResetListTransmitColor(tmp);
                 for (int i = tmp; i < Cnt_C; i++)
                 {
@@ -804,6 +797,7 @@ namespace TuneCP9010_IND
                 SetDefaultParam((ushort)SelectWindow.Up, (Select_C - 1) * 3);
                 SetDefaultParam((ushort)SelectWindow.Mid, (Select_C - 1) * 3 + 1);
                 SetDefaultParam((ushort)SelectWindow.Down, (Select_C - 1) * 3 + 2);
+                UpDateC();
             }
             // Buffer word 2 holds the zero-based start screen (red_C − 1). It is set only when
             // red_C is below 21.
@@ -863,6 +857,9 @@ namespace TuneCP9010_IND
             cnt_sendColor = 0;
             progressBar5.Value = 0;
             progressBar5.Maximum = 720;
+            // While the list is the source (header word 2 below 20), the start screen is red_C,
+            // which follows its screen through up, down and delete.
+            if (bufferColor[2] < 20 && red_C > 0) bufferColor[2] = (ushort)(red_C - 1);
             PrepareColorTransmit();
             btReadC.Enabled = false;
             btWriteC.Enabled = false;
@@ -1154,7 +1151,8 @@ namespace TuneCP9010_IND
 
         private void очиститьСписокToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            ClearTree(67);
+            ClearCListParamC();
+            SaveAll();
         }
 
         private void изменитьToolStripMenuItem2_Click(object sender, System.EventArgs e)
@@ -1164,7 +1162,7 @@ namespace TuneCP9010_IND
 
         private void удалитьToolStripMenuItem2_Click(object sender, System.EventArgs e)
         {
-            DeleteSelected(67);
+            btDelC_Click(sender, e);
         }
 
         private void добавитьToolStripMenuItem1_Click(object sender, System.EventArgs e)
@@ -1184,8 +1182,10 @@ namespace TuneCP9010_IND
 
         private void начальныйЭкранToolStripMenuItem2_Click(object sender, System.EventArgs e)
         {
-            // Makes the selected screen (1-based) the start screen.
+            // Makes the selected screen (1-based) the start screen; the list becomes its source.
             red_C = Select_C;
+            rB_List.Checked = true;
+            rB_List.Text = "Из списка отображения: Элемент " + red_C.ToString();
             SelectRed(67);
         }
 

@@ -207,10 +207,10 @@ namespace TuneCP9010_IND
 
         private void ClearTree(int list)
         {
-            ListTree(list).Nodes[0].Nodes.Clear();
             if (list == 4) Cnt4_x = Select4_x = 0;
             else if (list == 3) Cnt3_x = Select3_x = 0;
             else Cnt_C = Select_C = 0;
+            ListTree(list).Nodes[0].Nodes.Clear();
         }
 
         /// <summary>

@@ -799,14 +799,15 @@ namespace TuneCP9010_IND
         }
 
         /// <summary>
-        /// Moves the check mark from node select to node select+add; both are 1-based, and both
-        /// must exist.
+        /// Moves the check mark and the selection from node select to node select+add; both are
+        /// 1-based, and both must exist.
         /// </summary>
         public int ShowSelectTree(TreeView tree, int @select, int @add)
         {
             tree.Nodes[0].Nodes[@select - 1].Checked = false;
             tree.Select();
             @select += @add;
+            tree.SelectedNode = tree.Nodes[0].Nodes[@select - 1];
             tree.Nodes[0].Nodes[@select - 1].Checked = true;
             tree.Select();
             tree.Focus();
@@ -1005,8 +1006,8 @@ namespace TuneCP9010_IND
         }
 
         /// <summary>
-        /// Mode 1 copies entry 0 to all 32 entries, 2 sets 0, 3 sets 100 (1.00 as shown); other
-        /// values leave the array alone.
+        /// Mode 1 copies entry 0 to every entry (32, or 34 for SensInd), 2 sets 0, 3 sets 100
+        /// (1.00 as shown); other values leave the array alone.
         /// </summary>
         public void ChangeParam(ref Array[] Param, int value)
         {
@@ -1025,7 +1026,7 @@ namespace TuneCP9010_IND
                 default:
                     return;
             }
-            for (int i = 0; i < 32; i++)
+            for (int i = 0; i < Param.Length; i++)
             {
                 Param[i].data = data;
             }
