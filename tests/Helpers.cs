@@ -107,11 +107,14 @@ namespace TuneCP9010.Tests
     {
         public readonly Meter Meter;
         public readonly Form1 Form;
+        /// <summary>FormConfig's file: each rig starts from the default settings.</summary>
+        public static readonly string Settings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "TuneCP9010", "settings.xml");
 
         public Rig(string data = "meter15.txt", bool trim = false)
         {
             lock (Ui.Messages) Ui.Messages.Clear();
             Ui.Dialog = null;
+            File.Delete(Settings);
             Meter = new Meter(data);
             Form = Ui.Do(() =>
             {

@@ -9,15 +9,8 @@ using Xunit;
 namespace TuneCP9010.Tests
 {
     /// <summary>Password, device search, find by serial number, the settings window and the configuration file.</summary>
-    public class ServiceTests : IDisposable
+    public class ServiceTests
     {
-        // Each test starts from the settings window's defaults and leaves none of its own behind.
-        static readonly string settings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "TuneCP9010", "settings.xml");
-
-        public ServiceTests() { File.Delete(settings); }
-
-        public void Dispose() { File.Delete(settings); }
-
         static FormConfig Config(Form1 f) { return R.Get<FormConfig>(f, "ConfigWindow"); }
 
         static string Found(Form1 f) { return string.Join(" | ", R.Get<ComboBox>(f, "comboBox20").Items.Cast<object>()); }
