@@ -36,7 +36,6 @@ namespace TuneCP9010_IND
             this.AutoSaveConfCB = new System.Windows.Forms.CheckBox();
             this.AutoSaveLastCB = new System.Windows.Forms.CheckBox();
             this.AutoLoadUserCB = new System.Windows.Forms.CheckBox();
-            this.SaveButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTimeOut)).BeginInit();
             this.SuspendLayout();
             // 
@@ -127,22 +126,11 @@ namespace TuneCP9010_IND
             this.AutoLoadUserCB.UseVisualStyleBackColor = true;
             this.AutoLoadUserCB.CheckedChanged += new System.EventHandler(this.Setting_Changed);
             // 
-            // SaveButton
-            // 
-            this.SaveButton.Location = new System.Drawing.Point(220, 190);
-            this.SaveButton.Name = "SaveButton";
-            this.SaveButton.Size = new System.Drawing.Size(100, 23);
-            this.SaveButton.TabIndex = 8;
-            this.SaveButton.Text = "Сохранить";
-            this.SaveButton.UseVisualStyleBackColor = true;
-            this.SaveButton.Click += new System.EventHandler(this.SaveButton_Click);
-            // 
             // FormConfig
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(334, 225);
-            this.Controls.Add(this.SaveButton);
             this.Controls.Add(this.AutoLoadUserCB);
             this.Controls.Add(this.AutoSaveLastCB);
             this.Controls.Add(this.AutoSaveConfCB);
@@ -172,6 +160,5 @@ namespace TuneCP9010_IND
         public System.Windows.Forms.CheckBox AutoSaveConfCB;
         public System.Windows.Forms.CheckBox AutoSaveLastCB;
         public System.Windows.Forms.CheckBox AutoLoadUserCB;
-        private System.Windows.Forms.Button SaveButton;
     }
 }

@@ -117,11 +117,6 @@ namespace TuneCP9010_IND
                 SaveParameters();
         }
 
-        private void SaveButton_Click(object sender, EventArgs e)
-        {
-            SaveParameters();
-        }
-
         private void FormConfig_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Закрытие пользователем только прячет окно, как у FindDev.
