@@ -341,7 +341,7 @@ namespace TuneCP9010_IND
             tbDNS1.Text = GetIP_Addr(LEVEL4_INDEX);
             tbDNS2.Text = GetIP_Addr(19);
             uint param = GetUIntRC1(23);
-            cbModbus.Checked = true;
+            cbModbus.Checked = (param & 0x08) == 0;
             cbWeb.Checked = (param & 0x10) == 0;
             cb104.Checked = (param & 0x20) == 0;
             // The MAC uses the same swapped byte pairs as the IP fields, so the order is 26, 25,
@@ -840,7 +840,7 @@ namespace TuneCP9010_IND
                     if (labelVersion.Text.CompareTo("ЦП9010") == 1)
                         indT = 6;
 
-                    if (labelVersion.Text.CompareTo("Ц9010") == 1)
+                    else if (labelVersion.Text.CompareTo("Ц9010") == 1)
                         indT = 5;
 
                     if (indT != 0)

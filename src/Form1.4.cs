@@ -288,12 +288,12 @@ namespace TuneCP9010_IND
                 F_sendStatePSWD = false;
                 F_checkPswd = false;
             }
-            // Device writes and mask writes share the 0x0100..0x010D address range. Both flags are
-            // checked so that only the batch in progress advances.
+            // Device writes, mask writes and the brightness write share the 0x0100..0x010D address
+            // range. Only the echo of the register the batch in progress sent advances it.
             if (answer >= 0x0100 && answer <= 0x010D)// set device // read param from cp9010
             {
-                if (setDevice) { cnt_Set++; }
-                if (setMask) { cnt_Mask++; }
+                if (setDevice && answer == 0x0100 + cnt_Set) { cnt_Set++; }
+                if (setMask && answer == 0x0100 + cnt_Mask - 1) { cnt_Mask++; }
             }
             if (answer >= 0x0300 && answer <= 0x03A0) { cnt_101++; }           // set 101
             if (answer >= 0x0280 && answer <= 0x02B0) { cnt_Ind++; }           // set300
@@ -628,6 +628,7 @@ namespace TuneCP9010_IND
         {
             if (Port1.GetReceivedData101(ref rc1, out len1, out exept1))
             {
+                noreplay = 6;
                 WaitChange();
                         AddColoredText("<--- ", Color.Red);
                         AddColoredText(ToHex(rc1, len1, " Rc: "), Color.Red);
@@ -806,6 +807,8 @@ namespace TuneCP9010_IND
                                 (byte)0x06,
                                     myfunc.ToInt16(0x0100 + cnt_Set),
                                     setKoef[cnt_Set]);
+                // Address 0 is not answered, so the step moves on right after sending.
+                if (allDev == 0) { cnt_Set++; }
             }
             else
             {
@@ -835,6 +838,7 @@ namespace TuneCP9010_IND
                             (byte)0x06,
                                 myfunc.ToInt16(0x0100 + cnt_Mask - 1),
                                 Mask[cnt_Mask - 1]);
+                if (allDev == 0) { cnt_Mask++; }
             }
             else
             {
@@ -851,15 +855,16 @@ namespace TuneCP9010_IND
         ////// set 101 to CP9010
         private void Set101()
         {
-            // This is how many 0x0300-range registers are written. Example: 0x88 = 136 normally,
-            // 0x9A = 154 with relay channels, and 157 when offsetAddr is set.
-            int constPar = 0x88;//64+8 = 136
+            progressBar5.Value = cnt_101;
+
+            // This is how many 0x0300-range registers are written, as Prepare101 fills them: 135
+            // normally, 153 with relay channels, and 156 when offsetAddr is set.
+            int constPar = 135;
                                      // добавляем 3 канала токовых для реле
-            if (relay101) { constPar = 0x9A; }// 136 + 18 ( 15 threshold + 3 current)=154  
-            if (offsetAddr) { constPar = 157; }
+            if (relay101) { constPar = 153; }// 135 + 18 ( 15 threshold + 3 current)=153  
+            if (offsetAddr) { constPar = 156; }
             if (cnt_101 < constPar)
             {
-                progressBar5.Value = cnt_101;
                  Port1.Send((byte)numericUpDownDevNum.Value,
                             (byte)0x06,
                                 myfunc.ToInt16(0x0300 + cnt_101),

@@ -737,18 +737,18 @@ namespace TuneCP9010_IND
             // data.
             Prepare101();
             progressBar5.Value = 0;
-            // The bar maximum is the number of write steps: 136 for the base block, plus 18 for
-            // relays (154), plus 3 for offsets (157).
-            progressBar5.Maximum = 30 * 4 + 16;
+            // The bar maximum is the number of write steps: 135 for the base block, plus 18 for
+            // relays (153), plus 3 for offsets (156).
+            progressBar5.Maximum = 30 * 4 + 15;
             if (relay101)
             {
-                progressBar5.Maximum = 30 * 4 + 16 + 18;
+                progressBar5.Maximum = 30 * 4 + 15 + 18;
             }
             // offsetAddr is only set by StartGet101, so a Get must come before a Put; this maximum
             // already includes the 18 relay steps even when relay101 is false.
             if (offsetAddr)
             {
-                progressBar5.Maximum = 30 * 4 + 16 + 18 + 3;
+                progressBar5.Maximum = 30 * 4 + 15 + 18 + 3;
             }
             progressBar5.Visible = true;
             cnt_101 = 0;

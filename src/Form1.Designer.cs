@@ -9770,6 +9770,7 @@ namespace TuneCP9010_IND
 			this.radioButton56.Size = new Size(170, 17);
 			this.radioButton56.TabIndex = 5;
 			this.radioButton56.Text = "Двойная команда ТУ";
+			this.radioButton56.CheckedChanged += new EventHandler(this.radioButton55_CheckedChanged);
 			// 
 			// panel77
 			// 

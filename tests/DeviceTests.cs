@@ -115,6 +115,8 @@ namespace TuneCP9010.Tests
                     R.Get<NumericUpDown>(f, "DevNumUpDown1").Value = 7;
                     R.Get<ComboBox>(f, "comboBoxBaudRate").SelectedIndex = 4;
                     R.Get<TrackBar>(f, "Bright").Value = 9;
+                    // the brightness write goes first; its echo is no step of the settings write
+                    R.Click(f, "Bright_Scroll");
                     R.Click(f, "SendAll_Click");
                 });
                 Assert.True(rig.Until(f => R.Get<NumericUpDown>(f, "numericUpDownDevNum").Value == 7));
@@ -128,6 +130,26 @@ namespace TuneCP9010.Tests
                 Assert.Equal(new[] { 0xFF11, 0xFFFF, 897, 1000, 2500, 0x3100, 1000, 2500, 0x3100, 1000, 2500, 0x3100, 0x0407, 9 },
                     Enumerable.Range(0x0100, 14).Select(r => rig.Meter.Written(r)));
                 lock (rig.Meter.Lines) Assert.Contains("A 7", rig.Meter.Lines);
+            }
+        }
+
+        [Fact]
+        public void SettingsToAllDevicesAreWrittenThoughNoneAnswers()
+        {
+            using (Rig rig = Polling())
+            {
+                rig.Do(f =>
+                {
+                    Check(f, "radioButton12");
+                    Check(f, "radioButton15");
+                    R.Get<TextBox>(f, "textBox14").Text = "10";
+                    R.Get<CheckBox>(f, "cB_EnAll").Checked = true;
+                    // fourteen sends go unanswered: AutoStop would take them for a lost link
+                    R.Get<FormConfig>(f, "ConfigWindow").AutoStopCB.Checked = false;
+                    R.Click(f, "SendAll_Click");
+                });
+                Assert.True(rig.Until(f => { lock (rig.Meter.Lines) return rig.Meter.Lines.Contains("A 1"); }));
+                Assert.DoesNotContain(-1, Enumerable.Range(0x0100, 14).Select(r => rig.Meter.Written(r)));
             }
         }
 

@@ -177,10 +177,18 @@ namespace TuneCP9010.Tests
             }
         }
 
+        /// <summary>A data file of the test's own: meter15.txt with the given lines over it.</summary>
+        public static string Data(params string[] lines)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "meter" + Base + ".txt");
+            File.WriteAllLines(file, new[] { "use " + Path.Combine(Root, "stubs/Meter/meter15.txt") }.Concat(lines));
+            return file;
+        }
+
         public Meter(string data)
         {
             ManualResetEventSlim ready = new ManualResetEventSlim();
-            ProcessStartInfo psi = new ProcessStartInfo("bash", "stubs/meter.sh " + Port + " stubs/Meter/" + data);
+            ProcessStartInfo psi = new ProcessStartInfo("bash", "stubs/meter.sh " + Port + " " + Path.Combine("stubs/Meter", data));
             psi.WorkingDirectory = Root;
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;

@@ -39,7 +39,13 @@ namespace TuneCP9010.Tests
                     R.Get<CheckBox>(f, "checkBox_EnChangeMask").Checked = true;
                 });
                 Assert.True(rig.Until(f => R.Get<Button>(f, "button21").Enabled, 200));
-                rig.Do(f => R.Click(f, "button21_Click"));
+                rig.Do(f =>
+                {
+                    // to all devices, which none answers, just after a brightness write
+                    R.Get<CheckBox>(f, "Wide_cB").Checked = true;
+                    R.Click(f, "Bright_Scroll");
+                    R.Click(f, "button21_Click");
+                });
                 Assert.True(rig.Until(f => R.Get<Label[]>(f, "listNameLabel")[8].ForeColor == SystemColors.GrayText && R.Get<TextBox[]>(f, "listValueTextBox")[0].Text != "", 300));
                 Assert.Contains("A 1", rig.Meter.Lines);
                 Assert.Equal(0xFF, rig.Meter.Written(0x0100) >> 8);

@@ -8,7 +8,8 @@ namespace TuneCP9010.Tests
         [Fact]
         public void PollingShowsTheMeterValuesInPhysicalUnits()
         {
-            using (Rig rig = new Rig())
+            // a ЦП9010У v.15.3 (KOI8 text)
+            using (Rig rig = new Rig(Meter.Data("h 0x5000 0xE3F0 0x3930 0x3130 0xF520 0x762E 0x3135 0x2E33 0x2020")))
             {
                 rig.Do(f => R.Get<CheckBox>(f, "cB_ShowFisical").Checked = true);
                 rig.Start();
@@ -19,7 +20,7 @@ namespace TuneCP9010.Tests
                     TextBox[] value = R.Get<TextBox[]>(f, "listValueTextBox");
                     Label[] unit = R.Get<Label[]>(f, "listValueLabel");
                     Assert.Equal(15, R.Get<int>(f, "majorVersion"));
-                    Assert.StartsWith("Ц9010У", R.Get<Label>(f, "labelVersion").Text);
+                    Assert.StartsWith("ЦП9010У", R.Get<Label>(f, "labelVersion").Text);
                     Assert.Equal("2,5000 A", value[0].Text + " " + unit[0].Text);
                     Assert.Equal("100,00 V", value[2].Text + " " + unit[2].Text);
                     Assert.Equal("57,735 V", value[12].Text + " " + unit[12].Text);

@@ -48,6 +48,7 @@ namespace TuneCP9010.Tests
                     Assert.Equal("CP9010-01", Text(f, "tbNameDevice").Trim());
                     R.Get<TextBox>(f, "tbIP").Text = "10.20.30.40";
                     R.Get<CheckBox>(f, "cbWeb").Checked = false;
+                    R.Get<CheckBox>(f, "cbModbus").Checked = false;
                     R.Get<NumericUpDown>(f, "numericUpDown35").Value = 7;
                     R.Get<ComboBox>(f, "comboBox26").SelectedIndex = 2;
                     R.Get<CheckBox>(f, "checkBox_EnProtocols").Checked = true;
@@ -64,6 +65,7 @@ namespace TuneCP9010.Tests
                 {
                     Assert.Equal("10.20.30.40", Text(f, "tbIP"));
                     Assert.False(R.Get<CheckBox>(f, "cbWeb").Checked);
+                    Assert.False(R.Get<CheckBox>(f, "cbModbus").Checked);
                     Assert.Equal(7, R.Get<NumericUpDown>(f, "numericUpDown35").Value);
                     Assert.Equal(2, R.Get<ComboBox>(f, "comboBox26").SelectedIndex);
                     Assert.Equal("Есть ответ", Text(f, "DemoStatus1"));
@@ -149,6 +151,7 @@ namespace TuneCP9010.Tests
                 Assert.Equal(100, rig.Meter.Written(895));
                 Assert.Equal(16, rig.Meter.Written(921));
                 Assert.Equal(300, rig.Meter.Written(922));
+                Assert.Equal(-1, rig.Meter.Written(924));
                 rig.Do(f =>
                 {
                     Assert.Equal("cosA", my.Gr1[0].ValueC.Text);
@@ -195,19 +198,23 @@ namespace TuneCP9010.Tests
         [Fact]
         public void Test101TabSendsFramesAndLogsThemInColour()
         {
-            // no Modbus replies come while the tab is open: the factory operator turns AutoStop off
-            using (Rig rig = Quiet(trim: true, autoStop: false))
+            using (Rig rig = Quiet(trim: true))
             {
                 Show(rig, "tabPageTest101");
                 Assert.True(rig.Get<CheckBox>("checkBoxEnIEC_101").Checked);
+                // each frame goes out at the last pass before AutoStop would take the silence for a lost link
+                Assert.True(rig.Until(f => R.Get<int>(f, "noreplay") == 2));
                 rig.Do(f =>
                 {
                     R.Get<RadioButton>(f, "radioButton51").Checked = true;
                     R.Click(f, "button55_Click_1");
                 });
                 Assert.True(rig.Until(f => Text(f, "richTextBox1").Contains("<---")));
+                Assert.True(rig.Until(f => R.Get<int>(f, "noreplay") == 2));
                 rig.Do(f =>
                 {
+                    R.Get<RadioButton>(f, "radioButton56").Checked = true;
+                    Assert.True(R.Get<Panel>(f, "panel77").Visible);
                     R.Get<RadioButton>(f, "radioButton55").Checked = true;
                     R.Get<NumericUpDown>(f, "numericUpDown36").Value = 340;
                     R.Get<NumericUpDown>(f, "numericUpDown37").Value = 1;
