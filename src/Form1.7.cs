@@ -974,6 +974,14 @@ namespace TuneCP9010_IND
             radioButtonAnUniv.Checked = radioButtonAn1_3_Univ.Checked;
             if (majorVersion < LEVEL4_INDEX) radioButtonAnUniv_2panel.Checked = radioButtonAn1_3_Univ.Checked;
         }
+
+        private void radioButtonConfAn4_6_CheckedChanged(object sender, EventArgs e)
+        {
+            Param3000[5] = getAnParamForSave();
+            if (radioButtonAn4_6_5mA.Checked) make5maPanel2();
+            if (radioButtonAn4_6_20mA.Checked) make20maPanel2();
+            if (radioButtonAn4_6_Univ.Checked) makeUnivPanel2();
+        }
         #endregion
 
         #region Панель "Скорректируй время"

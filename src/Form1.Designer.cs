@@ -1718,6 +1718,7 @@ namespace TuneCP9010_IND
 			this.radioButtonAn4_6_5mA.Size = new Size(58, 17);
 			this.radioButtonAn4_6_5mA.TabIndex = 0;
 			this.radioButtonAn4_6_5mA.Text = "5 мА";
+			this.radioButtonAn4_6_5mA.CheckedChanged += new EventHandler(this.radioButtonConfAn4_6_CheckedChanged);
 			// 
 			// radioButtonAn4_6_20mA
 			// 
@@ -1726,6 +1727,7 @@ namespace TuneCP9010_IND
 			this.radioButtonAn4_6_20mA.Size = new Size(66, 17);
 			this.radioButtonAn4_6_20mA.TabIndex = 1;
 			this.radioButtonAn4_6_20mA.Text = "20 мА";
+			this.radioButtonAn4_6_20mA.CheckedChanged += new EventHandler(this.radioButtonConfAn4_6_CheckedChanged);
 			// 
 			// radioButtonAn4_6_Univ
 			// 
@@ -1734,6 +1736,7 @@ namespace TuneCP9010_IND
 			this.radioButtonAn4_6_Univ.Size = new Size(130, 17);
 			this.radioButtonAn4_6_Univ.TabIndex = 2;
 			this.radioButtonAn4_6_Univ.Text = "Универсальный";
+			this.radioButtonAn4_6_Univ.CheckedChanged += new EventHandler(this.radioButtonConfAn4_6_CheckedChanged);
 			// 
 			// panelDoCnt
 			// 

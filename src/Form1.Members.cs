@@ -253,6 +253,12 @@ namespace TuneCP9010_IND
         /// </summary>
         private void GetPeripheria()
         {
+            // Below firmware 15 the page modes are set only on a tab change: the autoload reads
+            // before any, so they are set here as a tab change sets them.
+            ChangeRadioBottons();
+            rB_AN1_3_CheckedChanged(null, EventArgs.Empty);
+            rB_AN4_6_CheckedChanged(null, EventArgs.Empty);
+            rB_AN7_9_CheckedChanged(null, EventArgs.Empty);
             if (mode1 == 1)
             {
                 numericUpDown1.Value = rc1[4];

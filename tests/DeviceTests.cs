@@ -66,11 +66,12 @@ namespace TuneCP9010.Tests
                     Assert.True(R.Get<CheckBox>(f, "Ethernet_cB").Checked);
                     Assert.False(R.Get<CheckBox>(f, "bt_cB").Checked);
                     Check(f, "U220_rB");
+                    Check(f, "radioButtonAn4_6_5mA");
                     R.Get<TextBox>(f, "SerialNumber_tB").Text = "123456";
                     R.Click(f, "buttonPutDevParamClick");
                 });
                 Assert.True(rig.Until(f => !R.Get<bool>(f, "setParamDevice")));
-                Assert.Equal(new[] { 4, 6, 11, 57920, 1, 0xA906, 9, 9, 1, 1, 0, 1, 1, 0, 0, 21930 },
+                Assert.Equal(new[] { 4, 6, 11, 57920, 1, 0x9906, 9, 9, 1, 1, 0, 1, 1, 0, 0, 21930 },
                     Enumerable.Range(0x3000, 16).Select(r => rig.Meter.Written(r)));
             }
         }
@@ -184,6 +185,8 @@ namespace TuneCP9010.Tests
                 rig.Do(f =>
                 {
                     Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, new[] { 1, 2, 3, 7, 6, 5 }.Select(n => (int)Num(f, n).Value));
+                    // the 4..6 board of this meter is a 20 mA one
+                    Assert.Equal("0..20 мА", R.Get<ComboBox>(f, "comboBoxAn_5").Items[1]);
                     Num(f, 1).Value = 20;
                     R.Get<ComboBox>(f, "comboBoxAn_5").SelectedIndex = 1;
                     Num(f, 11).Value = 7;

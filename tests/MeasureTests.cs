@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using TuneCP9010_IND;
@@ -228,7 +229,11 @@ namespace TuneCP9010.Tests
             using (Rig rig = new Rig("meter14.txt"))
             {
                 Assert.Equal(new[] { 0, 1, 2, 3, 4, 5, 0xFF }, Autoload(rig));
-                rig.Do(f => Assert.Equal(3, R.Get<int>(f, "Cnt4_x")));
+                rig.Do(f =>
+                {
+                    Assert.Equal(3, R.Get<int>(f, "Cnt4_x"));
+                    Assert.Equal(new[] { 1, 2, 3 }, new[] { 1, 2, 3 }.Select(n => (int)R.Get<NumericUpDown>(f, "numericUpDown" + n).Value));
+                });
             }
         }
     }
