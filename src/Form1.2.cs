@@ -368,6 +368,18 @@ namespace TuneCP9010_IND
             Up4();
         }
 //==============
+        private void начальныйЭкранToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            red4_x = Select4_x;
+            SelectRed(4);
+        }
+//==============
+        private void начальныйЭкранToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            red3_x = Select3_x;
+            SelectRed(3);
+        }
+//==============
         private void изменитьToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Edit(3);

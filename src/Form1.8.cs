@@ -860,6 +860,8 @@ namespace TuneCP9010_IND
             // While the list is the source (header word 2 below 20), the start screen is red_C,
             // which follows its screen through up, down and delete.
             if (bufferColor[2] < 20 && red_C > 0) bufferColor[2] = (ushort)(red_C - 1);
+            bufferColor[0] = (ushort)trackB_MeasureTime.Value;
+            bufferColor[1] = (ushort)((bufferColor[1] & 0xFFFE) | (chB_Float.Checked ? 1 : 0));
             PrepareColorTransmit();
             btReadC.Enabled = false;
             btWriteC.Enabled = false;

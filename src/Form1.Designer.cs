@@ -9923,6 +9923,7 @@ namespace TuneCP9010_IND
 			// 
 			this.начальныйЭкранToolStripMenuItem.Name = "начальныйЭкранToolStripMenuItem";
 			this.начальныйЭкранToolStripMenuItem.Text = "Начальный экран";
+			this.начальныйЭкранToolStripMenuItem.Click += new EventHandler(this.начальныйЭкранToolStripMenuItem_Click);
 			// 
 			// contextMenuStrip2
 			// 
@@ -9970,6 +9971,7 @@ namespace TuneCP9010_IND
 			// 
 			this.начальныйЭкранToolStripMenuItem1.Name = "начальныйЭкранToolStripMenuItem1";
 			this.начальныйЭкранToolStripMenuItem1.Text = "Начальный экран";
+			this.начальныйЭкранToolStripMenuItem1.Click += new EventHandler(this.начальныйЭкранToolStripMenuItem1_Click);
 			// 
 			// contextMenuStrip3
 			// 

@@ -515,6 +515,7 @@ namespace TuneCP9010_IND
         private void rB_List_CheckedChanged_1(object sender, EventArgs e)
         {          
             RadioButton rb = sender as RadioButton;
+            if (!rb.Checked) return;
             int t = Convert.ToInt32(rb.Tag);
             rB_List.Text = "Из списка отображения"; 
             ushort s= red_C!=0 && red_C<= 20 ? (ushort)(red_C - 1): (ushort)(0);

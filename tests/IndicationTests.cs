@@ -75,11 +75,18 @@ namespace TuneCP9010.Tests
                     Assert.Equal(Color.Red, Swatch(f, "panelColorUpHigh"));
                     R.Click(f, "panelColorUpHigh_Click");
                     Assert.Equal(Color.Gold, Swatch(f, "panelColorUpHigh"));
+                    R.Get<TrackBar>(f, "trackB_MeasureTime").Value = 0;
+                    R.Get<CheckBox>(f, "chB_Float").Checked = false;
+                    R.Get<RadioButton>(f, "rB_DI").Checked = true;
                 });
+                Select(rig, "treeView_C", 1);
+                rig.Do(f => R.Click(f, "начальныйЭкранToolStripMenuItem2_Click"));
                 Transfer(rig, "btWriteC_Click");
                 Assert.Equal(3, rig.Meter.Written(1795 + 8));
                 Assert.Equal(-1, rig.Meter.Written(1795 + 24));
                 Assert.Equal(1, rig.Meter.Written(0x0702));
+                Assert.Equal(0, rig.Meter.Written(0x0700));
+                Assert.Equal(0, rig.Meter.Written(0x0701));
                 Transfer(rig, "btReadC_Click");
                 Select(rig, "treeView_C", 0);
                 rig.Do(f =>
@@ -110,10 +117,17 @@ namespace TuneCP9010.Tests
                 Assert.True(rig.Until(f => !R.Get<bool>(f, "setList") && R.Get<int>(f, "addrList") == 582), "key not confirmed");
                 Assert.Equal(0x0203, rig.Meter.Written(540));
                 Assert.Equal(0x55AA, rig.Meter.Written(581));
+                Select(rig, "treeView4_x", 2);
+                rig.Do(f => R.Get<ToolStripMenuItem>(f, "начальныйЭкранToolStripMenuItem").PerformClick());
+                rig.Do(f =>
+                {
+                    Assert.Equal(3, R.Get<int>(f, "red4_x"));
+                    Assert.Equal(Color.Black, R.Get<TreeView>(f, "treeView4_x").Nodes[0].Nodes[1].ForeColor);
+                });
                 Ui.Dialog = d => { R.Get<ComboBox>(d, "comboBoxUp").SelectedIndex = 9; return DialogResult.OK; };
                 rig.Do(f => R.Click(f, "добавитьToolStripMenuItem_Click"));
                 Select(rig, "treeView3_x", 2);
-                rig.Do(f => R.Click(f, "изменитьToolStripMenuItem_Click"));
+                rig.Do(f => { R.Click(f, "изменитьToolStripMenuItem_Click"); R.Get<ToolStripMenuItem>(f, "начальныйЭкранToolStripMenuItem1").PerformClick(); });
                 rig.Do(f => R.Click(f, "button14_Click"));
                 Assert.True(rig.Until(f => !R.Get<bool>(f, "setList") && R.Get<int>(f, "addrList") == 624), "key not confirmed");
                 Select(rig, "treeView4_x", 0);
@@ -126,6 +140,7 @@ namespace TuneCP9010.Tests
                 {
                     Assert.Equal(third, Screen(f, "treeView4_x", 0));
                     Assert.Equal(2, R.Get<int>(f, "red4_x"));
+                    Assert.Equal(3, R.Get<int>(f, "red3_x"));
                     Assert.Equal(new MyNames().describeParam[9], Screen(f, "treeView3_x", 2)[0]);
                 });
             }
