@@ -186,7 +186,7 @@ namespace TuneCP9010_IND
                 MessageBox.Show("Допустимый диапазон значений: 0 ... " + MAX_TIME_CHECK.ToString("F2"), "Не правильные данные.");
                 t = 0;
             }
-            return (int)(t * 100);
+            return (int)Math.Round(t * 100);
         }
         private void Change_NUD_DI(int t)
         {

@@ -7967,7 +7967,7 @@ namespace TuneCP9010_IND
 			// numericUpDownDI1
 			// 
 			this.numericUpDownDI1.Location = new Point(122, 42);
-			this.numericUpDownDI1.Maximum = 1000;
+			this.numericUpDownDI1.Maximum = 65535;
 			this.numericUpDownDI1.Name = "numericUpDownDI1";
 			this.numericUpDownDI1.Size = new Size(18, 20);
 			this.numericUpDownDI1.TabIndex = 1;
@@ -7995,7 +7995,7 @@ namespace TuneCP9010_IND
 			// numericUpDownDI2
 			// 
 			this.numericUpDownDI2.Location = new Point(122, 68);
-			this.numericUpDownDI2.Maximum = 1000;
+			this.numericUpDownDI2.Maximum = 65535;
 			this.numericUpDownDI2.Name = "numericUpDownDI2";
 			this.numericUpDownDI2.Size = new Size(18, 20);
 			this.numericUpDownDI2.TabIndex = 3;
@@ -8023,7 +8023,7 @@ namespace TuneCP9010_IND
 			// numericUpDownDI3
 			// 
 			this.numericUpDownDI3.Location = new Point(122, 94);
-			this.numericUpDownDI3.Maximum = 1000;
+			this.numericUpDownDI3.Maximum = 65535;
 			this.numericUpDownDI3.Name = "numericUpDownDI3";
 			this.numericUpDownDI3.Size = new Size(18, 20);
 			this.numericUpDownDI3.TabIndex = 5;
@@ -8051,7 +8051,7 @@ namespace TuneCP9010_IND
 			// numericUpDownDI4
 			// 
 			this.numericUpDownDI4.Location = new Point(122, 120);
-			this.numericUpDownDI4.Maximum = 1000;
+			this.numericUpDownDI4.Maximum = 65535;
 			this.numericUpDownDI4.Name = "numericUpDownDI4";
 			this.numericUpDownDI4.Size = new Size(18, 20);
 			this.numericUpDownDI4.TabIndex = 7;
@@ -8079,7 +8079,7 @@ namespace TuneCP9010_IND
 			// numericUpDownDI5
 			// 
 			this.numericUpDownDI5.Location = new Point(122, 146);
-			this.numericUpDownDI5.Maximum = 1000;
+			this.numericUpDownDI5.Maximum = 65535;
 			this.numericUpDownDI5.Name = "numericUpDownDI5";
 			this.numericUpDownDI5.Size = new Size(18, 20);
 			this.numericUpDownDI5.TabIndex = 9;
@@ -8107,7 +8107,7 @@ namespace TuneCP9010_IND
 			// numericUpDownDI6
 			// 
 			this.numericUpDownDI6.Location = new Point(122, 172);
-			this.numericUpDownDI6.Maximum = 1000;
+			this.numericUpDownDI6.Maximum = 65535;
 			this.numericUpDownDI6.Name = "numericUpDownDI6";
 			this.numericUpDownDI6.Size = new Size(18, 20);
 			this.numericUpDownDI6.TabIndex = 11;
@@ -8135,7 +8135,7 @@ namespace TuneCP9010_IND
 			// numericUpDownDI7
 			// 
 			this.numericUpDownDI7.Location = new Point(122, 198);
-			this.numericUpDownDI7.Maximum = 1000;
+			this.numericUpDownDI7.Maximum = 65535;
 			this.numericUpDownDI7.Name = "numericUpDownDI7";
 			this.numericUpDownDI7.Size = new Size(18, 20);
 			this.numericUpDownDI7.TabIndex = 13;
@@ -8163,7 +8163,7 @@ namespace TuneCP9010_IND
 			// numericUpDownDI8
 			// 
 			this.numericUpDownDI8.Location = new Point(122, 224);
-			this.numericUpDownDI8.Maximum = 1000;
+			this.numericUpDownDI8.Maximum = 65535;
 			this.numericUpDownDI8.Name = "numericUpDownDI8";
 			this.numericUpDownDI8.Size = new Size(18, 20);
 			this.numericUpDownDI8.TabIndex = 15;
@@ -8191,7 +8191,7 @@ namespace TuneCP9010_IND
 			// numericUpDownDI9
 			// 
 			this.numericUpDownDI9.Location = new Point(122, 250);
-			this.numericUpDownDI9.Maximum = 1000;
+			this.numericUpDownDI9.Maximum = 65535;
 			this.numericUpDownDI9.Name = "numericUpDownDI9";
 			this.numericUpDownDI9.Size = new Size(18, 20);
 			this.numericUpDownDI9.TabIndex = 17;

@@ -666,7 +666,7 @@ namespace TuneCP9010_IND
 
         /// <summary>
         /// Normalises typed level text to two decimals. Unparseable text becomes "0.00". A value
-        /// above MAX_LEVEL triggers a warning, but the value itself is returned as typed.
+        /// above MAX_LEVEL triggers a warning and is held at MAX_LEVEL.
         /// </summary>
         private string CheckLevel(string s)
         {
@@ -681,6 +681,7 @@ namespace TuneCP9010_IND
             if (v > MAX_LEVEL)
             {
                 System.Windows.Forms.MessageBox.Show("Допустимый диапазон значений: 0 ... " + MAX_LEVEL.ToString("F2"), "Не правильные данные.");
+                v = MAX_LEVEL;
             }
             return v.ToString("F2");
 
@@ -843,7 +844,7 @@ namespace TuneCP9010_IND
             if (f_beginShowDI)
             {
                 int d = outputBuffer[145];
-                // Values up to 1000 fit the NumericUpDown. Anything larger is shown as the text
+                // Values up to 1000 go to the NumericUpDown. Anything larger is shown as the text
                 // ">10.00" instead.
                 if (d <= 1000)
                     numericUpDownDI1.Value = d;

@@ -142,6 +142,7 @@ namespace TuneCP9010_IND
 
             string baud = ConfigWindow.Baud1.ToString();
             baud1ComboBox.SelectedIndex = comboBoxBaudRate.SelectedIndex = comboBox22.SelectedIndex = comboBox25.SelectedIndex = 3;
+            comboBox14.SelectedIndex = comboBox15.SelectedIndex = comboBox16.SelectedIndex = 0;
             treeView4_x.Nodes.Add("Список 4");
             treeView3_x.Nodes.Add("Список 3");
             treeView_C.Nodes.Add("Список");
@@ -171,6 +172,7 @@ namespace TuneCP9010_IND
 
         private void FindDev_NeedConnect(byte dev, int baud)
         {
+            if (dev == 0) return;
             numericUpDownDevNum.Value = dev;
             for (int i = 0; i < baud1ComboBox.Items.Count; i++)
                 if (baud1ComboBox.Items[i].ToString() == baud.ToString())
@@ -362,11 +364,11 @@ namespace TuneCP9010_IND
         }
 
         /// <summary>
-        /// Без ответа около 5 с: связь открывается заново
+        /// Без ответа около 5 с (кроме поиска): связь открывается заново
         /// </summary>
         void WatchDogTimer()
         {
-            if (watchDog < 0 || ++watchDog < 5000 / timer1.Interval)
+            if (searching || watchDog < 0 || ++watchDog < 5000 / timer1.Interval)
                 return;
             StopWatchDogTimer();
             if (Port1.F_useBle)
@@ -399,6 +401,7 @@ namespace TuneCP9010_IND
             cnt_search = (int)numericUpDown13.Value;
             comboBox20.Items.Clear();
             cnt_find = 0;
+            label53.Text = "Найдено: 0";
             button50.Enabled = false;
             button52.Visible = true;
             numericUpDown13.Enabled = numericUpDown33.Enabled = false;

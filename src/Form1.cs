@@ -328,7 +328,7 @@ namespace TuneCP9010_IND
 			// Only these exact strings select a preset; any other text, including one with a
 			// different number of decimals, selects the custom value field and copies the text
 			// into it.
-			if (s == "0.50000")
+			if (s == "0.5000")
 				this.radioButton10.Checked = true;
 			else if (s == "1.0000")
 				this.radioButton11.Checked = true;
@@ -786,11 +786,10 @@ namespace TuneCP9010_IND
 		/// </summary>
 		private void TestExtension ()
 		{
-			// Appends ".xml" when the name does not end with it; a name shorter than 4 characters
-			// makes Substring throw.
+			// Appends ".xml" when the name does not end with it.
 			if (this.ConfigWindow.LastFileName.Length != 0)
 			{
-				if (this.ConfigWindow.LastFileName.Substring (this.ConfigWindow.LastFileName.Length - 4) != ".xml")
+				if (!this.ConfigWindow.LastFileName.EndsWith (".xml"))
 					this.ConfigWindow.LastFileName += ".xml";
 				// With auto-save on, the corrected file name is stored in the program settings.
 				if (this.ConfigWindow.AutoSaveConfCB.Checked)

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
 using TuneCP9010_IND;
@@ -98,7 +99,10 @@ namespace TuneCP9010.Tests
         [Fact]
         public void AutoloadReadsTheDiscreteChannelsAtItsSixthStep()
         {
-            using (Rig rig = Started())
+            // DI1 holds 15 s, more than the page lets one type.
+            string data = Path.Combine(Path.GetTempPath(), "meter15di" + Meter.Base + ".txt");
+            File.WriteAllText(data, "use " + Path.Combine(Meter.Root, "stubs/Meter/meter15.txt") + "\nh 666 1500\n");
+            using (Rig rig = Started(data))
             {
                 // The steps before it are other pages' reads; the sequence is taken up at its DI/DO step.
                 rig.Do(f =>
@@ -110,10 +114,12 @@ namespace TuneCP9010.Tests
                 rig.Do(f =>
                 {
                     Assert.Equal("0,75", Text(f, "textBoxDI9"));
+                    Assert.Equal(1500, Word(f, 145));
                     Assert.Equal(6, Word(f, 0));
                     Assert.Equal(0x1402, Word(f, 2 * 16 + 1));
                 });
             }
+            File.Delete(data);
         }
 
         [Fact]
@@ -188,6 +194,7 @@ namespace TuneCP9010.Tests
                     Type(f, "textBoxPulseWidth", "7000");
                     Assert.Equal("6553,5", Text(f, "textBoxPulseWidth"));
                     Type(f, "textBoxLevel1", "400");
+                    Assert.Equal("327,67", Text(f, "textBoxLevel1"));
                 });
                 rig.Until(f => false, 5);
                 Assert.Equal(new[] { "Допустимый диапазон значений: 0 ... 10,0", "Допустимый диапазон значений: 0 ... 6553,5",
@@ -216,6 +223,8 @@ namespace TuneCP9010.Tests
                     Key(f, "textBoxDI6", Keys.Down);
                     Assert.Equal(0, Word(f, 145 + 5));
                     Assert.Equal(151, Word(f, 145 + 3));
+                    Type(f, "textBoxDI5", "1.15");
+                    Assert.Equal(115, Word(f, 145 + 4));
                 });
                 Assert.Empty(Messages());
             }

@@ -180,7 +180,7 @@ namespace TuneCP9010.Tests
         public Meter(string data)
         {
             ManualResetEventSlim ready = new ManualResetEventSlim();
-            ProcessStartInfo psi = new ProcessStartInfo("bash", "stubs/meter.sh " + Port + " stubs/Meter/" + data);
+            ProcessStartInfo psi = new ProcessStartInfo("bash", "stubs/meter.sh " + Port + " " + Path.Combine("stubs/Meter", data));
             psi.WorkingDirectory = Root;
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;

@@ -105,7 +105,12 @@ namespace TuneCP9010.Tests
                     Assert.False(Open(f));
                     Assert.True(R.Get<Button>(f, "button50").Enabled);
                     Assert.False(R.Get<Button>(f, "button52").Visible);
+                    R.Get<NumericUpDown>(f, "numericUpDown13").Value = 2;
+                    R.Get<NumericUpDown>(f, "numericUpDown33").Value = 3;
+                    R.Click(f, "button50_Click");
                 });
+                Assert.True(rig.Until(f => !R.Get<bool>(f, "searching"), 1000));
+                Assert.Equal("Найдено: 0", rig.Get<Label>("label53").Text);
             }
         }
 
@@ -137,11 +142,20 @@ namespace TuneCP9010.Tests
             {
                 rig.Do(f =>
                 {
+                    R.Get<CheckBox>(f, "checkBox_9600").Checked = false;
+                    R.Get<CheckBox>(f, "checkBox_1200").Checked = true;
                     R.Get<NumericUpDown>(f, "numericUpDown13").Value = 2;
-                    R.Get<NumericUpDown>(f, "numericUpDown33").Value = 20;
+                    R.Get<NumericUpDown>(f, "numericUpDown33").Value = 120;
                     R.Click(f, "button50_Click");
                 });
-                Assert.True(rig.Until(f => !R.Get<bool>(f, "searching"), 1000));
+                // It lasts more than 5 s (500 ticks) without an answer; the port keeps the speed probed.
+                int speed = 0;
+                Assert.True(rig.Until(f =>
+                {
+                    if (R.Get<int>(f, "search_baud") == 1200) speed = Math.Max(speed, R.Get<ClassModBusRTU_ble>(f, "Port1").getBaudRate());
+                    return !R.Get<bool>(f, "searching");
+                }, 1000));
+                Assert.Equal(1200, speed);
                 rig.Do(f =>
                 {
                     Assert.Equal("", Found(f));
@@ -221,6 +235,8 @@ namespace TuneCP9010.Tests
                 rig.Do(f =>
                 {
                     Assert.Equal("Не нашёл.", R.Get<TextBox>(R.Get<Form>(f, "findDev"), "DevNumRsTextBox").Text);
+                    R.Click(R.Get<Form>(f, "findDev"), "ConnectButton_Click");
+                    Assert.Equal(1, R.Get<NumericUpDown>(f, "numericUpDownDevNum").Value);
                     Assert.Equal(9600, R.Get<ClassModBusRTU_ble>(f, "Port1").getBaudRate());
                 });
             }
@@ -301,20 +317,23 @@ namespace TuneCP9010.Tests
                     rig.Do(f =>
                     {
                         string[] list = List4(f);
-                        R.Get<TextBox>(Config(f), "textBoxLastFile").Text = "";
+                        R.Get<TextBox>(Config(f), "textBoxLastFile").Text = "cfg";
                         R.Get<NumericUpDown>(f, "DevNumUpDown1").Value = 77;
                         R.Get<ComboBox>(f, "comboBoxBaudRate").SelectedIndex = 5;
                         R.Get<RadioButton>(f, "rB_Rele4_6").Checked = true;
                         R.Get<RadioButton>(f, "I10_rB").Checked = true;
+                        R.Get<RadioButton>(f, "radioButton10").Checked = true;
+                        R.Get<RadioButton>(f, "radioButtonAn1_3_20mA").Checked = true;
                         R.Get<CheckBox>(f, "checkBox_kA").Checked = true;
                         R.Click(f, "SaveConfigToolStripMenuItem_Click");
-                        Assert.True(File.Exists(Path.Combine(dir, "ConfigTune9010.xml")));
-                        Assert.Equal("Программа настройки Ц9010 с индикацией: ConfigTune9010.xml", f.Text);
+                        Assert.True(File.Exists(Path.Combine(dir, "cfg.xml")));
+                        Assert.Equal("Программа настройки Ц9010 с индикацией: cfg.xml", f.Text);
 
                         R.Get<NumericUpDown>(f, "DevNumUpDown1").Value = 10;
                         R.Get<ComboBox>(f, "comboBoxBaudRate").SelectedIndex = 2;
                         R.Get<RadioButton>(f, "rB_DI4_6").Checked = true;
                         R.Get<RadioButton>(f, "I50_rB").Checked = true;
+                        R.Get<RadioButton>(f, "radioButton13").Checked = true;
                         R.Get<CheckBox>(f, "checkBox_kA").Checked = false;
                         R.Click(f, "btAdd4_Click");
                         R.Click(f, "загрузитьКонфигурациюToolStripMenuItem_Click");
@@ -322,6 +341,7 @@ namespace TuneCP9010.Tests
                         Assert.Equal(5, R.Get<ComboBox>(f, "comboBoxBaudRate").SelectedIndex);
                         Assert.True(R.Get<RadioButton>(f, "rB_Rele4_6").Checked);
                         Assert.True(R.Get<RadioButton>(f, "I10_rB").Checked);
+                        Assert.True(R.Get<RadioButton>(f, "radioButton10").Checked);
                         Assert.True(R.Get<CheckBox>(f, "checkBox_kA").Checked);
                         Assert.Equal(list, List4(f));
                         Assert.Equal(1, R.Get<int>(f, "red4_x"));
