@@ -47,7 +47,6 @@ namespace TuneCP9010_IND
             this.Controls.Add(this.panel2);
             this.Name = "FormDebug";
             this.Text = "Отладка";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormDebug_FormClosing);
             this.ResumeLayout(false);
         }
         #endregion

@@ -8,13 +8,5 @@ namespace TuneCP9010_IND
         {
             InitializeComponent();
         }
-
-        private void FormDebug_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // Закрытие пользователем только прячет окно, как у FindDev.
-            if (e.CloseReason != CloseReason.UserClosing) return;
-            e.Cancel = true;
-            Hide();
-        }
     }
 }

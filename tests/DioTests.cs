@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
 using TuneCP9010_IND;
@@ -94,32 +93,6 @@ namespace TuneCP9010.Tests
                     Assert.True(Enabled(f, "buttonGetDIO"));
                 });
             }
-        }
-
-        [Fact]
-        public void AutoloadReadsTheDiscreteChannelsAtItsSixthStep()
-        {
-            // DI1 holds 15 s, more than the page lets one type.
-            string data = Path.Combine(Path.GetTempPath(), "meter15di" + Meter.Base + ".txt");
-            File.WriteAllText(data, "use " + Path.Combine(Meter.Root, "stubs/Meter/meter15.txt") + "\nh 666 1500\n");
-            using (Rig rig = Started(data))
-            {
-                // The steps before it are other pages' reads; the sequence is taken up at its DI/DO step.
-                rig.Do(f =>
-                {
-                    R.Set(f, "cnt_Autoload", 6);
-                    R.Get<CheckBox>(R.Get<FormConfig>(f, "ConfigWindow"), "AutoLoadUserCB").Checked = true;
-                });
-                Assert.True(rig.Until(f => Get<int>(f, "cnt_Autoload") > 6), "the autoload never got past the DI/DO step");
-                rig.Do(f =>
-                {
-                    Assert.Equal("0,75", Text(f, "textBoxDI9"));
-                    Assert.Equal(1500, Word(f, 145));
-                    Assert.Equal(6, Word(f, 0));
-                    Assert.Equal(0x1402, Word(f, 2 * 16 + 1));
-                });
-            }
-            File.Delete(data);
         }
 
         [Fact]

@@ -31,6 +31,8 @@ namespace TuneCP9010.Tests
             peer.Dispose();
             socat.Kill();
             socat.WaitForExit();
+            File.Delete("/dev/ttyUSB" + Meter.Base);
+            File.Delete("/tmp/link-peer" + Meter.Base);
         }
 
         void Reply(params byte[] b)

@@ -134,18 +134,6 @@ namespace TuneCP9010.Tests
         }
 
         [Fact]
-        public void NoAnswerClearsTheClockOffset()
-        {
-            using (Rig rig = new Rig())
-            {
-                rig.Start();
-                Assert.True(rig.Until(f => R.Get<Label>(f, "label155").Text != ""));
-                rig.Do(f => R.Get<NumericUpDown>(f, "numericUpDownDevNum").Value = 5);
-                Assert.True(rig.Until(f => R.Get<Label>(f, "label155").Text == "", 300));
-            }
-        }
-
-        [Fact]
         public void BrightScrollWritesRegister010D()
         {
             using (Rig rig = new Rig())
@@ -210,7 +198,8 @@ namespace TuneCP9010.Tests
         [Fact]
         public void AutoloadRunsEachStepOnceAndClearsTheStatus()
         {
-            using (Rig rig = new Rig())
+            // DI1 holds 15 s, more than the page lets one type.
+            using (Rig rig = new Rig(Meter.Data("h 666 1500")))
             {
                 // Steps 4 and 5 (lists) pass at once on firmware 15; 0xFF is the end.
                 Assert.Equal(new[] { 0, 1, 2, 3, 6, 7, 0xFF }, Autoload(rig));
@@ -219,6 +208,9 @@ namespace TuneCP9010.Tests
                     Assert.True(R.Get<RadioButton>(f, "DI9_rB").Checked);
                     Assert.True(R.Get<RadioButton>(f, "radioButton13").Checked);
                     Assert.Equal(2, R.Get<MyFunc>(f, "myfunc").Gr1[1].data);
+                    ushort[] words = R.Get<ushort[]>(f, "outputBuffer");
+                    Assert.Equal("0,75", R.Get<TextBox>(f, "textBoxDI9").Text);
+                    Assert.Equal(new[] { 6, 0x1402, 1500 }, new[] { 0, 2 * 16 + 1, 145 }.Select(i => (int)words[i]));
                 });
             }
         }

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using TuneCP9010_IND;
 using Xunit;
 
 namespace TuneCP9010.Tests
@@ -31,13 +32,21 @@ namespace TuneCP9010.Tests
         }
 
         [Fact]
-        public void AddressNobodyHasGivesNoAnswer()
+        public void AddressNobodyHasGivesNoAnswerClearsTheClockOffsetAndAutoStopStops()
         {
             using (Rig rig = new Rig())
             {
                 rig.Start();
+                Assert.True(rig.Until(f => R.Get<Label>(f, "label155").Text != ""));
                 rig.Do(f => R.Get<NumericUpDown>(f, "numericUpDownDevNum").Value = 5);
                 Assert.True(rig.Until(f => R.Get<Label>(f, "DemoStatus1").Text == "Нет ответа"));
+                Assert.True(rig.Until(f => !R.Get<MyFunc>(f, "myfunc").Start, 2000));
+                rig.Do(f =>
+                {
+                    Assert.Equal("", R.Get<Label>(f, "label155").Text);
+                    Assert.Equal("Остановлен", R.Get<Label>(f, "DemoStatus1").Text);
+                });
+                Assert.Contains("Проверьте правильность подключения,\nскорость обмена, номер устройства.", Ui.Messages);
             }
         }
     }

@@ -290,19 +290,6 @@ namespace TuneCP9010.Tests
         }
 
         [Fact]
-        public void AutoStopStopsPollingOfASilentDevice()
-        {
-            using (Rig rig = new Rig())
-            {
-                rig.Start();
-                rig.Do(f => R.Get<NumericUpDown>(f, "numericUpDownDevNum").Value = 5);
-                Assert.True(rig.Until(f => !R.Get<MyFunc>(f, "myfunc").Start, 2000));
-                Assert.Equal("Остановлен", rig.Get<Label>("DemoStatus1").Text);
-                Assert.Contains("Проверьте правильность подключения,\nскорость обмена, номер устройства.", Ui.Messages);
-            }
-        }
-
-        [Fact]
         public void ConfigurationIsSavedUnderItsNameAndLoadedBack()
         {
             string dir = Path.Combine(Path.GetTempPath(), "config" + Meter.Base), cwd = Environment.CurrentDirectory;
