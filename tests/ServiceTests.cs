@@ -191,6 +191,8 @@ namespace TuneCP9010.Tests
         static bool FindBySerialNumber(Rig rig, string number)
         {
             Form find = null;
+            // as while one types the number: the reply to the last poll is in before the search starts
+            System.Threading.Thread.Sleep(200);
             rig.Do(f =>
             {
                 R.Click(f, "найтиПриборToolStripMenuItem_Click");
