@@ -221,8 +221,8 @@ namespace TuneCP9010_IND
         private void SelectRed(int list)
         {
             int red = list == 4 ? red4_x : (list == 3 ? red3_x : red_C);
-            TreeNodeCollection nodes = ListTree(list).Nodes[0].Nodes;
             TreeView tree = ListTree(list);
+            TreeNodeCollection nodes = tree.Nodes[0].Nodes;
             for (int i = 0; i < nodes.Count; i++) myfunc.SetColorList(ref tree, i);
             if (red > 0 && red <= nodes.Count)
                 nodes[red - 1].ForeColor = Color.Red;
