@@ -328,7 +328,7 @@ namespace TuneCP9010_IND
 			// Only these exact strings select a preset; any other text, including one with a
 			// different number of decimals, selects the custom value field and copies the text
 			// into it.
-			if (s == "0.5000")
+			if (s == "0.50000")
 				this.radioButton10.Checked = true;
 			else if (s == "1.0000")
 				this.radioButton11.Checked = true;

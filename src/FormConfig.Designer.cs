@@ -79,8 +79,6 @@ namespace TuneCP9010_IND
             // AutoStopCB
             // 
             this.AutoStopCB.AutoSize = true;
-            this.AutoStopCB.Checked = true;
-            this.AutoStopCB.CheckState = System.Windows.Forms.CheckState.Checked;
             this.AutoStopCB.Location = new System.Drawing.Point(15, 92);
             this.AutoStopCB.Name = "AutoStopCB";
             this.AutoStopCB.Size = new System.Drawing.Size(268, 17);

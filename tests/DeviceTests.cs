@@ -145,8 +145,6 @@ namespace TuneCP9010.Tests
                     Check(f, "radioButton15");
                     R.Get<TextBox>(f, "textBox14").Text = "10";
                     R.Get<CheckBox>(f, "cB_EnAll").Checked = true;
-                    // fourteen sends go unanswered: AutoStop would take them for a lost link
-                    R.Get<FormConfig>(f, "ConfigWindow").AutoStopCB.Checked = false;
                     R.Click(f, "SendAll_Click");
                 });
                 Assert.True(rig.Until(f => { lock (rig.Meter.Lines) return rig.Meter.Lines.Contains("A 1"); }));

@@ -158,7 +158,6 @@ namespace TuneCP9010.Tests
                 rig.Do(f =>
                 {
                     // Polling goes on without an answer, as with several meters on the line.
-                    R.Get<FormConfig>(f, "ConfigWindow").AutoStopCB.Checked = false;
                     R.Get<NumericUpDown>(f, "numericUpDownDevNum").Value = 7;
                 });
                 Assert.True(rig.Until(f => R.Get<Label>(f, "DemoStatus1").Text == "Нет ответа"));
@@ -198,15 +197,16 @@ namespace TuneCP9010.Tests
         [Fact]
         public void AutoloadRunsEachStepOnceAndClearsTheStatus()
         {
-            // DI1 holds 15 s, more than the page lets one type.
-            using (Rig rig = new Rig(Meter.Data("h 666 1500")))
+            // DI1 holds 15 s, more than the page lets one type; the nominal current is 0,5 A.
+            using (Rig rig = new Rig(Meter.Data("h 666 1500", "h 0x0103 3800 500 0x0200")))
             {
                 // Steps 4 and 5 (lists) pass at once on firmware 15; 0xFF is the end.
                 Assert.Equal(new[] { 0, 1, 2, 3, 6, 7, 0xFF }, Autoload(rig));
                 rig.Do(f =>
                 {
                     Assert.True(R.Get<RadioButton>(f, "DI9_rB").Checked);
-                    Assert.True(R.Get<RadioButton>(f, "radioButton13").Checked);
+                    Assert.True(R.Get<RadioButton>(f, "radioButton10").Checked);
+                    Assert.Equal("0.50000 A", R.Get<Label>(f, "label_I").Text);
                     Assert.Equal(2, R.Get<MyFunc>(f, "myfunc").Gr1[1].data);
                     ushort[] words = R.Get<ushort[]>(f, "outputBuffer");
                     Assert.Equal("0,75", R.Get<TextBox>(f, "textBoxDI9").Text);

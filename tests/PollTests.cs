@@ -36,6 +36,7 @@ namespace TuneCP9010.Tests
         {
             using (Rig rig = new Rig())
             {
+                rig.Do(f => R.Get<FormConfig>(f, "ConfigWindow").AutoStopCB.Checked = true);
                 rig.Start();
                 Assert.True(rig.Until(f => R.Get<Label>(f, "label155").Text != ""));
                 rig.Do(f => R.Get<NumericUpDown>(f, "numericUpDownDevNum").Value = 5);

@@ -10,7 +10,7 @@ namespace TuneCP9010.Tests
     {
         /// <summary>A started rig that knows the firmware, with the autoload off (not saved), so only the job
         /// under test talks to the meter.</summary>
-        static Rig Quiet(string data = "meter15.txt", bool trim = false, bool autoStop = true)
+        static Rig Quiet(string data = "meter15.txt", bool trim = false)
         {
             Rig rig = new Rig(data, trim);
             rig.Do(f =>
@@ -18,7 +18,6 @@ namespace TuneCP9010.Tests
                 FormConfig c = R.Get<FormConfig>(f, "ConfigWindow");
                 R.Set(c, "noEvent", true);
                 c.AutoLoadUserCB.Checked = false;
-                c.AutoStopCB.Checked = autoStop;
                 R.Set(c, "noEvent", false);
             });
             rig.Start();
@@ -165,8 +164,7 @@ namespace TuneCP9010.Tests
         [Fact]
         public void Iec101ReadThatDoesNotFinishGetsItsMessage()
         {
-            // AutoStop off, else the silent link is closed first
-            using (Rig rig = Quiet(autoStop: false))
+            using (Rig rig = Quiet())
             {
                 Show(rig, "tabPageIEC101");
                 rig.Do(f =>
@@ -202,15 +200,14 @@ namespace TuneCP9010.Tests
             {
                 Show(rig, "tabPageTest101");
                 Assert.True(rig.Get<CheckBox>("checkBoxEnIEC_101").Checked);
-                // each frame goes out at the last pass before AutoStop would take the silence for a lost link
-                Assert.True(rig.Until(f => R.Get<int>(f, "noreplay") == 2));
                 rig.Do(f =>
                 {
                     R.Get<RadioButton>(f, "radioButton51").Checked = true;
                     R.Click(f, "button55_Click_1");
                 });
                 Assert.True(rig.Until(f => Text(f, "richTextBox1").Contains("<---")));
-                Assert.True(rig.Until(f => R.Get<int>(f, "noreplay") == 2));
+                // the tab sends only on a click; the idle link stays open
+                Assert.False(rig.Until(f => !R.Get<MyFunc>(f, "myfunc").Start, 200));
                 rig.Do(f =>
                 {
                     R.Get<RadioButton>(f, "radioButton56").Checked = true;

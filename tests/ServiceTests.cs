@@ -256,7 +256,7 @@ namespace TuneCP9010.Tests
                     FormConfig c = Config(f);
                     Assert.True(c.Visible);
                     R.Get<NumericUpDown>(c, "numericUpDownTimeOut").Value = 25;
-                    c.AutoStopCB.Checked = false;
+                    c.AutoStopCB.Checked = true;
                     c.AutoSaveLastCB.Checked = true;
                     c.AutoLoadUserCB.Checked = false;
                     R.Get<TextBox>(c, "textBoxLastFile").Text = file;
@@ -273,7 +273,7 @@ namespace TuneCP9010.Tests
                     {
                         FormConfig c = Config(again);
                         Assert.Equal(25, c.TimeOut1);
-                        Assert.False(c.AutoStopCB.Checked);
+                        Assert.True(c.AutoStopCB.Checked);
                         Assert.True(c.AutoSaveConfCB.Checked);
                         Assert.True(c.AutoSaveLastCB.Checked);
                         Assert.False(c.AutoLoadUserCB.Checked);
@@ -330,7 +330,8 @@ namespace TuneCP9010.Tests
                         Assert.Equal(5, R.Get<ComboBox>(f, "comboBoxBaudRate").SelectedIndex);
                         Assert.True(R.Get<RadioButton>(f, "rB_Rele4_6").Checked);
                         Assert.True(R.Get<RadioButton>(f, "I10_rB").Checked);
-                        Assert.True(R.Get<RadioButton>(f, "radioButton10").Checked);
+                        Assert.True(R.Get<RadioButton>(f, "radioButton14").Checked);
+                        Assert.Equal("0.5000", R.Get<TextBox>(f, "textBox13").Text);
                         Assert.True(R.Get<CheckBox>(f, "checkBox_kA").Checked);
                         Assert.Equal(list, List4(f));
                         Assert.Equal(1, R.Get<int>(f, "red4_x"));
