@@ -20,7 +20,7 @@ namespace Meter
         int clock;
         bool locked, thermo;
         int mode, keyStep;
-        FileStream port;
+        Stream port;
 
         static int Main(string[] args)
         {
@@ -31,6 +31,9 @@ namespace Meter
             }
             var m = new Meter();
             m.Load(args[1]);
+            // One read into memory first, so the first answer on the line comes as fast as the rest.
+            m.port = new MemoryStream();
+            m.Modbus(new byte[] { m.addr, 4, 1, 0, 0, 1, 0, 0 }, 8);
             m.port = new FileStream(args[0], FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
             Console.WriteLine("ready " + m.addr);
             m.Run();
