@@ -64,7 +64,7 @@ namespace TuneCP9010_IND
         private void SerNumTextBox_TextChanged(object sender, System.EventArgs e)
         {
             TextBox x = (TextBox)sender;
-            myWorkVsElements.OnlyDigitsLength(x.Text, 5);
+            x.Text = myWorkVsElements.OnlyDigitsLength(x.Text, 5);
             int i = x.SelectionStart;
             int j = x.Text.Length;
         }

@@ -145,12 +145,13 @@ namespace TuneCP9010_IND
                     // The root node (level 0) is never removed.
                     if(treeView4_x.SelectedNode.Level != 0)
                         treeView4_x.SelectedNode.Remove();
-                    if (Select4_x == 0)
+                    if (Select4_x > Cnt4_x)
                         Select4_x = Cnt4_x;
                     if (Select4_x > 0)
                     {
                         // The neighbour at the old position is checked again so that a selection
-                        // remains. The old 1-based index then points at the next screen.
+                        // remains. The old 1-based index then points at the next screen, or, once
+                        // the last screen is gone, is held at the new last one.
                         treeView4_x.Nodes[0].Nodes[Select4_x - 1].Checked = true;
                         treeView4_x.Select();
                     }
@@ -174,7 +175,7 @@ namespace TuneCP9010_IND
 
                     if (treeView3_x.SelectedNode.Level != 0)
                         treeView3_x.SelectedNode.Remove();
-                    if (Select3_x == 0)
+                    if (Select3_x > Cnt3_x)
                         Select3_x = Cnt3_x;
                     if (Select3_x > 0)
                     {
@@ -201,7 +202,7 @@ namespace TuneCP9010_IND
 
                     if (treeView_C.SelectedNode.Level != 0)
                         treeView_C.SelectedNode.Remove();
-                    if (Select_C == 0)
+                    if (Select_C > Cnt_C)
                         Select_C = Cnt_C;
                     if (Select_C > 0)
                     {

@@ -914,9 +914,9 @@ namespace TuneCP9010_IND
                     else
                         groupBoxOffset101.Visible = false;
 
-                    // This runs for every version reply, so the address panel reflects the current
-                    // relay and digital-input selections even when the model is not recognised.
-                    ShowAddressPanel();
+                    // This runs for every version reply that left the offset group shown, so the
+                    // address panel reflects the current relay and digital-input selections.
+                    if (groupBoxOffset101.Visible) ShowAddressPanel();
 
                     return;
                 }

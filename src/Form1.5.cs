@@ -101,13 +101,13 @@ namespace TuneCP9010_IND
             if (radioButtonAn1_3_Univ.Checked) mynames.typeConfAn = LEVEL3_INDEX;
             if (majorVersion >= LEVEL4_INDEX)
             {
-                // The bits under LEVEL4_INDEX are saved before the OR and added back afterwards.
-                // The flags here are chosen by the inputs 1..3 buttons, unlike in PrepareAn.
+                // The bits under LEVEL4_INDEX are saved before the OR and kept afterwards.
+                // The flags here are chosen by the inputs 4..6 buttons, as in PrepareAn.
                 int old_alltyp = mynames.typeConfAn & LEVEL4_INDEX;
-                if (radioButtonAn1_3_5mA.Checked) mynames.typeConfAn |= 144;
-                if (radioButtonAn1_3_20mA.Checked) mynames.typeConfAn |= 160;
-                if (radioButtonAn1_3_Univ.Checked) mynames.typeConfAn |= 192;
-                mynames.typeConfAn += old_alltyp;
+                if (radioButtonAn4_6_5mA.Checked) mynames.typeConfAn |= 144;
+                if (radioButtonAn4_6_20mA.Checked) mynames.typeConfAn |= 160;
+                if (radioButtonAn4_6_Univ.Checked) mynames.typeConfAn |= 192;
+                mynames.typeConfAn |= old_alltyp;
             }
 
             // This is a step sequencer driven by one call per send. With f_wait set the counter

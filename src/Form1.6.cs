@@ -890,6 +890,7 @@ namespace TuneCP9010_IND {
                 changeSN = false;
             }
             catch{
+                Param3000[3] = Param3000[4] = 0;
                 return;
             }
             return;

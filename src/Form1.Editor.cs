@@ -855,42 +855,42 @@ namespace TuneCP9010_IND
                 if (d <= 1000)
                     numericUpDownDI2.Value = d;
                 else
-                    textBoxDI1.Text = ">10.00";
+                    textBoxDI2.Text = ">10.00";
                 d = outputBuffer[147];
                 if (d <= 1000)
                     numericUpDownDI3.Value = d;
                 else
-                    textBoxDI1.Text = ">10.00";
+                    textBoxDI3.Text = ">10.00";
                 d = outputBuffer[148];
                 if (d <= 1000)
                     numericUpDownDI4.Value = d;
                 else
-                    textBoxDI1.Text = ">10.00";
+                    textBoxDI4.Text = ">10.00";
                 d = outputBuffer[149];
                 if (d <= 1000)
                     numericUpDownDI5.Value = d;
                 else
-                    textBoxDI1.Text = ">10.00";
+                    textBoxDI5.Text = ">10.00";
                 d = outputBuffer[150];
                 if (d <= 1000)
                     numericUpDownDI6.Value = d;
                 else
-                    textBoxDI1.Text = ">10.00";
+                    textBoxDI6.Text = ">10.00";
                 d = outputBuffer[151];
                 if (d <= 1000)
                     numericUpDownDI7.Value = d;
                 else
-                    textBoxDI1.Text = ">10.00";
+                    textBoxDI7.Text = ">10.00";
                 d = outputBuffer[152];
                 if (d <= 1000)
                     numericUpDownDI8.Value = d;
                 else
-                    textBoxDI1.Text = ">10.00";
+                    textBoxDI8.Text = ">10.00";
                 d = outputBuffer[153];
                 if (d <= 1000)
                     numericUpDownDI9.Value = d;
                 else
-                    textBoxDI1.Text = ">10.00";
+                    textBoxDI9.Text = ">10.00";
             }
             f_beginShowDI = false;
         }

@@ -595,7 +595,7 @@ namespace TuneCP9010_IND
 			if (tmp == 0)
 				this.Ethernet_cB.Checked = false;
 			// rs485_3
-			tmp = Convert.ToInt32 (xmlIn.GetAttribute ("RS483_3"));
+			tmp = Convert.ToInt32 (xmlIn.GetAttribute ("RS485_3"));
 			if (tmp == 0)
 				this.bt_cB.Checked = false;
 			// RTC
@@ -825,7 +825,7 @@ namespace TuneCP9010_IND
 			this.TestExtension ();
 			this.SetName (false);
 			XmlTextWriter XmlOut;
-			FileStream fs;
+			FileStream fs = null;
 
 			try
 			{
@@ -856,7 +856,7 @@ namespace TuneCP9010_IND
 				this.SetName (true);
 				this.change = false;
 			}
-			catch (Exception e) { e.ToString (); }
+			catch (Exception e) { if (fs != null) fs.Close (); MessageBox.Show ("Не удалось сохранить конфигурацию\n" + e.Message); }
 		}
 		/// <summary>
 		/// Загрузка конфигурации
@@ -866,7 +866,7 @@ namespace TuneCP9010_IND
 			this.TestExtension ();
 			this.SetName (false);
 			XmlTextReader XmlIn;
-			FileStream fs;
+			FileStream fs = null;
 
 			try
 			{
@@ -916,7 +916,7 @@ namespace TuneCP9010_IND
 				this.SetName (true);
 				this.change = false;
 			}
-			catch (Exception e) { e.ToString (); }
+			catch (Exception e) { if (fs != null) fs.Close (); MessageBox.Show ("Не удалось загрузить конфигурацию\n" + e.Message); }
 		}
 		#endregion
 		#region Алгоритмы

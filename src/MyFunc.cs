@@ -1326,9 +1326,9 @@ namespace TuneCP9010_IND
                 x += cur;
             }
 
-            // The loop also stops once a fifth part would begin, so leftover characters make the
-            // whole string fail.
-            if (pos != str.Length)
+            // The loop also stops once a fifth part would begin, so leftover characters, or a
+            // separator after the fourth part, make the whole string fail.
+            if (pos != str.Length || part > 3u)
             {
                 return false;
             }
@@ -1405,7 +1405,7 @@ namespace TuneCP9010_IND
                 num2 *= 1000.0;
             }
 
-            if (num2 != 0.0)
+            if (num2 > 0.0)
             {
                 int num3 = 0;
                 // Values above 9999 are scaled down in steps of 1000; each step counts one power

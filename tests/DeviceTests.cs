@@ -162,6 +162,21 @@ namespace TuneCP9010.Tests
                 rig.Start();
                 rig.Do(f => R.Click(f, "SendAll_Click"));
                 Assert.StartsWith("Не определены номинальные значения", LastMessage());
+                // a negative nominal is refused as well
+                short point;
+                MyFunc my = rig.Get<MyFunc>("myfunc");
+                System.Threading.Tasks.Task<short> nominal = System.Threading.Tasks.Task.Run(() => my.CalcNominal("-5", false, out point));
+                Assert.True(nominal.Wait(5000) && nominal.Result == 0, "CalcNominal(\"-5\")");
+                lock (Ui.Messages) Ui.Messages.Clear();
+                rig.Do(f =>
+                {
+                    Check(f, "radioButton14");
+                    R.Get<TextBox>(f, "textBox13").Text = "-5";
+                    Check(f, "radioButton15");
+                    R.Get<TextBox>(f, "textBox14").Text = "10";
+                    R.Click(f, "SendAll_Click");
+                });
+                Assert.StartsWith("Не определены номинальные значения", LastMessage());
                 rig.Until(f => false, 100);
                 Assert.Equal(-1, rig.Meter.Written(0x0100));
             }
@@ -194,6 +209,8 @@ namespace TuneCP9010.Tests
                     R.Get<Button>(f, "Send3").PerformClick();
                 });
                 Assert.True(rig.Until(f => !R.Get<bool>(f, "setPeripheria")));
+                // the board types stay as read: 1..3 5 mA (low tetrad), 4..6 20 mA (high tetrad)
+                Assert.Equal(0xA9, rig.Get<MyNames>("mynames").typeConfAn);
                 Assert.Equal(new[] { 0x0214, 21930, 0x0307, 65486, 21930 }, new[] { 512, 518, 533, 538, 539 }.Select(r => rig.Meter.Written(r)));
                 Assert.True(rig.Until(f => R.Get<Button>(f, "Get1").Enabled));
                 rig.Do(f =>

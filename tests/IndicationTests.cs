@@ -249,5 +249,26 @@ namespace TuneCP9010.Tests
                 rig.Do(f => Assert.Equal(0, R.Get<int>(f, "Cnt_C")));
             }
         }
+
+        [Fact]
+        public void DeletingTheLastScreenOfEachListLeavesTheOthers()
+        {
+            using (Rig rig = new Rig())
+                foreach (string[] list in new[] { new[] { "treeView4_x", "btAdd4_Click", "button12_Click", "Cnt4_x" },
+                    new[] { "treeView3_x", "button20_Click", "button19_Click", "Cnt3_x" }, new[] { "treeView_C", "btAddC_Click", "btDelC_Click", "Cnt_C" } })
+                {
+                    rig.Do(f => { R.Click(f, list[1]); R.Click(f, list[1]); });
+                    foreach (int left in new[] { 1, 0 })
+                    {
+                        Select(rig, list[0], left);
+                        rig.Do(f =>
+                        {
+                            R.Click(f, list[2]);
+                            Assert.Equal(left, R.Get<int>(f, list[3]));
+                            Assert.Equal(left, R.Get<TreeView>(f, list[0]).Nodes[0].Nodes.Count);
+                        });
+                    }
+                }
+        }
     }
 }

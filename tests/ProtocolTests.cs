@@ -106,11 +106,16 @@ namespace TuneCP9010.Tests
                 Assert.True(rig.Until(f => R.Get<GroupBox>(f, "gbEthernet").Visible));
                 rig.Do(f =>
                 {
+                    R.Get<TextBox>(f, "tbIP").Text = "192.168.1.100.";
+                    R.Get<CheckBox>(f, "checkBox_EnProtocols").Checked = true;
+                    R.Click(f, "button54_Click");
+                    R.Get<TextBox>(f, "tbIP").Text = "192.168.1.100";
                     R.Get<TextBox>(f, "tbGate").Text = "192.168.1.300";
                     R.Get<CheckBox>(f, "checkBox_EnProtocols").Checked = true;
                     R.Click(f, "button54_Click");
                 });
                 rig.Until(f => false, 50);
+                Assert.Contains("Проверьте правильность IP адреса", Ui.Messages);
                 Assert.Contains("Проверьте правильность адреса шлюза", Ui.Messages);
                 Assert.False(rig.Get<bool>("setParamProtocol"));
                 Assert.Equal(-1, rig.Meter.Written(0x15E));
@@ -158,6 +163,21 @@ namespace TuneCP9010.Tests
                     Assert.Equal("0x012C", Text(f, "textBox8"));
                 });
                 Assert.Empty(Ui.Messages);
+            }
+        }
+
+        [Fact]
+        public void Iec101OfFirmwareBelow14HasNoOffsets()
+        {
+            // a Ц9010У v.12.3 (KOI8 text)
+            using (Rig rig = Quiet(Meter.Data("h 0x5000 0xE339 0x3031 0x30F5 0x2076 0x2E31 0x322E 0x3320 0x2020")))
+            {
+                Show(rig, "tabPageIEC101");
+                rig.Do(f =>
+                {
+                    Assert.Equal(12, R.Get<int>(f, "majorVersion"));
+                    Assert.False(R.Get<GroupBox>(f, "groupBoxOffset101").Visible);
+                });
             }
         }
 

@@ -360,6 +360,10 @@ namespace TuneCP9010.Tests
                         Assert.Equal(1, R.Get<NumericUpDown>(f, "numericUpDownDevNum").Value);
                         Assert.Equal(set, R.Get<NumericUpDown>(f, "DevNumUpDown1").Value);
                         Assert.Equal("Программа настройки Ц9010 с индикацией", f.Text);
+                        Assert.StartsWith("Не удалось загрузить конфигурацию", Ui.Messages.Single());
+                        R.Get<TextBox>(Config(f), "textBoxLastFile").Text = Path.Combine(file, "cfg");
+                        R.Click(f, "SaveConfigToolStripMenuItem_Click");
+                        Assert.StartsWith("Не удалось сохранить конфигурацию", Ui.Messages.Last());
                     });
                 }
                 finally { File.Delete(file); }
