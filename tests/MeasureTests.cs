@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TuneCP9010.Tests
 {
-    /// <summary>Measurement mask, wiring, clock, brightness and the autoload sequence (issue 4, jobs 5..9).</summary>
+    /// <summary>Measurement mask, wiring, clock, brightness and the autoload sequence.</summary>
     public class MeasureTests
     {
         static void ClickName(Form1 f, int position)
