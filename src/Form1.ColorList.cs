@@ -77,14 +77,14 @@ namespace TuneCP9010_IND
                 // The 48-bit MAC is split into three 16-bit words, high part first, and each word
                 // is byte-swapped. For 00:11:22:33:44:55 the first word is Swap(0x0011) = 0x1100.
                 SetEthernet[11] = myfunc.Swap((ushort)(mac >> 32));
-                SetEthernet[(int)LEVEL3_INDEX] = myfunc.Swap((ushort)(mac >> 16));
-                SetEthernet[(int)PARAM4_INDEX] = myfunc.Swap((ushort)(mac));
-                // i runs 0, 2, … 14, so eight words are written from ALG4_INDEX on. Each word
+                SetEthernet[12] = myfunc.Swap((ushort)(mac >> 16));
+                SetEthernet[13] = myfunc.Swap((ushort)(mac));
+                // i runs 0, 2, … 14, so eight words are written from 14 on. Each word
                 // packs two name characters, the even one in the low byte.
                 for (int i = 0; i < 15; i += 2)
                 {
                     uint ch = GetNameDevice(i) + GetNameDevice(i + 1) * 0x100;
-                    SetEthernet[(int)(i / 2 + ALG4_INDEX)] = (ushort)ch;
+                    SetEthernet[i / 2 + 14] = (ushort)ch;
                 }
             }
             GetProtocols.Enabled = false;
@@ -262,7 +262,7 @@ namespace TuneCP9010_IND
                 int n = 1;
                 // Older firmware: the visible groups depend on both the analog and the relay
                 // choice. Newer firmware: they depend only on the relay choice (none, 3 or 6).
-                if (majorVersion < LEVEL4_INDEX)
+                if (majorVersion < 15)
                 {
                     if (AnNone_rB.Checked)
                     {
@@ -959,7 +959,7 @@ namespace TuneCP9010_IND
                     coB_Mid = coB_MidMid;
                     coB_Low = coB_MidLow;
                     tB_Sens = tB_MidSensitivity;
-                    labelParamMid.Text = GetNameParam(ListTransmitColor[(int)((Select_C - 1) * 3 + line)].ViewParam);
+                    labelParamMid.Text = GetNameParam(ListTransmitColor[(Select_C - 1) * 3 + line].ViewParam);
                     panel = panelMid;
                     labelH = labelMH;
                     labelL = labelML;
@@ -978,7 +978,7 @@ namespace TuneCP9010_IND
                     coB_Mid = coB_DownMid;
                     coB_Low = coB_DownLow;
                     tB_Sens = tB_DownSensitivity;
-                    labelParamDown.Text = GetNameParam(ListTransmitColor[(int)((Select_C - 1) * 3 + line)].ViewParam);
+                    labelParamDown.Text = GetNameParam(ListTransmitColor[(Select_C - 1) * 3 + line].ViewParam);
                     panel = panelDown;
                     labelH = labelDH;
                     labelL = labelDL;
@@ -997,7 +997,7 @@ namespace TuneCP9010_IND
                     coB_Mid = coB_UpMid;
                     coB_Low = coB_UpLow;
                     tB_Sens = tB_UpSensitivity;
-                    labelParamUp.Text = GetNameParam(ListTransmitColor[(int)((Select_C - 1) * 3 + line)].ViewParam);
+                    labelParamUp.Text = GetNameParam(ListTransmitColor[(Select_C - 1) * 3 + line].ViewParam);
                     panel = panelUp;
                     labelH = labelUH;
                     labelL = labelUL;
@@ -1008,7 +1008,7 @@ namespace TuneCP9010_IND
             // out of range is shown as 0. The same applies to sound values outside the item count.
             try
             {
-                nUD_High.Value = ListTransmitColor[(int)((Select_C - 1) * 3 + line)].ThresholdHigh;     // порог верхний
+                nUD_High.Value = ListTransmitColor[(Select_C - 1) * 3 + line].ThresholdHigh;     // порог верхний
             }
             catch
             {
@@ -1017,20 +1017,20 @@ namespace TuneCP9010_IND
 
             try
             {
-                nUD_Low.Value = ListTransmitColor[(int)((Select_C - 1) * 3 + line)].ThresholdLow;      // порог нижний
+                nUD_Low.Value = ListTransmitColor[(Select_C - 1) * 3 + line].ThresholdLow;      // порог нижний
             }
             catch
             {
                 nUD_Low.Value = 0;
             }
 
-            SetColor(panelColorHigh, ListTransmitColor[(int)((Select_C - 1) * 3 + line)].ColorHigh);
-            SetColor(panelColorMid, ListTransmitColor[(int)((Select_C - 1) * 3 + line)].ColorMid);
-            SetColor(panelColorLow, ListTransmitColor[(int)((Select_C - 1) * 3 + line)].ColorLow);
+            SetColor(panelColorHigh, ListTransmitColor[(Select_C - 1) * 3 + line].ColorHigh);
+            SetColor(panelColorMid, ListTransmitColor[(Select_C - 1) * 3 + line].ColorMid);
+            SetColor(panelColorLow, ListTransmitColor[(Select_C - 1) * 3 + line].ColorLow);
 
             try
             {
-                coB_High.SelectedIndex = GetSound(ListTransmitColor[(int)((Select_C - 1) * 3 + line)].SoundHigh);       // звук
+                coB_High.SelectedIndex = GetSound(ListTransmitColor[(Select_C - 1) * 3 + line].SoundHigh);       // звук
             }
             catch
             {
@@ -1038,7 +1038,7 @@ namespace TuneCP9010_IND
             }
             try
             {
-                coB_Mid.SelectedIndex = GetSound(ListTransmitColor[(int)((Select_C - 1) * 3 + line)].SoundMid); 
+                coB_Mid.SelectedIndex = GetSound(ListTransmitColor[(Select_C - 1) * 3 + line].SoundMid); 
             }
             catch
             {
@@ -1046,24 +1046,24 @@ namespace TuneCP9010_IND
             }
             try
             {
-                coB_Low.SelectedIndex = GetSound(ListTransmitColor[(int)((Select_C - 1) * 3 + line)].SoundLow);
+                coB_Low.SelectedIndex = GetSound(ListTransmitColor[(Select_C - 1) * 3 + line].SoundLow);
             }
             catch
             {
                 coB_Low.SelectedIndex = 0;
             }
-            chB_High.Checked = GetBlink(ListTransmitColor[(int)((Select_C - 1) * 3 + line)].BlinkHigh);       // мигание
-            chB_Mid.Checked = GetBlink(ListTransmitColor[(int)((Select_C - 1) * 3 + line)].BlinkMid);       //мигание
-            chB_Low.Checked = GetBlink(ListTransmitColor[(int)((Select_C - 1) * 3 + line)].BlinkLow);       // мигание
+            chB_High.Checked = GetBlink(ListTransmitColor[(Select_C - 1) * 3 + line].BlinkHigh);       // мигание
+            chB_Mid.Checked = GetBlink(ListTransmitColor[(Select_C - 1) * 3 + line].BlinkMid);       //мигание
+            chB_Low.Checked = GetBlink(ListTransmitColor[(Select_C - 1) * 3 + line].BlinkLow);       // мигание
 
-            // Parameter 9 shows Hz and parameters 10 and 32–34 show no unit. These are scaled by
-            // MAX_TIME_CHECK, and their sensitivity box is hidden. All other parameters show
+            // Parameter 9 shows Hz and parameters 10 and 32–34 show no unit. These are shown in
+            // tenths, and their sensitivity box is hidden. All other parameters show
             // sensitivity in hundredths. For example, 250 shows "2.50". Parameters 251, 252 and
             // 254 are in °C, and the rest in %.
-            switch (ListTransmitColor[(int)((Select_C - 1) * 3 + line)].ViewParam)
+            switch (ListTransmitColor[(Select_C - 1) * 3 + line].ViewParam)
             {
                 case 9:
-                    tB_Sens.Text = ((float)ListTransmitColor[(int)((Select_C - 1) * 3 + line)].Sensitivity / MAX_TIME_CHECK).ToString("F1");
+                    tB_Sens.Text = ((float)ListTransmitColor[(Select_C - 1) * 3 + line].Sensitivity / 10.0).ToString("F1");
                     labelH.Text = "Hz";
                     labelL.Text = "Hz";
                     flag = false;
@@ -1072,7 +1072,7 @@ namespace TuneCP9010_IND
                 case 32:
                 case 33:
                 case 34:
-                    tB_Sens.Text = ((float)ListTransmitColor[(int)((Select_C - 1) * 3 + line)].Sensitivity / MAX_TIME_CHECK).ToString("F2");
+                    tB_Sens.Text = ((float)ListTransmitColor[(Select_C - 1) * 3 + line].Sensitivity / 10.0).ToString("F2");
                     labelH.Text = "";
                     labelL.Text = "";
                     flag = false;
@@ -1080,14 +1080,14 @@ namespace TuneCP9010_IND
                 case 251:
                 case 252:
                 case 254:
-                    tB_Sens.Text = ((float)ListTransmitColor[(int)((Select_C - 1) * 3 + line)].Sensitivity / 100.0f).ToString("F2");
+                    tB_Sens.Text = ((float)ListTransmitColor[(Select_C - 1) * 3 + line].Sensitivity / 100.0f).ToString("F2");
                     labelH.Text = "°C";
                     labelL.Text = "°C";
                     labelS.Text = "°C";
                     flag = true;
                     break;
                 default:
-                    tB_Sens.Text = ((float)ListTransmitColor[(int)((Select_C - 1) * 3 + line)].Sensitivity / 100.0f).ToString("F2");
+                    tB_Sens.Text = ((float)ListTransmitColor[(Select_C - 1) * 3 + line].Sensitivity / 100.0f).ToString("F2");
                     labelH.Text = "%";
                     labelL.Text = "%";
                     labelS.Text = "%";
@@ -1098,7 +1098,7 @@ namespace TuneCP9010_IND
             tB_Sens.Visible = flag;
             // A row with ViewParam 0 has no parameter assigned, so its panel is shown but cannot
             // be edited.
-            panel.Enabled = (ListTransmitColor[(int)((Select_C - 1) * 3 + line)].ViewParam != 0);
+            panel.Enabled = (ListTransmitColor[(Select_C - 1) * 3 + line].ViewParam != 0);
             panel.Visible = true;
         }
 
@@ -1141,7 +1141,7 @@ namespace TuneCP9010_IND
             {
                 вверхToolStripMenuItem2.Enabled = false;
             }
-            if (Select_C != cnt_C)
+            if (Select_C != Cnt_C)
             {
                 внизToolStripMenuItem2.Enabled = Select_C != 0;
             }

@@ -477,11 +477,11 @@ namespace TuneCP9010_IND
         {
             double t = (double)numericUpDownTimeCheck.Value;
             // The spin box holds the raw device value and the text shows it divided by
-            // MAX_TIME_CHECK; CheckTimeCheck multiplies by the same constant on the way back.
-            textBoxTimeCheck.Text = (t / MAX_TIME_CHECK).ToString("F1");
+            // 10; CheckTimeCheck multiplies by 10 on the way back.
+            textBoxTimeCheck.Text = (t / 10.0).ToString("F1");
         }
         /// <summary>
-        /// Same parse-and-clamp as CheckTimeCheckDI, but the result is scaled by MAX_TIME_CHECK
+        /// Same parse-and-clamp as CheckTimeCheckDI, but the result is scaled by 10
         /// instead of 100, matching the division in numericUpDownTimeCheck_ValueChanged, so the
         /// spin box and the text round-trip only while both use the same factor.
         /// </summary>
@@ -504,7 +504,7 @@ namespace TuneCP9010_IND
                 MessageBox.Show("Допустимый диапазон значений: 0 ... " + MAX_TIME_CHECK.ToString("F1"), "Не правильные данные.");
                 t = 0;
             }
-            return (int)(t * MAX_TIME_CHECK);
+            return (int)(t * 10.0);
         }
         private void textBoxTimeCheck_Leave(object sender, EventArgs e)
         {

@@ -192,7 +192,7 @@ namespace TuneCP9010_IND
             // The last argument of GetAddrColorParam is the field's offset within its record: 0
             // ThresholdLow, 1 ColorLow, 2 BlinkLow, 3 SoundLow, 4 ColorMid, 5 BlinkMid, 6
             // SoundMid, 7 ThresholdHigh, 8 ColorHigh, 9 BlinkHigh, 10 SoundHigh.
-            checkBufferColor[GetAddrColorParam(select_C, 0, 8)] = true;
+            checkBufferColor[GetAddrColorParam(Select_C, 0, 8)] = true;
         }
 
         private void panelColorUpMid_Click(object sender, EventArgs e)
@@ -200,7 +200,7 @@ namespace TuneCP9010_IND
             ushort c =++ ListTransmitColor[(Select_C-1)*3].ColorMid;
             if (c > 3) ListTransmitColor[(Select_C-1)*3].ColorMid = 1;           
             SetColor(panelColorUpMid, ListTransmitColor[(Select_C-1)*3].ColorMid);
-            checkBufferColor[GetAddrColorParam(select_C, 0, 4)] = true;
+            checkBufferColor[GetAddrColorParam(Select_C, 0, 4)] = true;
         }
 
         private void panelColorUpLow_Click(object sender, EventArgs e)
@@ -208,7 +208,7 @@ namespace TuneCP9010_IND
             ushort c=++ ListTransmitColor[(Select_C - 1) * 3].ColorLow;
             if (c > 3) ListTransmitColor[(Select_C - 1) * 3].ColorLow = 1;       
             SetColor(panelColorUpLow, ListTransmitColor[(Select_C - 1) * 3].ColorLow);
-            checkBufferColor[GetAddrColorParam(select_C, 0, 1)] = true;
+            checkBufferColor[GetAddrColorParam(Select_C, 0, 1)] = true;
         }
 
         private void panelColorMidHigh_Click(object sender, EventArgs e)
@@ -216,7 +216,7 @@ namespace TuneCP9010_IND
             ushort c = ++ListTransmitColor[(Select_C - 1) * 3+1].ColorHigh;
             if (c > 3) ListTransmitColor[(Select_C - 1) * 3 + 1].ColorHigh = 1;       
             SetColor(panelColorMidHigh, ListTransmitColor[(Select_C - 1) * 3 + 1].ColorHigh);
-            checkBufferColor[GetAddrColorParam(select_C, 1, 8)] = true;
+            checkBufferColor[GetAddrColorParam(Select_C, 1, 8)] = true;
         }
 
         private void panelColorMidMid_Click(object sender, EventArgs e)
@@ -224,7 +224,7 @@ namespace TuneCP9010_IND
             ushort c =++ ListTransmitColor[(Select_C - 1) * 3+1].ColorMid;
             if (c > 3) ListTransmitColor[(Select_C - 1) * 3 + 1].ColorMid = 1;       
             SetColor(panelColorMidMid, ListTransmitColor[(Select_C - 1) * 3 + 1].ColorMid);
-            checkBufferColor[GetAddrColorParam(select_C, 1, 4)] = true;
+            checkBufferColor[GetAddrColorParam(Select_C, 1, 4)] = true;
         }
 
         private void panelColorMidLow_Click(object sender, EventArgs e)
@@ -232,7 +232,7 @@ namespace TuneCP9010_IND
             ushort c =++ ListTransmitColor[(Select_C - 1) * 3+1].ColorLow;
             if (c > 3) ListTransmitColor[(Select_C - 1) * 3 + 1].ColorLow = 1;       
             SetColor(panelColorMidLow, ListTransmitColor[(Select_C - 1) * 3 + 1].ColorLow);
-            checkBufferColor[GetAddrColorParam(select_C, 1, 1)] = true;
+            checkBufferColor[GetAddrColorParam(Select_C, 1, 1)] = true;
         }
 
         private void panelColorDownHigh_Click(object sender, EventArgs e)
@@ -240,7 +240,7 @@ namespace TuneCP9010_IND
             ushort c =++ ListTransmitColor[(Select_C - 1) * 3+2].ColorHigh;
             if (c > 3) ListTransmitColor[(Select_C - 1) * 3 + 2].ColorHigh = 1;       
             SetColor(panelColorDownHigh, ListTransmitColor[(Select_C - 1) * 3+2].ColorHigh);
-            checkBufferColor[GetAddrColorParam(select_C, 2, 8)] = true;
+            checkBufferColor[GetAddrColorParam(Select_C, 2, 8)] = true;
         }
 
         private void panelColorDownMid_Click(object sender, EventArgs e)
@@ -248,7 +248,7 @@ namespace TuneCP9010_IND
             ushort c =++ ListTransmitColor[(Select_C - 1) * 3+2].ColorMid;
             if (c > 3) ListTransmitColor[(Select_C - 1) * 3 + 2].ColorMid = 1;       
             SetColor(panelColorDownMid, ListTransmitColor[(Select_C - 1) * 3+2].ColorMid);
-            checkBufferColor[GetAddrColorParam(select_C, 2, 4)] = true;
+            checkBufferColor[GetAddrColorParam(Select_C, 2, 4)] = true;
         }
 
         private void panelColorDownLow_Click(object sender, EventArgs e)
@@ -256,7 +256,7 @@ namespace TuneCP9010_IND
             ushort c =++ ListTransmitColor[(Select_C - 1) * 3+2].ColorLow;
             if (c > 3) ListTransmitColor[(Select_C - 1) * 3 + 2].ColorLow = 1;       
             SetColor(panelColorDownLow, ListTransmitColor[(Select_C - 1) * 3+2].ColorLow);
-            checkBufferColor[GetAddrColorParam(select_C, 2, 1)] = true;
+            checkBufferColor[GetAddrColorParam(Select_C, 2, 1)] = true;
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace TuneCP9010_IND
             }
             // The change flag is set only while the combo has focus. Values loaded into the
             // controls from code therefore do not mark the field as changed.
-            if (c.Focused) checkBufferColor[GetAddrColorParam(select_C, param, ofset)] = true;
+            if (c.Focused) checkBufferColor[GetAddrColorParam(Select_C, param, ofset)] = true;
         }
 
         /// <summary>
@@ -385,7 +385,7 @@ namespace TuneCP9010_IND
                     param = 2; ofset = 2; 
                     break;
             }
-            if (c.Focused) checkBufferColor[GetAddrColorParam(select_C, param, ofset)] = true;
+            if (c.Focused) checkBufferColor[GetAddrColorParam(Select_C, param, ofset)] = true;
         }
 
         /// <summary>
@@ -446,7 +446,7 @@ namespace TuneCP9010_IND
                     tb = tB_DownLow;
                     break;
             }
-            if(c.Focused) checkBufferColor[GetAddrColorParam(select_C, param, ofset)] = true;        
+            if(c.Focused) checkBufferColor[GetAddrColorParam(Select_C, param, ofset)] = true;        
             if(tb!=null)
             {
              string format;
@@ -454,7 +454,7 @@ namespace TuneCP9010_IND
                 ushort par = ListTransmitColor[(Select_C - 1)*3+k].ViewParam;
                 // The display scale depends on the record's ViewParam. For the 10/32/33/34 group,
                 // raw 500 shows as "0.500". For the 9/25x group the value is divided by
-                // MAX_TIME_CHECK with one decimal. All other values are shown as whole numbers.
+                // 10 with one decimal. All other values are shown as whole numbers.
                 switch (par)
                 {
                     case 9:
@@ -462,7 +462,7 @@ namespace TuneCP9010_IND
                     case 252:
                     case 254:
                                  format = "F1" ;
-                                 div = MAX_TIME_CHECK ;
+                                 div = 10.0 ;
                                  break;
                     case 10:
                     case 32:
@@ -546,13 +546,13 @@ namespace TuneCP9010_IND
 
         /// <summary>
         /// Raw 0 stands for an unlimited pulse. Other values are shown in seconds, raw /
-        /// MAX_TIME_CHECK with one decimal.
+        /// 10 with one decimal.
         /// </summary>
         private string GetPulseWidth(decimal v)
         {
             double v2 = (double)v;
             if ( v2==0) return "Бесконечно";
-            return (v2 / MAX_TIME_CHECK).ToString("F1");
+            return (v2 / 10.0).ToString("F1");
         }
 
         private void numericUpDownPulseWidth_ValueChanged(object sender, EventArgs e)
@@ -613,7 +613,7 @@ namespace TuneCP9010_IND
 
         /// <summary>
         /// Turns typed seconds into raw pulse-width units, truncated toward zero. For example 1.25
-        /// becomes (int)(1.25 * MAX_TIME_CHECK). Text that does not parse is taken as 0 with no
+        /// becomes (int)(1.25 * 10). Text that does not parse is taken as 0 with no
         /// message. Out-of-range input shows a message and is clamped to 0 or MAX_PULSE_WIDTH.
         /// </summary>
         private int CheckPulseWidth(string s)
@@ -636,7 +636,7 @@ namespace TuneCP9010_IND
                 System.Windows.Forms.MessageBox.Show("Допустимый диапазон значений: 0 ... " + MAX_PULSE_WIDTH.ToString("F1"), "Не правильные данные.");
                 v = 0;
             }
-            return  (int)(v * MAX_TIME_CHECK);
+            return  (int)(v * 10.0);
 
         }
 

@@ -241,10 +241,10 @@ namespace TuneCP9010_IND
         {
             int addr;
 
-            // Three screens' worth of positions per selected item, then LEVEL3_INDEX slots per
-            // position, then offset 3. Example: select 2, pos 1, idx 1 gives ((3+1)*L)+1+3.
+            // Three screens' worth of positions per selected item, then 12 slots per
+            // position, then offset 3. Example: select 2, pos 1, idx 1 gives ((3+1)*12)+1+3.
             addr = (select - 1) * 3 + pos;
-            addr = addr * LEVEL3_INDEX + idx;
+            addr = addr * 12 + idx;
             addr += 3;
 
             return addr;
@@ -302,11 +302,11 @@ namespace TuneCP9010_IND
 
                 // The matching check-buffer flags mark these three parameters as changed for the
                 // next write.
-                addr = GetAddrColorParam(select_C, 0, 1);
+                addr = GetAddrColorParam(Select_C, 0, 1);
                 checkBufferColor[addr] = true;
-                addr = GetAddrColorParam(select_C, 1, 1);
+                addr = GetAddrColorParam(Select_C, 1, 1);
                 checkBufferColor[addr] = true;
-                addr = GetAddrColorParam(select_C, 2, 1);
+                addr = GetAddrColorParam(Select_C, 2, 1);
                 checkBufferColor[addr] = true;
                 
                 UpDateC();
@@ -562,12 +562,12 @@ namespace TuneCP9010_IND
         private void button13_Click(object sender, EventArgs e)
         {
             // 540 and 582 are the device addresses of the two screen lists.
-            MakeList(treeView4_x, cnt4_x, red4_x, 540);
+            MakeList(treeView4_x, Cnt4_x, red4_x, 540);
         }
 //=============
         private void button14_Click(object sender, EventArgs e)
         {
-            MakeList(treeView3_x, cnt3_x, red3_x, 582);
+            MakeList(treeView3_x, Cnt3_x, red3_x, 582);
         }
 //=============
         private void button1_Click(object sender, EventArgs e)
@@ -908,18 +908,18 @@ namespace TuneCP9010_IND
                 // All other positions are fractions of nominal with full scale 20000. Example:
                 // 10000 with nominalI 5 gives 2.5.
                 koeff2 = 20000;
-                if ((pos == 1) || (pos == 2) || (pos == 11) || (pos == LEVEL3_INDEX) || (pos == 26))//I
+                if ((pos == 1) || (pos == 2) || (pos == 11) || (pos == 12) || (pos == 26))//I
                 {
                     koeff = nominalI;
                     n = label84.Text;
                 }
-                else if (((pos > 2) && (pos < 6)) || ((pos > LEVEL3_INDEX) && (pos < MAX_BREAK)) || (pos == 27 || pos == 28))//U
+                else if (((pos > 2) && (pos < 6)) || ((pos > 12) && (pos < 17)) || (pos == 27 || pos == 28))//U
                 {
                     koeff = nominalU;
                     n = label83.Text;
                     // These voltage positions are phase values, so the nominal line voltage is
                     // divided by √3.
-                    if ((pos > LEVEL3_INDEX && pos < MAX_BREAK) || pos == 27)
+                    if ((pos > 12 && pos < 17) || pos == 27)
                         koeff /= myfunc.Sqrt3;
                 }
                 else//P S Q
@@ -1045,12 +1045,12 @@ namespace TuneCP9010_IND
             }
             getPhase = false;
 
-            if ((rc1[3] & LEVEL3_INDEX) == 8)
+            if ((rc1[3] & 0x0C) == 8)
             {
                 ConnectType.Text = "Четырехпроводная";
                 if (!checkBox_EnSch.Checked && wire3_rB.Checked) showConnectType = true;
             }
-            if ((rc1[3] & LEVEL3_INDEX) == 4)
+            if ((rc1[3] & 0x0C) == 4)
             {
                 ConnectType.Text = "Трехпроводная";
                 if (!checkBox_EnSch.Checked && wire4_rB.Checked) showConnectType = true;
@@ -1061,7 +1061,7 @@ namespace TuneCP9010_IND
             {
                 showConnectType = false;
                 getMask = true;
-                if ((rc1[3] & LEVEL3_INDEX) == 8)
+                if ((rc1[3] & 0x0C) == 8)
                     wire4_rB.Checked = true;
                 else wire3_rB.Checked = true;
             }
@@ -1159,7 +1159,7 @@ namespace TuneCP9010_IND
 
             label133.Text = rc1[9].ToString("D2") + ":" + rc1[8].ToString("D2") + ":"
                 + rc1[7].ToString("D2") + "." + miliSec.ToString("D3");
-            label132.Text = rc1[10].ToString() + "/" + rc1[11].ToString("D2") + "/" + rc1[LEVEL3_INDEX].ToString("D2");
+            label132.Text = rc1[10].ToString() + "/" + rc1[11].ToString("D2") + "/" + rc1[12].ToString("D2");
 
             dt = ShowTimeNow();
 
@@ -1215,7 +1215,7 @@ namespace TuneCP9010_IND
         void Func14()
         {
             // The reply's byte count tells the time reply apart from the temperature reply.
-            if (rc1[2] == LEVEL3_INDEX)
+            if (rc1[2] == 12)
                 FuncTime();
             if (rc1[2] == 10)
                 FuncThermo();

@@ -107,11 +107,6 @@ namespace TuneCP9010_IND
         BleForm bleForm = new BleForm();
         BleExchange bleExchange = null;
         DBni selectedDBni = new DBni();
-
-        int cnt3_x { get { return Cnt3_x; } set { Cnt3_x = value; } }
-        int cnt4_x { get { return Cnt4_x; } set { Cnt4_x = value; } }
-        int cnt_C { get { return Cnt_C; } set { Cnt_C = value; } }
-        int select_C { get { return Select_C; } set { Select_C = value; } }
         #endregion
 
         public Form1(bool trim = false)

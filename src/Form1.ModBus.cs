@@ -698,7 +698,7 @@ namespace TuneCP9010_IND
         private void GetAllData()
         {        // стереть данные
             // Until nominals are known, only nominal data is requested: 27 registers from 0x0200
-            // on the first pass, otherwise ALG4_INDEX registers from 0x0100. cntRequest is then
+            // on the first pass, otherwise 14 registers from 0x0100. cntRequest is then
             // set to 3 for the polling cycle.
             if (!myfunc.Nominal)
             {
@@ -712,7 +712,7 @@ namespace TuneCP9010_IND
                 {
                     Port1.Send((byte)numericUpDownDevNum.Value,
                                     (byte)0x03,
-                                                (short)0x0100, (short)ALG4_INDEX);
+                                                (short)0x0100, (short)14);
                 }
                 cntRequest = 3;
                 return;
@@ -794,14 +794,14 @@ namespace TuneCP9010_IND
         ////// set values from setKoef to CP9010 
         private void SetDevice()
         {
-            progressBar5.Maximum = ALG4_INDEX;
+            progressBar5.Maximum = 14;
             progressBar5.Value = cnt_Set;
             // With "all" checked, address 0 is used so that every device on the line receives the
             // write.
             byte allDev = cB_EnAll.Checked ? (byte)0 : (byte)numericUpDownDevNum.Value;
-            // Registers 0x0100+cnt_Set are written one per echo up to PARAM4_INDEX. Then 0x55AA is
+            // Registers 0x0100+cnt_Set are written one per echo up to 13. Then 0x55AA is
             // written to 0xFFFF, and the port is reopened on the next silent poll.
-            if (cnt_Set <= PARAM4_INDEX)
+            if (cnt_Set <= 13)
             {
                 Port1.Send(allDev,
                                 (byte)0x06,
@@ -899,7 +899,7 @@ namespace TuneCP9010_IND
                 progressBar5.Value = 0;
                 setInd = false;
                 getInd = true;
-                Wait = LEVEL3_INDEX;
+                Wait = 12;
                 button49.Enabled = true;
                 button48.Enabled = true;     // clock
                 button47.Enabled = comboBox19.SelectedIndex > 0;

@@ -346,9 +346,9 @@ namespace TuneCP9010_IND
         private void CheckRelayPanels()
         {
             checkPanels--;
-            // From LEVEL4_INDEX on, the relay trim panels are not handled by this method, but
+            // From firmware 15 on, the relay trim panels are not handled by this method, but
             // checkPanels has already been decremented.
-            if (majorVersion >= LEVEL4_INDEX) return; //для больших версий это делается совсем по-другому
+            if (majorVersion >= 15) return; //для больших версий это делается совсем по-другому
             // Analog boards take the lower slots first, so each analog block present moves the
             // relay trim panels one slot later: with no analog board, panel 1 holds relays 1-3,
             // and with 3 analog inputs, relays 1-3 use panel 2.
@@ -430,9 +430,9 @@ namespace TuneCP9010_IND
 
         void ChangeRadioBottons()
         {
-            // ChangeRadioBottons has the same version limit as CheckRelayPanels: from LEVEL4_INDEX
+            // ChangeRadioBottons has the same version limit as CheckRelayPanels: from firmware 15
             // on, the slot radio buttons are left as they are.
-            if (majorVersion >= LEVEL4_INDEX) return; 
+            if (majorVersion >= 15) return; 
             // Each group of three channels (1-3, 4-6, 7-9) is filled in the order analog, relay,
             // digital input, then nothing. For example 3 analog inputs, no relays and 3 digital
             // inputs give AN1-3, DI4-6 and nothing in 7-9.
@@ -769,8 +769,8 @@ namespace TuneCP9010_IND
             buttonGet101.Enabled = false;
             buttonPut101.Enabled = false;
             relay101 = false;
-            // Relay settings are part of the 101 exchange only from LEVEL3_INDEX on.
-            if (majorVersion >= LEVEL3_INDEX) relay101 = true;
+            // Relay settings are part of the 101 exchange only from firmware 12 on.
+            if (majorVersion >= 12) relay101 = true;
             // Offsets are exchanged only when their group box is visible at the time of the Get.
             offsetAddr = groupBoxOffset101.Visible;
             // The autoload reads IEC-101 before its tab was ever shown: the point fields are made first.
@@ -948,9 +948,9 @@ namespace TuneCP9010_IND
                 make5maPanel1Panel2();
             }
             // The matching radio buttons on the input panel are kept the same as the configuration
-            // choice; below LEVEL4_INDEX the two-panel variant is kept the same too.
+            // choice; below firmware 15 the two-panel variant is kept the same too.
             radioButtonAn5ma.Checked = radioButtonAn1_3_5mA.Checked;
-            if (majorVersion < LEVEL4_INDEX) radioButtonAn5ma_2panel.Checked = radioButtonAn1_3_5mA.Checked;
+            if (majorVersion < 15) radioButtonAn5ma_2panel.Checked = radioButtonAn1_3_5mA.Checked;
         }
 
         private void radioButtonConfAn20ma_CheckedChanged(object sender, EventArgs e)
@@ -961,7 +961,7 @@ namespace TuneCP9010_IND
                 make20maPanel1Panel2();
             }
             radioButtonAn20ma.Checked = radioButtonAn1_3_20mA.Checked;
-            if (majorVersion < LEVEL4_INDEX) radioButtonAn20ma_2panel.Checked = radioButtonAn1_3_20mA.Checked;
+            if (majorVersion < 15) radioButtonAn20ma_2panel.Checked = radioButtonAn1_3_20mA.Checked;
         }
 
         private void radioButtonConfAnUniv_CheckedChanged(object sender, EventArgs e)
@@ -972,7 +972,7 @@ namespace TuneCP9010_IND
                 makeUnivPanel1Panel2();
             }
             radioButtonAnUniv.Checked = radioButtonAn1_3_Univ.Checked;
-            if (majorVersion < LEVEL4_INDEX) radioButtonAnUniv_2panel.Checked = radioButtonAn1_3_Univ.Checked;
+            if (majorVersion < 15) radioButtonAnUniv_2panel.Checked = radioButtonAn1_3_Univ.Checked;
         }
 
         private void radioButtonConfAn4_6_CheckedChanged(object sender, EventArgs e)

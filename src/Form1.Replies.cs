@@ -94,7 +94,7 @@ namespace TuneCP9010_IND
                 // channels 1 to 3. The high nibble, when it is non-zero, picks the type for
                 // channels 4 to 6. mynames.typeConfAn keeps that whole byte. For example, 0xA900
                 // gives 0xA9.
-                switch (GetIntRC1(PARAM4_INDEX) & 0xFF00)
+                switch (GetIntRC1(13) & 0xFF00)
                 {
                     case 0x900: // 2304
                         radioButtonAn1_3_5mA.Checked = true;
@@ -142,7 +142,7 @@ namespace TuneCP9010_IND
                         break;
                     case 0xC00: // 3072
                         radioButtonAn1_3_Univ.Checked = true;
-                        mynames.typeConfAn = LEVEL3_INDEX;
+                        mynames.typeConfAn = 12;
                         radioButtonAn4_6_5mA.Checked = false;
                         radioButtonAn4_6_20mA.Checked = false;
                         radioButtonAn4_6_Univ.Checked = false;
@@ -175,7 +175,7 @@ namespace TuneCP9010_IND
                 // tmp counts the outputs in use: analog outputs first, then relays are added, then
                 // digital inputs.
                 int tmp;
-                switch (GetIntRC1(PARAM4_INDEX) & 0xFF)
+                switch (GetIntRC1(13) & 0xFF)
                 {
                     case 3:
                         An3_rB.Checked = true;
@@ -191,7 +191,7 @@ namespace TuneCP9010_IND
                         break;
                 }
 
-                switch (GetIntRC1(LEVEL4_INDEX))
+                switch (GetIntRC1(15))
                 {
                     case 3:
                         Rele3_rB.Checked = true;
@@ -211,14 +211,14 @@ namespace TuneCP9010_IND
                 }
                 // Older firmware can handle at most 9 combined analog outputs and relays. Newer
                 // firmware always hides the warning.
-                if (majorVersion < LEVEL4_INDEX)
+                if (majorVersion < 15)
                 {
                     if (tmp > 9) labelDoError.Visible = true;                   
                     else labelDoError.Visible = false;
                 }
                 else labelDoError.Visible = false;
 
-                switch (GetIntRC1(MAX_BREAK))
+                switch (GetIntRC1(17))
                 {
                     case 3:
                         DI3_rB.Checked = true;
@@ -238,7 +238,7 @@ namespace TuneCP9010_IND
                 }
                 // tmp still holds the analog and relay counts here, so this limit applies to the
                 // sum with the digital inputs as well.
-                if (majorVersion < LEVEL4_INDEX)
+                if (majorVersion < 15)
                 {
                     if (tmp > 9) labelDiError.Visible = true;
                     else labelDiError.Visible = false;
@@ -273,7 +273,7 @@ namespace TuneCP9010_IND
                 // reverts to defaults, and the label says so.
                 numericUpDown34.Value = (int)rc1[4];
                 // The low bits and bits 4 to 5 of the same byte select two separate combo boxes.
-                comboBox22.SelectedIndex = rc1[3] & LEVEL4_INDEX;
+                comboBox22.SelectedIndex = rc1[3] & 0x0F;
                 comboBox23.SelectedIndex = (rc1[3] & 0x30) >> 4;
                 comboBox21.SelectedIndex = rc1[8];
             }
@@ -292,7 +292,7 @@ namespace TuneCP9010_IND
                 // The second port's settings start 18 bytes after the first port's settings and
                 // use the same layout.
                 numericUpDown35.Value = (int)rc1[22];
-                comboBox25.SelectedIndex = rc1[21] & LEVEL4_INDEX;
+                comboBox25.SelectedIndex = rc1[21] & 0x0F;
                 comboBox24.SelectedIndex = (rc1[21] & 0x30) >> 4;
                 comboBox26.SelectedIndex = rc1[24];
             }
@@ -338,7 +338,7 @@ namespace TuneCP9010_IND
             tbIP.Text = GetIP_Addr(3);
             tbMask.Text = GetIP_Addr(7);
             tbGate.Text = GetIP_Addr(11);
-            tbDNS1.Text = GetIP_Addr(LEVEL4_INDEX);
+            tbDNS1.Text = GetIP_Addr(15);
             tbDNS2.Text = GetIP_Addr(19);
             uint param = GetUIntRC1(23);
             cbModbus.Checked = (param & 0x08) == 0;
@@ -351,9 +351,9 @@ namespace TuneCP9010_IND
             int l = 1;
 
             // l alternates +1 and -1, so the indices run 32, 31, 34, 33 and so on. This undoes the
-            // byte swap inside each register. The name has LEVEL4_INDEX characters, and it starts
+            // byte swap inside each register. The name has 15 characters, and it starts
             // at byte 31.
-            for (int i = 0; i < LEVEL4_INDEX; i++)
+            for (int i = 0; i < 15; i++)
             {
                 s += ((char)rc1[31 + i + l]).ToString();
                 if (l == 1) l = -1;
@@ -537,22 +537,22 @@ namespace TuneCP9010_IND
         }
         private void PrepareListTransmitColor(int idxList, int idxBuff, int line)
         {
-            // The color table holds records of LEVEL3_INDEX words each, starting after 3 header
-            // words. Record n for this line starts at 3 + (idxBuff + line) * LEVEL3_INDEX.
-            ListTransmitColor[idxList * 3 + line].ThresholdLow = (short)bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX];
+            // The color table holds records of 12 words each, starting after 3 header
+            // words. Record n for this line starts at 3 + (idxBuff + line) * 12.
+            ListTransmitColor[idxList * 3 + line].ThresholdLow = (short)bufferColor[3 + (idxBuff + line) * 12];
             // Word +1 packs two fields: the low byte is ColorLow and the high byte is ViewParam.
-            ListTransmitColor[idxList * 3 + line].ColorLow = (byte)(bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 1] & 0xFF);
-            ListTransmitColor[idxList * 3 + line].ViewParam = (byte)(bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 1] / 256);
-            ListTransmitColor[idxList * 3 + line].BlinkLow = bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 2];
-            ListTransmitColor[idxList * 3 + line].SoundLow = bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 3];
-            ListTransmitColor[idxList * 3 + line].ColorMid = bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 4];
-            ListTransmitColor[idxList * 3 + line].BlinkMid = bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 5];
-            ListTransmitColor[idxList * 3 + line].SoundMid = bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 6];
-            ListTransmitColor[idxList * 3 + line].ThresholdHigh = (short)bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 7];
-            ListTransmitColor[idxList * 3 + line].ColorHigh = bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 8];
-            ListTransmitColor[idxList * 3 + line].BlinkHigh = bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 9];
-            ListTransmitColor[idxList * 3 + line].SoundHigh = bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 10];
-            ListTransmitColor[idxList * 3 + line].Sensitivity = bufferColor[3 + (idxBuff + line) * LEVEL3_INDEX + 11];
+            ListTransmitColor[idxList * 3 + line].ColorLow = (byte)(bufferColor[3 + (idxBuff + line) * 12 + 1] & 0xFF);
+            ListTransmitColor[idxList * 3 + line].ViewParam = (byte)(bufferColor[3 + (idxBuff + line) * 12 + 1] / 256);
+            ListTransmitColor[idxList * 3 + line].BlinkLow = bufferColor[3 + (idxBuff + line) * 12 + 2];
+            ListTransmitColor[idxList * 3 + line].SoundLow = bufferColor[3 + (idxBuff + line) * 12 + 3];
+            ListTransmitColor[idxList * 3 + line].ColorMid = bufferColor[3 + (idxBuff + line) * 12 + 4];
+            ListTransmitColor[idxList * 3 + line].BlinkMid = bufferColor[3 + (idxBuff + line) * 12 + 5];
+            ListTransmitColor[idxList * 3 + line].SoundMid = bufferColor[3 + (idxBuff + line) * 12 + 6];
+            ListTransmitColor[idxList * 3 + line].ThresholdHigh = (short)bufferColor[3 + (idxBuff + line) * 12 + 7];
+            ListTransmitColor[idxList * 3 + line].ColorHigh = bufferColor[3 + (idxBuff + line) * 12 + 8];
+            ListTransmitColor[idxList * 3 + line].BlinkHigh = bufferColor[3 + (idxBuff + line) * 12 + 9];
+            ListTransmitColor[idxList * 3 + line].SoundHigh = bufferColor[3 + (idxBuff + line) * 12 + 10];
+            ListTransmitColor[idxList * 3 + line].Sensitivity = bufferColor[3 + (idxBuff + line) * 12 + 11];
         }
         /// <summary>
         /// Every three consecutive records form one screen. A screen is added only if at least one
@@ -564,9 +564,9 @@ namespace TuneCP9010_IND
             ClearCListParamC();
             for (int i = 0; i < MAX_COLOR_PARAM; i += 3)
             {
-                int tmp1 = bufferColor[3 + i * LEVEL3_INDEX + 1] / 256;
-                int tmp2 = bufferColor[3 + (i + 1) * LEVEL3_INDEX + 1] / 256;
-                int tmp3 = bufferColor[3 + (i + 2) * LEVEL3_INDEX + 1] / 256;
+                int tmp1 = bufferColor[3 + i * 12 + 1] / 256;
+                int tmp2 = bufferColor[3 + (i + 1) * 12 + 1] / 256;
+                int tmp3 = bufferColor[3 + (i + 2) * 12 + 1] / 256;
 
                 if ((tmp1 != 0) | (tmp2 != 0) | (tmp3 != 0))
                 {
@@ -681,9 +681,9 @@ namespace TuneCP9010_IND
             numericUpDownDI3.Value = GetIntRC1(7);
             numericUpDownDI4.Value = GetIntRC1(9);
             numericUpDownDI5.Value = GetIntRC1(11);
-            numericUpDownDI6.Value = GetIntRC1(PARAM4_INDEX);
-            numericUpDownDI7.Value = GetIntRC1(LEVEL4_INDEX);
-            numericUpDownDI8.Value = GetIntRC1(MAX_BREAK);
+            numericUpDownDI6.Value = GetIntRC1(13);
+            numericUpDownDI7.Value = GetIntRC1(15);
+            numericUpDownDI8.Value = GetIntRC1(17);
             numericUpDownDI9.Value = GetIntRC1(19);
         }
         private void GetRelayParam()
@@ -729,7 +729,7 @@ namespace TuneCP9010_IND
             Port1.GetSendData(ref FE);
             if (FE[2] == 2)
             {
-                if (majorVersion < LEVEL4_INDEX)
+                if (majorVersion < 15)
                 {
                     if (FE[3] == 28)
                         RebuildList(4);
@@ -867,12 +867,12 @@ namespace TuneCP9010_IND
                             }
 
                             SelectWindow.Version = majorVersion;
-                            groupBox4_6.Visible = panelPSWD.Visible = Sound_cB.Visible = bt_cB.Visible = (majorVersion >= LEVEL4_INDEX);
+                            groupBox4_6.Visible = panelPSWD.Visible = Sound_cB.Visible = bt_cB.Visible = (majorVersion >= 15);
 
                             if (Trim)                            
-                                panelTrimDO.Visible = panelMode.Visible = labelMode.Visible = buttonMode.Visible = buttonAll2TU.Visible = buttonAll2Off.Visible = (majorVersion >= LEVEL4_INDEX);
+                                panelTrimDO.Visible = panelMode.Visible = labelMode.Visible = buttonMode.Visible = buttonAll2TU.Visible = buttonAll2Off.Visible = (majorVersion >= 15);
 
-                            if (majorVersion >= LEVEL4_INDEX)
+                            if (majorVersion >= 15)
                                 groupBox1_3.Text = "Ан. 1...3";
                             else
                                 groupBox1_3.Text = "Ан.вых.";
@@ -890,7 +890,7 @@ namespace TuneCP9010_IND
                                 j++;
                             }
 
-                            if (majorVersion >= ALG4_INDEX)
+                            if (majorVersion >= 14)
                                 ShowAddressPanel();
                             else
                                 groupBoxOffset101.Visible = false;
@@ -900,13 +900,13 @@ namespace TuneCP9010_IND
                             // has set.
                             if (F_checkPswdFirst == false)
                             {
-                                F_checkPswd = (majorVersion < LEVEL4_INDEX);
+                                F_checkPswd = (majorVersion < 15);
                                 F_checkPswdFirst = true;
                             }
 
-                            PrepareListColorPanel((majorVersion >= LEVEL4_INDEX));
+                            PrepareListColorPanel((majorVersion >= 15));
 
-                            bt_cB.Visible = (majorVersion >= LEVEL4_INDEX);
+                            bt_cB.Visible = (majorVersion >= 15);
                         }
                         else
                             groupBoxOffset101.Visible = false;
@@ -962,10 +962,10 @@ namespace TuneCP9010_IND
             label_Num.Text = rc1[0].ToString();
             // A high nibble in the range byte means the nominal is given in kV or kA rather than V
             // or A.
-            kV = ((rc1[PARAM4_INDEX] & 0xF0) != 0);
-            kA = ((rc1[ALG4_INDEX] & 0xF0) != 0);
-            NominalU.Text = myfunc.GetNominal(rc1[9], rc1[10], rc1[PARAM4_INDEX]);
-            NominalI.Text = myfunc.GetNominal(rc1[11], rc1[LEVEL3_INDEX], rc1[ALG4_INDEX]);
+            kV = ((rc1[13] & 0xF0) != 0);
+            kA = ((rc1[14] & 0xF0) != 0);
+            NominalU.Text = myfunc.GetNominal(rc1[9], rc1[10], rc1[13]);
+            NominalI.Text = myfunc.GetNominal(rc1[11], rc1[12], rc1[14]);
             if (kA == true)
                 label_I.Text = NominalI.Text + " kA";
             else

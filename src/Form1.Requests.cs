@@ -27,10 +27,10 @@ namespace TuneCP9010_IND
 
             if (radioButtonAn1_3_5mA.Checked) mynames.typeConfAn = 9;
             if (radioButtonAn1_3_20mA.Checked) mynames.typeConfAn = 10;
-            if (radioButtonAn1_3_Univ.Checked) mynames.typeConfAn = LEVEL3_INDEX;
-            // The upper nibble flags for inputs 4..6 are OR'd in only on devices at LEVEL4_INDEX
+            if (radioButtonAn1_3_Univ.Checked) mynames.typeConfAn = 12;
+            // The upper nibble flags for inputs 4..6 are OR'd in only on firmware 15
             // or above. Older devices get just the low code for inputs 1..3.
-            if (majorVersion >= LEVEL4_INDEX)
+            if (majorVersion >= 15)
             {
                 if (radioButtonAn4_6_5mA.Checked) mynames.typeConfAn |= 144;
                 if (radioButtonAn4_6_20mA.Checked) mynames.typeConfAn |= 160;
@@ -61,7 +61,7 @@ namespace TuneCP9010_IND
                 paramAn[0,1] = (byte)(mynames.SearchAnType(this.comboBoxAn_1.SelectedIndex) / 256);
                 paramAn[1,1] = (byte)(mynames.SearchAnType(this.comboBoxAn_2.SelectedIndex) / 256);
                 paramAn[2,1] = (byte)(mynames.SearchAnType(this.comboBoxAn_3.SelectedIndex) / 256);
-                if (majorVersion >= LEVEL4_INDEX)
+                if (majorVersion >= 15)
                 { 
                     // Inputs 4..6 on newer devices take their type codes from SearchAnType2, and
                     // on older ones from the same table as inputs 1..3.
@@ -98,12 +98,12 @@ namespace TuneCP9010_IND
 
             if (radioButtonAn1_3_5mA.Checked) mynames.typeConfAn = 9;
             if (radioButtonAn1_3_20mA.Checked) mynames.typeConfAn = 10;
-            if (radioButtonAn1_3_Univ.Checked) mynames.typeConfAn = LEVEL3_INDEX;
-            if (majorVersion >= LEVEL4_INDEX)
+            if (radioButtonAn1_3_Univ.Checked) mynames.typeConfAn = 12;
+            if (majorVersion >= 15)
             {
-                // The bits under LEVEL4_INDEX are saved before the OR and kept afterwards.
+                // The low four bits are saved before the OR and kept afterwards.
                 // The flags here are chosen by the inputs 4..6 buttons, as in PrepareAn.
-                int old_alltyp = mynames.typeConfAn & LEVEL4_INDEX;
+                int old_alltyp = mynames.typeConfAn & 0x0F;
                 if (radioButtonAn4_6_5mA.Checked) mynames.typeConfAn |= 144;
                 if (radioButtonAn4_6_20mA.Checked) mynames.typeConfAn |= 160;
                 if (radioButtonAn4_6_Univ.Checked) mynames.typeConfAn |= 192;
@@ -146,7 +146,7 @@ namespace TuneCP9010_IND
 
                         // On newer devices the AnSet words are rebuilt after the trim steps, so
                         // the writes in cases 23..28 use the values set by the current controls.
-                        if (majorVersion >= LEVEL4_INDEX)
+                        if (majorVersion >= 15)
                             PrepareAn();
                     }break;
                 // Steps 3..20 write relay registers 521..538 in pairs: an even register takes the
@@ -744,7 +744,7 @@ namespace TuneCP9010_IND
             if (cnt_getColor == 0)
                 Port1.Send(CurrentNumber, 3, myfunc.ToInt16(BEGIN_COLOR_PARAM), myfunc.ToInt16(3));
             else
-                Port1.Send(CurrentNumber, 3, myfunc.ToInt16(1795 + (cnt_getColor - 1) * LEVEL3_INDEX * 6), myfunc.ToInt16(72));
+                Port1.Send(CurrentNumber, 3, myfunc.ToInt16(1795 + (cnt_getColor - 1) * 12 * 6), myfunc.ToInt16(72));
         }
         
         private void SendColor()
@@ -1183,11 +1183,11 @@ namespace TuneCP9010_IND
                                     // Steps 4..5 are for older devices only and are skipped on
                                     // newer ones. Steps 6..7 on newer ones read the discrete
                                     // channels and colours, and 0xFF marks the load as done.
-                                    case (4): if (majorVersion < LEVEL4_INDEX) { getList3 = true; } else { cnt_Autoload++; inUse = false; };
+                                    case (4): if (majorVersion < 15) { getList3 = true; } else { cnt_Autoload++; inUse = false; };
                                         break;
-                                    case (5): if (majorVersion < LEVEL4_INDEX) { getList4 = true; } else { cnt_Autoload++; inUse = false; }; break;
-                                    case (6): if (majorVersion < LEVEL4_INDEX) { cnt_Autoload = 0xFF; inUse = false; } else { cnt_DI_DO = 0; f_getDI_DO = true; }; break;
-                                    case (7): if (majorVersion < LEVEL4_INDEX) { cnt_Autoload = 0xFF; inUse = false; } else startGetColor(); break;
+                                    case (5): if (majorVersion < 15) { getList4 = true; } else { cnt_Autoload++; inUse = false; }; break;
+                                    case (6): if (majorVersion < 15) { cnt_Autoload = 0xFF; inUse = false; } else { cnt_DI_DO = 0; f_getDI_DO = true; }; break;
+                                    case (7): if (majorVersion < 15) { cnt_Autoload = 0xFF; inUse = false; } else startGetColor(); break;
                                     case (0xFF): { firstLoad = true; getPeripheria = false; toolStripStatusLabel2.Text = ""; inUse = true; break; }
                                 }
                             }

@@ -34,7 +34,7 @@ namespace TuneCP9010_IND {
                     StartCommunication();
                 }
             }
-            if (majorVersion >= LEVEL4_INDEX && Select_C == 0)
+            if (majorVersion >= 15 && Select_C == 0)
                 UpDateC();
 
             if (!myfunc.Start) {
@@ -60,7 +60,7 @@ namespace TuneCP9010_IND {
                 setDevice  = false;
                 putBright  = false;
                 stop++;
-                if (stop > LEVEL4_INDEX) {
+                if (stop > 15) {
                     stop = 0;
                     RunProgresiveBar.Value = 0;
                 }
@@ -250,8 +250,8 @@ namespace TuneCP9010_IND {
                     break;
             }
             GetBin <<= 10;
-            GetR4R6 <<= LEVEL3_INDEX;
-            GetBin4 <<= ALG4_INDEX;
+            GetR4R6 <<= 12;
+            GetBin4 <<= 14;
             return GetBin + GetBin4 + GetR4R6;
         }
         private void PrepareSetting() {
@@ -282,8 +282,8 @@ namespace TuneCP9010_IND {
             setKoef[11] = setKoef[5];
             short init = (short)(comboBoxBaudRate.SelectedIndex * 256);
             init += (short)DevNumUpDown1.Value;
-            setKoef[LEVEL3_INDEX] = init;
-            setKoef[PARAM4_INDEX] = (short)Bright.Value;
+            setKoef[12] = init;
+            setKoef[13] = (short)Bright.Value;
             cnt_Set = 0;
             setDevice = setBit52;
             if (!setBit52)
@@ -356,7 +356,7 @@ namespace TuneCP9010_IND {
             st &= 255;
             labelNoPeripheria.Visible = false;
 
-            if (majorVersion < LEVEL4_INDEX) {
+            if (majorVersion < 15) {
                 switch (st) {
                     case 0:
                         // 0+0+0
@@ -439,7 +439,7 @@ namespace TuneCP9010_IND {
         private void AnNone_rB_CheckedChanged(object sender, EventArgs e) {
             Param3000[5] = getAnParamForSave();
             repaint101 = true;
-            if (majorVersion < LEVEL4_INDEX) {
+            if (majorVersion < 15) {
                 if (AnNone_rB.Checked) {
                     groupBox1_3.Enabled = false;
                     groupBox4_6.Enabled = false;
@@ -491,7 +491,7 @@ namespace TuneCP9010_IND {
         private void An3_rB_CheckedChanged(object sender, EventArgs e) {
             Param3000[5] = getAnParamForSave();
             repaint101 = true;
-            if (majorVersion < LEVEL4_INDEX) {
+            if (majorVersion < 15) {
                 if (An3_rB.Checked) {
                     groupBox1_3.Enabled = true;
                     groupBox4_6.Enabled = false;
@@ -532,7 +532,7 @@ namespace TuneCP9010_IND {
         private void An6_rB_CheckedChanged(object sender, EventArgs e) {
             Param3000[5] = getAnParamForSave();
             repaint101 = true;
-            if (majorVersion < LEVEL4_INDEX) {
+            if (majorVersion < 15) {
                 if (An6_rB.Checked) {
                     groupBox1_3.Enabled = true;
                     groupBox4_6.Enabled = true;
@@ -591,7 +591,7 @@ namespace TuneCP9010_IND {
 
         private void ReleNone_rB_CheckedChanged(object sender, EventArgs e) {
             repaint101 = true;
-            if (majorVersion < LEVEL4_INDEX) {
+            if (majorVersion < 15) {
                 if (ReleNone_rB.Checked) {
                     Param3000[6] = 0;
                     if (AnNone_rB.Checked) {
@@ -625,7 +625,7 @@ namespace TuneCP9010_IND {
 
         private void Rele3_rB_CheckedChanged(object sender, EventArgs e) {
             repaint101 = true;
-            if (majorVersion < LEVEL4_INDEX) {
+            if (majorVersion < 15) {
                 if (Rele3_rB.Checked) {
                     Param3000[6] = 3;
                     if (AnNone_rB.Checked) {
@@ -660,7 +660,7 @@ namespace TuneCP9010_IND {
 
         private void Rele6_rB_CheckedChanged(object sender, EventArgs e) {
             repaint101 = true;
-            if (majorVersion < LEVEL4_INDEX) {
+            if (majorVersion < 15) {
                 if (Rele6_rB.Checked) {
                     Param3000[6] = 6;
                     if (AnNone_rB.Checked) {
@@ -689,7 +689,7 @@ namespace TuneCP9010_IND {
         }
         private void Rele9_rB_CheckedChanged(object sender, EventArgs e) {
             repaint101 = true;
-            if (majorVersion < LEVEL4_INDEX) {
+            if (majorVersion < 15) {
                 if (Rele9_rB.Checked) {
                     Param3000[6] = 9;
                     DI3_rB.Enabled = false;
@@ -713,14 +713,14 @@ namespace TuneCP9010_IND {
         private void DINone_rB_CheckedChanged(object sender, EventArgs e) {
             if (DINone_rB.Checked)
                 Param3000[7] = 0;
-            if (majorVersion > ALG4_INDEX)
+            if (majorVersion > 14)
                 SetBlocks();
             checkPanels++;
         }
         private void DI3_rB_CheckedChanged(object sender, EventArgs e) {
             if (DI3_rB.Checked) {
                 Param3000[7] = 3;
-                if (majorVersion < LEVEL4_INDEX) {
+                if (majorVersion < 15) {
                     if (An6_rB.Checked && Rele3_rB.Checked)
                         DINone_rB.Checked = true;
                 } else { 
@@ -732,7 +732,7 @@ namespace TuneCP9010_IND {
         private void DI6_rB_CheckedChanged(object sender, EventArgs e) {
             if (DI6_rB.Checked) {
                 Param3000[7] = 6;
-                if (majorVersion < LEVEL4_INDEX) {
+                if (majorVersion < 15) {
                     if (An3_rB.Checked && Rele3_rB.Checked)
                         DINone_rB.Checked = true;
                     if (An6_rB.Checked && ReleNone_rB.Checked)
@@ -748,7 +748,7 @@ namespace TuneCP9010_IND {
         private void DI9_rB_CheckedChanged(object sender, EventArgs e) {
             if (DI9_rB.Checked) {
                 Param3000[7] = 9;
-                if (majorVersion < LEVEL4_INDEX) {
+                if (majorVersion < 15) {
                     if (An3_rB.Checked && ReleNone_rB.Checked)
                         DI6_rB.Checked = true;
                     if (An3_rB.Checked && Rele3_rB.Checked)
@@ -787,7 +787,7 @@ namespace TuneCP9010_IND {
                             MessageBox.Show("Определите серийный номер прибора");
                             setOk = false;
                         } else {
-                            if (majorVersion < LEVEL4_INDEX) {
+                            if (majorVersion < 15) {
                                 if ((Param3000[5] & 0xFF) + Param3000[6] + Param3000[7] > 9) {
                                     MessageBox.Show("Не правильно определена периферия");
                                     setOk = false;
@@ -821,10 +821,10 @@ namespace TuneCP9010_IND {
                  else
                     Param3000[11] = 0;
                  if (Sound_cB.Checked)
-                     Param3000[LEVEL3_INDEX ] = 1;
+                     Param3000[12] = 1;
                  else
-                     Param3000[LEVEL3_INDEX ] = 0;
-                Param3000[LEVEL4_INDEX] = 21930;
+                     Param3000[12] = 0;
+                Param3000[15] = 21930;
                 cnt_ParamDevice = 0;
                 progressBar5.Value = 0;
                 progressBar5.Maximum = 18;
@@ -860,11 +860,11 @@ namespace TuneCP9010_IND {
             if (P220_rB.Checked)
                 Param3000[2] = 11;
             if (Puni_rB.Checked)
-                Param3000[2] = LEVEL3_INDEX ;
+                Param3000[2] = 12;
             if (P24_rB.Checked)
-                Param3000[2] = PARAM4_INDEX ;
+                Param3000[2] = 13;
             if (Pms_rB.Checked)
-                Param3000[2] = ALG4_INDEX;
+                Param3000[2] = 14;
         }
 
         private void I50_rB_CheckedChanged(object sender, EventArgs e) {

@@ -417,13 +417,13 @@ namespace TuneCP9010_IND
 				// The existing screens are cleared and the counter reset before reading, so
 				// AddNewScreen rebuilds the list from scratch.
 				this.treeView4_x.Nodes[0].Nodes.Clear ();
-				this.cnt4_x = 0;
+				this.Cnt4_x = 0;
 				this.red4_x = exp;
 			}
 			else
 			{
 				this.treeView3_x.Nodes[0].Nodes.Clear ();
-				this.cnt3_x = 0;
+				this.Cnt3_x = 0;
 				this.red3_x = exp;
 			}
 			// Any read or parse error stops the loop quietly; the screens added so far are kept,
@@ -471,13 +471,13 @@ namespace TuneCP9010_IND
 			if (list == 4)
 			{
 				each = this.treeView4_x;
-				temp = this.cnt4_x;
+				temp = this.Cnt4_x;
 				exp = this.red4_x;
 			}
 			else
 			{
 				each = this.treeView3_x;
-				temp = this.cnt3_x;
+				temp = this.Cnt3_x;
 				exp = this.red3_x;
 			}
 			// Сохранить блок экранов индикатора
@@ -543,11 +543,11 @@ namespace TuneCP9010_IND
 			tmp = Convert.ToInt32 (xmlIn.GetAttribute ("InPOWER"));
 			if (tmp == 11)
 				this.P220_rB.Checked = true;
-			else if (tmp == LEVEL3_INDEX)
+			else if (tmp == 12)
 				this.Puni_rB.Checked = true;
-			else if (tmp == PARAM4_INDEX)
+			else if (tmp == 13)
 				this.P24_rB.Checked = true;
-			else if (tmp == ALG4_INDEX)
+			else if (tmp == 14)
 				this.Pms_rB.Checked = true;
 
 			// Выход
@@ -643,11 +643,11 @@ namespace TuneCP9010_IND
 			if (this.P220_rB.Checked)
 				tmp = 11;
 			if (this.Puni_rB.Checked)
-				tmp = LEVEL3_INDEX;
+				tmp = 12;
 			if (this.P24_rB.Checked)
-				tmp = PARAM4_INDEX;
+				tmp = 13;
 			if (this.Pms_rB.Checked)
-				tmp = ALG4_INDEX;
+				tmp = 14;
 			xmlOut.WriteAttributeString ("InPOWER", tmp.ToString ());
 
 			// Выход
@@ -991,8 +991,8 @@ namespace TuneCP9010_IND
 			{
 				this.mode1 = 1;
 
-				// The analog type panel is changed only when majorVersion is below LEVEL4_INDEX.
-				if (this.majorVersion < LEVEL4_INDEX)
+				// The analog type panel is changed only when majorVersion is below 15.
+				if (this.majorVersion < 15)
 					this.panelAnType1_3.Visible = Trim;
 
 				this.panelTS1_3.Visible = false;
