@@ -458,7 +458,7 @@ namespace TuneCP9010_IND
                 case '8':
                 case '9':
                     {
-                        i = (int)c - (int)'0';
+                        i = c - '0';
                         return i;
                     }
 
@@ -469,7 +469,7 @@ namespace TuneCP9010_IND
                 case 'e':
                 case 'f':
                     {
-                        i = (int)c - (int)'a' + 10;
+                        i = c - 'a' + 10;
                         return i;
                     }
 
@@ -480,7 +480,7 @@ namespace TuneCP9010_IND
                 case 'E':
                 case 'F':
                     {
-                        i = (int)c - (int)'A' + 10;
+                        i = c - 'A' + 10;
                         return i;
                     }
 
@@ -629,9 +629,9 @@ namespace TuneCP9010_IND
         /// </summary>
         private void ResetListTransmitColor(int Select)
         {
-            ResetListOne((int)(Select * 3));
-            ResetListOne((int)(Select * 3 + 1));
-            ResetListOne((int)(Select * 3 + 2));
+            ResetListOne(Select * 3);
+            ResetListOne(Select * 3 + 1);
+            ResetListOne(Select * 3 + 2);
         }
 
         // Удаление выделенного экрана из списка
@@ -718,7 +718,7 @@ namespace TuneCP9010_IND
             if (Select_C < Cnt_C)
             {
                 SwapIndParam(Select_C, Select_C - 1);   // смена индивидуальных параметров
-                mynames.SwapTree(ref treeView_C, (int)Select_C, (int)(Select_C - 1));
+                mynames.SwapTree(ref treeView_C, Select_C, Select_C - 1);
                 if (red_C == Select_C)
                 {
                     red_C++;
@@ -730,7 +730,7 @@ namespace TuneCP9010_IND
                         red_C--;
                     }
                 }
-                Select_C = myfunc.ShowSelectTree(treeView_C, (int)Select_C, 1);
+                Select_C = myfunc.ShowSelectTree(treeView_C, Select_C, 1);
                 Sort(67);
                 change = true;
             }
@@ -747,7 +747,7 @@ namespace TuneCP9010_IND
             if (Select_C > 1)
             {
                 SwapIndParam(Select_C - 1, Select_C - 2);   // смена индивидуальных параметров
-                mynames.SwapTree(ref treeView_C, (int)(Select_C - 1), (int)(Select_C - 2));
+                mynames.SwapTree(ref treeView_C, Select_C - 1, Select_C - 2);
                 if (red_C == Select_C)
                 {
                     red_C--;
@@ -759,7 +759,7 @@ namespace TuneCP9010_IND
                         red_C++;
                     }
                 }
-                Select_C = myfunc.ShowSelectTree(treeView_C, (int)(Select_C), -1);
+                Select_C = myfunc.ShowSelectTree(treeView_C, Select_C, -1);
                 Sort(67);
                 change = true;
             }

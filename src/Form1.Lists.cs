@@ -1124,12 +1124,8 @@ namespace TuneCP9010_IND
         {
             // The window length of 20 must match the 20 used by FuncTime for the ring index and
             // the mean.
-            var i = 20;
-            // This is the same array as dTime, not a copy, so writing to dTime1 seeds the
-            // averaging window.
-            int[] dTime1 = dTime;
-            for (int idx = 0; idx < i; idx++)
-                dTime1[idx] = dm;
+            for (int idx = 0; idx < 20; idx++)
+                dTime[idx] = dm;
             F_dTime = true;
             index_dTime = 0;
         }

@@ -271,7 +271,7 @@ namespace TuneCP9010_IND
             {
                 // If the device values fall outside the range of any control, the whole group
                 // reverts to defaults, and the label says so.
-                numericUpDown34.Value = (int)rc1[4];
+                numericUpDown34.Value = rc1[4];
                 // The low bits and bits 4 to 5 of the same byte select two separate combo boxes.
                 comboBox22.SelectedIndex = rc1[3] & 0x0F;
                 comboBox23.SelectedIndex = (rc1[3] & 0x30) >> 4;
@@ -291,7 +291,7 @@ namespace TuneCP9010_IND
             {
                 // The second port's settings start 18 bytes after the first port's settings and
                 // use the same layout.
-                numericUpDown35.Value = (int)rc1[22];
+                numericUpDown35.Value = rc1[22];
                 comboBox25.SelectedIndex = rc1[21] & 0x0F;
                 comboBox24.SelectedIndex = (rc1[21] & 0x30) >> 4;
                 comboBox26.SelectedIndex = rc1[24];
@@ -330,7 +330,7 @@ namespace TuneCP9010_IND
         }
         private string GetIP_Addr(int pos)
         {
-            return ((int)rc1[pos + 1]).ToString() + "." + ((int)rc1[pos]).ToString() + "." + ((int)rc1[pos + 3]).ToString() + "." + ((int)rc1[pos + 2]).ToString();
+            return rc1[pos + 1].ToString() + "." + rc1[pos].ToString() + "." + rc1[pos + 3].ToString() + "." + rc1[pos + 2].ToString();
         }
         private void GetParamEthernet()
         {
@@ -418,14 +418,14 @@ namespace TuneCP9010_IND
                     comboBoxChannel.SelectedIndex = t & 0xff;
                     t = (short)GetIntRC1(133);
                     comboBoxInterrogatTI.SelectedIndex = t & 0xff;
-                    comboBoxInterrogatTS.SelectedIndex = (int)mynames.CheckTypeTS(t);
+                    comboBoxInterrogatTS.SelectedIndex = mynames.CheckTypeTS(t);
                     t = (short)GetIntRC1(135);
-                    comboBoxInterrogat1.SelectedIndex = (int)mynames.CheckType1in(t);
+                    comboBoxInterrogat1.SelectedIndex = mynames.CheckType1in(t);
                     t = (short)GetIntRC1(137);
-                    comboBoxInterrogat2.SelectedIndex = (int)mynames.CheckType1in(t);
+                    comboBoxInterrogat2.SelectedIndex = mynames.CheckType1in(t);
                     t = (short)GetIntRC1(139);
-                    comboBoxInterrogat3TI.SelectedIndex = (int)mynames.CheckType1in(t);
-                    comboBoxInterrogat3TS.SelectedIndex = (int)mynames.CheckTypeTS(t);
+                    comboBoxInterrogat3TI.SelectedIndex = mynames.CheckType1in(t);
+                    comboBoxInterrogat3TS.SelectedIndex = mynames.CheckTypeTS(t);
                     t = (short)GetIntRC1(141);
                     comboBoxRead.SelectedIndex = t & 0xff;
                     t = (short)GetIntRC1(143);
@@ -600,7 +600,7 @@ namespace TuneCP9010_IND
                     tmp = (ushort)(tmp + rc1[4 + i]);
                     bufferColor[i / 2] = tmp;
                 }
-                trackB_MeasureTime.Value = (int)bufferColor[0];
+                trackB_MeasureTime.Value = bufferColor[0];
                 chB_Float.Checked = ((bufferColor[1] & 0x1) == 0x1);
                 cnt_getColor++;
                 return;
