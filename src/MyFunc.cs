@@ -264,16 +264,16 @@ namespace TuneCP9010_IND
 		/// </summary>
 		public short CalcOne(byte c)
         {
-			short num = 0;
+			short count = 0;
 			for (int i = 0; i < 8; i++)
             {
 				if ((c & 128) != 0)
                 {
-					num += 1;
+					count += 1;
 				}
 				c *= 2;
 			}
-			return num;
+			return count;
 		}
 
 		public short ToInt16(int a)
@@ -287,31 +287,31 @@ namespace TuneCP9010_IND
 		/// </summary>
 		public void SwapM(ref byte[] t, int count)
         {
-			int num = 3;
+			int pos = 3;
 			for (int i = 0; i < count; i++)
             {
-				byte b = t[num];
-				t[num] = t[num + 1];
-				t[num + 1] = b;
-				num += 2;
+				byte b = t[pos];
+				t[pos] = t[pos + 1];
+				t[pos + 1] = b;
+				pos += 2;
 			}
 		}
 
 		public string ReplaceSymb(string inStr, char src, char dst)
         {
-			string text = "";
+			string result = "";
 			for (int i = 0; i < inStr.Length; i++)
             {
 				if (inStr[i] == src)
                 {
-					text += dst.ToString();
+					result += dst.ToString();
 				}
                 else
                 {
-					text += inStr[i].ToString();
+					result += inStr[i].ToString();
 				}
 			}
-			return text;
+			return result;
 		}
 
 		/// <summary>
@@ -351,42 +351,42 @@ namespace TuneCP9010_IND
 		private string CheckString(string s)
         {
 			string result = "";
-			int num = 0;
+			int commaPos = 0;
 			for (int i = 0; i < s.Length; i++)
             {
 				if (s[i] == ',')
                 {
-					num = i;
+					commaPos = i;
 				}
 			}
 			// The search keeps the last comma, so a comma at index 0 and no comma at all both lead
 			// to a "0" prefix.
-			if (num == 0)
+			if (commaPos == 0)
             {
 				result = "0" + s;
 			}
 			else
             {
-				string text = "";
+				string padded = "";
 				for (int j = 0; j < s.Length; j++)
                 {
-					if (j == num - 1)
+					if (j == commaPos - 1)
                     {
 						if (s[j] == ' ')
                         {
-							text += "0";
+							padded += "0";
 						}
                         else
                         {
-							text += s[j].ToString();
+							padded += s[j].ToString();
 						}
 					}
                     else
                     {
-						text += s[j].ToString();
+						padded += s[j].ToString();
 					}
 				}
-				result = text;
+				result = padded;
 			}
 			return result;
 		}
@@ -399,26 +399,26 @@ namespace TuneCP9010_IND
         {
 			if (str.Length > 0)
             {
-				string text = ReplaceSymb(str, '.', ',');
+				string number = ReplaceSymb(str, '.', ',');
 				double value;
 				try
                 {
-					text = this.CheckString(text);
-					value = Convert.ToDouble(text);
+					number = this.CheckString(number);
+					value = Convert.ToDouble(number);
 				}
 				catch
                 {
 					value = 0.0;
 				}
-				bool flag;
+				bool repeat;
 				do
                 {
-					flag = false;
+					repeat = false;
 					string format = this.GetFormat(value);
-					text = value.ToString(format);
+					number = value.ToString(format);
 				}
-				while (flag);
-				return ReplaceSymb(text, ',', '.');
+				while (repeat);
+				return ReplaceSymb(number, ',', '.');
 			}
 			return "";
 		}
@@ -432,10 +432,7 @@ namespace TuneCP9010_IND
 			this.answer--;
 			this.answer2--;
 			this.answerD--;
-			MyFunc self = this;
-			int num = self.getnominal + 1;
-			self.getnominal = num;
-			if (num > 45)
+			if (++this.getnominal > 45)
             {
 				this.getnominal = 0;
 				this.nominal = false;
@@ -450,46 +447,46 @@ namespace TuneCP9010_IND
 		/// </summary>
 		public string GetNominal(byte High, byte Low, byte pos)
         {
-			int num = (int)(High * 256 + Low);
+			int value = High * 256 + Low;
             string result;
-			if (num > 0)
+			if (value > 0)
             {
-                byte b = (byte)(pos & 15);
-				string text = num.ToString();
-				string text2;
+                byte point = (byte)(pos & 15);
+				string digits = value.ToString();
+				string padded;
 
-				if (text.Length == 1)
+				if (digits.Length == 1)
                 {
-					text2 = "0000" + text;
+					padded = "0000" + digits;
 				}
-                else if (text.Length == 2)
+                else if (digits.Length == 2)
                 {
-					text2 = "000" + text;
+					padded = "000" + digits;
 				}
-                else if (text.Length == 3)
+                else if (digits.Length == 3)
                 {
-					text2 = "00" + text;
+					padded = "00" + digits;
 				}
-                else if (text.Length == 4)
+                else if (digits.Length == 4)
                 {
-					text2 = "0" + text;
+					padded = "0" + digits;
 				}
                 else
                 {
-					text2 = text;
+					padded = digits;
 				}
-				text = "";
-				for (int i = 0; i < text2.Length; i++)
+				digits = "";
+				for (int i = 0; i < padded.Length; i++)
                 {
-					text += text2[i].ToString();
-					// The point is inserted after digit index b+1, so a nibble of 0 puts it after
-					// the second padded digit.
-					if ((int)b == i - 1)
+					digits += padded[i].ToString();
+					// The point is inserted after digit index point+1, so a nibble of 0 puts it
+					// after the second padded digit.
+					if (point == i - 1)
                     {
-						text += ".";
+						digits += ".";
 					}
 				}
-				result = text;
+				result = digits;
 			}
             else
             {
@@ -501,9 +498,9 @@ namespace TuneCP9010_IND
 
         private void Swap(int index, ref byte[] rc)
         {
-            byte b = rc[(int)index];
-            rc[(int)index] = rc[(int)(index + 1)];
-            rc[(int)(index + 1)] = b;
+            byte b = rc[index];
+            rc[index] = rc[index + 1];
+            rc[index + 1] = b;
         }
 
         public ushort Swap(ushort x)
@@ -523,7 +520,7 @@ namespace TuneCP9010_IND
 			for (int i = 8; i > 3; i--)
             {
 				this.task *= 256L;
-				this.task += (long)((ulong)rc[i]);
+				this.task += rc[i];
 			}
 			this.mode = rc[3];
 		}
@@ -537,7 +534,7 @@ namespace TuneCP9010_IND
 			for (int i = 8; i > 3; i--)
             {
 				this.mask *= 256L;
-				this.mask += (long)((ulong)rc[i]);
+				this.mask += rc[i];
 			}
 			// The computed mask is overwritten with 2^34 - 1, so all 34 parameter bits are set
 			// whatever rc holds.
@@ -628,23 +625,23 @@ namespace TuneCP9010_IND
 		/// </summary>
 		public short CalcRequest(ref byte[] rc)
         {
-			short num = 3;
+			short count = 3;
 			this.Swap(3, ref rc);
 			this.Swap(5, ref rc);
 			this.Swap(7, ref rc);
-			for (int num2 = 3; num2 < 9; num2++)
+			for (int i = 3; i < 9; i++)
             {
-				int num3 = (int)rc[(int)num2];
-				if (num2 != 3)
+				int bits = rc[i];
+				if (i != 3)
                 {
-					if (num2 == 8)
+					if (i == 8)
                     {
-						num3 &= 3;
+						bits &= 3;
 					}
-					num += this.CalcOne((byte)num3);
+					count += this.CalcOne((byte)bits);
 				}
 			}
-			return num;
+			return count;
 		}
 
 		/// <summary>
@@ -653,12 +650,12 @@ namespace TuneCP9010_IND
 		/// </summary>
 		public int ModbusToInt(byte High, byte Low, bool sign)
         {
-			int num = (int)(High * 256 + Low);
+			int value = High * 256 + Low;
 			if (High > 127 && sign)
             {
-				num -= 65536;
+				value -= 65536;
 			}
-			return num;
+			return value;
 		}
 
 		public void SetTrimmCommand(byte cmd, int start, int length)
@@ -680,7 +677,7 @@ namespace TuneCP9010_IND
 
 		public string ToLower(string s)
         {
-			string text = "";
+			string result = "";
 			for (int i = 0; i < s.Length; i++)
             {
 				char c = s[i];
@@ -690,9 +687,9 @@ namespace TuneCP9010_IND
                 {
 					c |= ' ';
 				}
-				text += c.ToString();
+				result += c.ToString();
 			}
-			return text;
+			return result;
 		}
 
         /// <summary>
@@ -854,21 +851,21 @@ namespace TuneCP9010_IND
         /// </summary>
         public long TagToLong(string s)
         {
-            long num = 0L;
+            long result = 0L;
             if (s[0] == '0' && s[1] == 'x')
             {
                 for (int i = 2; i < s.Length; i++)
                 {
-                    num *= 16L;
-                    long num2 = (long)((ulong)s[i] - 48uL);
-                    if (num2 > 9L)
+                    result *= 16L;
+                    long digit = s[i] - '0';
+                    if (digit > 9L)
                     {
-                        num2 -= 7L;
+                        digit -= 7L;
                     }
-                    num += num2;
+                    result += digit;
                 }
             }
-            return num;
+            return result;
         }
 
         /// <summary>
@@ -894,18 +891,18 @@ namespace TuneCP9010_IND
                     return;
                 case 2:
                     {
-                        int num = 32;
-                        while (num > 0)
+                        int remaining = 32;
+                        while (remaining > 0)
                         {
                             if (numGroup == 1)
                             {
-                                this.Gr1[32 - num].data = (short)(num - 1);
+                                this.Gr1[32 - remaining].data = (short)(remaining - 1);
                             }
                             else
                             {
-                                this.Gr2[32 - num].data = (short)(num - 1);
+                                this.Gr2[32 - remaining].data = (short)(remaining - 1);
                             }
-                            num--;
+                            remaining--;
                         }
                         return;
                     }
@@ -965,28 +962,28 @@ namespace TuneCP9010_IND
 
             try
             {
-                double num = Convert.ToDouble(this.ReplaceSymb(textBox.Text, '.', ','));
-                if (num < 0.0)
+                double value = Convert.ToDouble(this.ReplaceSymb(textBox.Text, '.', ','));
+                if (value < 0.0)
                 {
-                    num = -num;
+                    value = -value;
                 }
-                if (num > 110.0)
+                if (value > 110.0)
                 {
-                    num = 110.0;
+                    value = 110.0;
                 }
                 // Truncates toward zero, so 12.345 is stored as 1234.
-                short num2 = (short)(num * 100.0);
+                short scaled = (short)(value * 100.0);
                 if (textBox.Name[0] == 'I')
                 {
-                    this.SensInd[tabIndex].data = num2;
+                    this.SensInd[tabIndex].data = scaled;
                     return;
                 }
                 if (textBox.Name[0] == 'A')
                 {
-                    this.Apert[tabIndex].data = num2;
+                    this.Apert[tabIndex].data = scaled;
                     return;
                 }
-                this.Sens[tabIndex].data = num2;
+                this.Sens[tabIndex].data = scaled;
             }
             catch
             {
@@ -1148,13 +1145,13 @@ namespace TuneCP9010_IND
             try
             {
                 // An empty selection gives -1, which the data setter maps to 32.
-                short data2 = (short)comboBox.SelectedIndex;
+                short selected = (short)comboBox.SelectedIndex;
                 if (comboBox.Name[0] == '1')
                 {
-                    this.Gr1[tabIndex].data = data2;
+                    this.Gr1[tabIndex].data = selected;
                     return;
                 }
-                this.Gr2[tabIndex].data = data2;
+                this.Gr2[tabIndex].data = selected;
             }
             catch
             {
@@ -1169,11 +1166,11 @@ namespace TuneCP9010_IND
 
         public bool StringToMACAddress(string str, ref ulong MAC)
         {
-            byte b = 0;
+            byte count = 0;
 
             int len = 0;
-            string text = "";
-            while (b < 12u)
+            string hex = "";
+            while (count < 12u)
             {
                 // Skips any character that is not a hex digit, so separators such as ':' or '-' in
                 // any mix are ignored.
@@ -1188,10 +1185,10 @@ namespace TuneCP9010_IND
                 // "12:34" reads as 0x123400000000.
                 if (len >= str.Length || str[len] == '\0')
                 {
-                    while (b < 12u)
+                    while (count < 12u)
                     {
-                        text += "0";
-                        b += 1;
+                        hex += "0";
+                        count += 1;
                     }
                     break;
                 }
@@ -1200,22 +1197,22 @@ namespace TuneCP9010_IND
                 {
                     c -= ' ';
                 }
-                text += c.ToString();
-                b += 1;
+                hex += c.ToString();
+                count += 1;
             }
 
             MAC = 0uL;
-            for (b = 0; b < 12; b++)
+            for (count = 0; count < 12; count++)
             {
                 MAC *= 16uL;
-                char c = text[b];
+                char c = hex[count];
                 // Letters were upper-cased above, so subtracting 7 more maps 'A' (65-48=17) to 10.
-                byte b2 = (byte)(c - 48);
+                byte nibble = (byte)(c - 48);
                 if (c > '9')
                 {
-                    b2 -= 7;
+                    nibble -= 7;
                 }
-                MAC += b2;
+                MAC += nibble;
             }
 
             // Always returns true; malformed input yields a padded or partial value rather than a
@@ -1258,7 +1255,7 @@ namespace TuneCP9010_IND
 
             byte cur = 0;
             byte len = 0;
-            byte[] array = new byte[4];
+            byte[] bytes = new byte[4];
             byte pos = 0;
             byte part = 0;
             x = 0u;
@@ -1297,7 +1294,7 @@ namespace TuneCP9010_IND
 
                         // Rebuilds the decimal octet from the three stored digit bytes, for
                         // example 0x010902 gives 1*100 + 9*10 + 2 = 192.
-                        array[part++] = (byte)(GetOneByte(x, 2) * 100u + GetOneByte(x, 1) * 10u + GetOneByte(x, 0));
+                        bytes[part++] = (byte)(GetOneByte(x, 2) * 100u + GetOneByte(x, 1) * 10u + GetOneByte(x, 0));
                         len = 0;
                         x = 0u;
                         continue;
@@ -1310,7 +1307,7 @@ namespace TuneCP9010_IND
                             return false;
                         }
 
-                        array[part++] = (byte)(GetOneByte(x, 2) * 100u + GetOneByte(x, 1) * 10u + GetOneByte(x, 0));
+                        bytes[part++] = (byte)(GetOneByte(x, 2) * 100u + GetOneByte(x, 1) * 10u + GetOneByte(x, 0));
                         len = 0;
                         x = 0u;
                         continue;
@@ -1338,8 +1335,8 @@ namespace TuneCP9010_IND
             }
 
             // The last octet has no trailing separator and is stored here after the loop.
-            array[part] = (byte)(GetOneByte(x, 2) * 100u + GetOneByte(x, 1) * 10u + GetOneByte(x, 0));
-            IPAddress = array[1] * 16777216u + array[0] * 65536u + array[3] * 256u + array[2];
+            bytes[part] = (byte)(GetOneByte(x, 2) * 100u + GetOneByte(x, 1) * 10u + GetOneByte(x, 0));
+            IPAddress = bytes[1] * 16777216u + bytes[0] * 65536u + bytes[3] * 256u + bytes[2];
             return true;
         }
 
@@ -1354,17 +1351,17 @@ namespace TuneCP9010_IND
                 ';',
                 ' '
             };
-            string text = "";
-            int num2 = 0;
-            string[] array = s.Split(separator);
-            foreach (string text2 in array)
+            string result = "";
+            int found = 0;
+            string[] fields = s.Split(separator);
+            foreach (string field in fields)
             {
-                if (text2.Length != 0 && ++num2 == num)
+                if (field.Length != 0 && ++found == num)
                 {
-                    text = text2;
+                    result = field;
                 }
             }
-            return text;
+            return result;
         }
 
         /// <summary>
@@ -1377,13 +1374,13 @@ namespace TuneCP9010_IND
 
         /// <summary>
         /// Packs a decimal value into four significant digits plus a point position. For "12.5"
-        /// with kilo false: 12.5 becomes 1250 after two multiplications, num4 falls to 2, and the
+        /// with kilo false: 12.5 becomes 1250 after two multiplications, digits falls to 2, and the
         /// result is 1250 with posPoint 1.
         /// </summary>
         public short CalcNominal(string s, bool kilo, out short posPoint)
         {
-            short num = 0;
-            double num2 = 0.0;
+            short result = 0;
+            double value = 0.0;
 
             char standardPoint = this.GetPoint();
             string str = this.ReplaceSymb(s, '.', standardPoint);
@@ -1391,54 +1388,54 @@ namespace TuneCP9010_IND
 
             try
             {
-                num2 = Convert.ToDouble(s);
+                value = Convert.ToDouble(s);
             }
             catch
             {
-                num2 = 0.0;
+                value = 0.0;
             }
 
             posPoint = 0;
 
             if (kilo)
             {
-                num2 *= 1000.0;
+                value *= 1000.0;
             }
 
-            if (num2 > 0.0)
+            if (value > 0.0)
             {
-                int num3 = 0;
+                int thousands = 0;
                 // Values above 9999 are scaled down in steps of 1000; each step counts one power
                 // of a thousand.
-                while (num2 > 9999.0)
+                while (value > 9999.0)
                 {
-                    num2 /= 1000.0;
-                    num3++;
+                    value /= 1000.0;
+                    thousands++;
                 }
 
-                int num4 = 4;
-                while (num2 < 1000.0)
+                int digits = 4;
+                while (value < 1000.0)
                 {
-                    num2 *= 10.0;
-                    num4--;
+                    value *= 10.0;
+                    digits--;
                 }
 
-                // Small values can drive num4 below 1; this pulls the point back to position 1 and
-                // drops digits instead.
-                while (num4 < 1)
+                // Small values can drive digits below 1; this pulls the point back to position 1
+                // and drops digits instead.
+                while (digits < 1)
                 {
-                    num4++;
-                    num2 /= 10.0;
+                    digits++;
+                    value /= 10.0;
                 }
                 // Adds 0.5 so the cast to short rounds to nearest rather than truncating.
-                num2 += 0.5;
+                value += 0.5;
 
-                num = (short)num2;
-                posPoint = (short)(num4 - 1);
+                result = (short)value;
+                posPoint = (short)(digits - 1);
 
                 // The scale count goes into the high bits of posPoint (48 for one step, 96 for
                 // two); three or more steps set no bits.
-                switch (num3)
+                switch (thousands)
                 {
                     case 1:
                         posPoint |= 48;
@@ -1449,7 +1446,7 @@ namespace TuneCP9010_IND
                 }
             }
 
-            return num;
+            return result;
         }
 
         public class Array
@@ -1474,7 +1471,7 @@ namespace TuneCP9010_IND
                     this.Data = value;
                     if (this.ValueT != null)
                     {
-                        this.ValueT.Text = ((double)this.Data / 100.0).ToString("F2");
+                        this.ValueT.Text = (this.Data / 100.0).ToString("F2");
                         return;
                     }
                     if (this.Data > 32)
@@ -1485,7 +1482,7 @@ namespace TuneCP9010_IND
                     {
                         this.Data = 32;
                     }
-                    this.ValueC.SelectedIndex = (int)this.Data;
+                    this.ValueC.SelectedIndex = this.Data;
                 }
             }
         }
