@@ -877,7 +877,7 @@ namespace TuneCP9010_IND
             switch (action)
             {
                 case 1:
-                    for (int i = 0; i < 32; i++)
+                    for (int i = 0; i < NumAperture; i++)
                     {
                         if (numGroup == 1)
                         {
@@ -891,23 +891,23 @@ namespace TuneCP9010_IND
                     return;
                 case 2:
                     {
-                        int remaining = 32;
+                        int remaining = NumAperture;
                         while (remaining > 0)
                         {
                             if (numGroup == 1)
                             {
-                                this.Gr1[32 - remaining].data = (short)(remaining - 1);
+                                this.Gr1[NumAperture - remaining].data = (short)(remaining - 1);
                             }
                             else
                             {
-                                this.Gr2[32 - remaining].data = (short)(remaining - 1);
+                                this.Gr2[NumAperture - remaining].data = (short)(remaining - 1);
                             }
                             remaining--;
                         }
                         return;
                     }
                 case 3:
-                    for (int i = 0; i < 32; i++)
+                    for (int i = 0; i < NumAperture; i++)
                     {
                         if (numGroup == 1)
                         {
@@ -920,15 +920,15 @@ namespace TuneCP9010_IND
                     }
                     return;
                 case 4:
-                    for (int i = 0; i < 32; i++)
+                    for (int i = 0; i < NumAperture; i++)
                     {
                         if (numGroup == 1)
                         {
-                            this.Gr1[i].data = 32;
+                            this.Gr1[i].data = LastNumber;
                         }
                         else
                         {
-                            this.Gr2[i].data = 32;
+                            this.Gr2[i].data = LastNumber;
                         }
                     }
                     return;
@@ -1474,13 +1474,13 @@ namespace TuneCP9010_IND
                         this.ValueT.Text = (this.Data / 100.0).ToString("F2");
                         return;
                     }
-                    if (this.Data > 32)
+                    if (this.Data > LastNumber)
                     {
-                        this.Data = 32;
+                        this.Data = LastNumber;
                     }
                     if (this.Data < 0)
                     {
-                        this.Data = 32;
+                        this.Data = LastNumber;
                     }
                     this.ValueC.SelectedIndex = this.Data;
                 }
