@@ -799,16 +799,16 @@ namespace TuneCP9010_IND
         /// Moves the check mark and the selection from node select to node select+add; both are
         /// 1-based, and both must exist.
         /// </summary>
-        public int ShowSelectTree(TreeView tree, int @select, int @add)
+        public int ShowSelectTree(TreeView tree, int select, int add)
         {
-            tree.Nodes[0].Nodes[@select - 1].Checked = false;
+            tree.Nodes[0].Nodes[select - 1].Checked = false;
             tree.Select();
-            @select += @add;
-            tree.SelectedNode = tree.Nodes[0].Nodes[@select - 1];
-            tree.Nodes[0].Nodes[@select - 1].Checked = true;
+            select += add;
+            tree.SelectedNode = tree.Nodes[0].Nodes[select - 1];
+            tree.Nodes[0].Nodes[select - 1].Checked = true;
             tree.Select();
             tree.Focus();
-            return @select;
+            return select;
         }
 
         public char ConvCharKOI8(char c)
