@@ -1,12 +1,7 @@
 namespace TuneCP9010_IND
 {
     using System;
-    using System.CodeDom.Compiler;
     using System.Windows.Forms;
-    using Microsoft.VisualBasic.PowerPacks;
-    using System.IO.Ports;
-    using System.Resources;
-    using Microsoft.VisualBasic.CompilerServices;
     using Microsoft.Win32;
     
     public partial class Form1 : System.Windows.Forms.Form

@@ -1,11 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using System.IO.Ports;
-using Microsoft.VisualBasic.PowerPacks;
 using E104bt52;
 
 namespace TuneCP9010_IND

@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
-using System.Threading;
 using System.Drawing.Drawing2D;
-using System.Management;
-using Microsoft.VisualBasic.PowerPacks;
 
 using E104bt52;
 

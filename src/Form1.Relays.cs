@@ -1,17 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.PowerPacks;
-using System.Web;
-using System.Xml.Serialization;
 using System.Drawing;
 using Microsoft.Win32;
-using System.Runtime.Serialization.Json;
-using System.Management;
-using System.Windows;
 using Point = System.Drawing.Point;
-
-using System.Drawing.Imaging;
-
 
 namespace TuneCP9010_IND
 {

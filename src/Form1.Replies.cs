@@ -1,6 +1,4 @@
 using System;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace TuneCP9010_IND
